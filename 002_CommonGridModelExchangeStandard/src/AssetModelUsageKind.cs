@@ -1,0 +1,72 @@
+using System;
+using System.Xml.Serialization;
+using GeographicalLocationsEquipmentPackage;
+using LimitsPackage;
+using PaymentPackage;
+using CoreEquipmentPackage;
+using Assets;
+using ACDCTerminalPackage;
+using Infiec;
+using Information;
+using SixTP;
+using TypeAsset;
+using GeneralIEC;
+using CustomPackages;
+using ConductingEquipmentPackage;
+using CommonGridModelExchangeStandard;
+using RaldaRix;
+using PlanTypesPackage;
+using BasicInformation;
+
+namespace CommonGridModelExchangeStandard
+{
+	/// <summary>
+	/// Usage for an asset model.
+	/// </summary>
+    [Serializable]
+    public class AssetModelUsageKind : RDFReference
+    {
+        /// <summary>
+        /// Computed from RdfResource; this property never appears in XML on its own.
+        /// </summary>
+        [XmlIgnore]
+		public AssetModelUsageKindEnum? value
+		{
+			get {
+				if (!string.IsNullOrEmpty(RdfResource) )
+				{
+					// Finds the "AssetModelUsageKind." marker, so a resource written for another
+					// kind type yields null here.
+					int i = RdfResource.IndexOf(this.GetType().Name + ".");
+					if( i > -1)
+					{
+						// Moves past the type name and its dot, for example to "substation".
+						i += this.GetType().Name.Length + 1;
+						// Any text after the marker must name a member, ignoring case, or
+						// Enum.Parse throws.
+						return (AssetModelUsageKindEnum)Enum.Parse(typeof(AssetModelUsageKindEnum), RdfResource.Substring(i, RdfResource.Length-i), true);
+					}
+				}	
+				return null ;				
+		}
+		// Rebuilds the whole resource from the prefix, the type name and the member name, and
+		// announces it under "RDFResource".
+		set { RdfResource = CGPI2.aNameSpaceCIMPrefixdefaultnew + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
+	}
+		
+		/// <summary>
+		/// Renaming a member breaks the reading of documents that still use the old literal.
+		/// </summary>
+		public enum AssetModelUsageKindEnum
+		{
+			distributionOverhead,
+			distributionUnderground,
+			transmission,
+			substation,
+			streetlight,
+			customerSubstation,
+			unknown,
+			other,
+		}
+	}
+}

@@ -1,0 +1,23 @@
+namespace CommonGridModelExchangeStandard {
+    using System.Xml.Serialization;
+    using RaldaRix;
+
+    /// <summary>
+    /// Base for simple typed values. The value is written as the element's text content instead of
+    /// as a child element.
+    /// </summary>
+    public class CimDataType : PropChangeBase {
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string StringValue {
+            get {
+                return this.valueField;
+            }
+            set {
+                // Unlike the other setters, this one raises no change notification.
+                this.valueField = value;
+            }
+        }
+    }
+}

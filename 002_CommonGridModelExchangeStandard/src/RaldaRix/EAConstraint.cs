@@ -1,0 +1,18 @@
+using System;
+
+namespace RaldaRix
+{
+	/// <summary>
+	/// Applies only to properties.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Property)]
+	public class EAConstraint : Attribute
+	{
+		public EAConstraint()
+		{
+		}
+
+		public int UpperBound { get; set; }
+		public int LowerBound { get; set; }
+	}
+}
