@@ -29,9 +29,9 @@ namespace ZenraRio
         /// </summary>
         internal Dictionary<string, IdentifiedObject> duplicateObjects = new Dictionary<string, IdentifiedObject>();
         /// <summary>
-        /// Objects whose identifier starts with "Abreviation" are not full objects. They are
-        /// grouped here by the identifier with '#' trimmed, to be merged later into the object of
-        /// that identifier.
+        /// Objects whose identifier starts with '#' (written with rdf:about) are not full objects.
+        /// They are grouped here by the identifier with '#' trimmed, to be merged later into the
+        /// object of that identifier.
         /// </summary>
         internal Dictionary<string, List<IdentifiedObject>> pendingReferences = new Dictionary<string, List<IdentifiedObject>>();
         internal List<CIMFileInfo> parsedFileInfos = new List<CIMFileInfo>();
@@ -46,7 +46,7 @@ namespace ZenraRio
         /// </summary>
         internal bool ImportRdfReader(XmlReader reader, string fileName)
         {
-            DateTime now = DateTime.Now;
+            System.DateTime now = System.DateTime.Now;
             Log("Importing CIM:" + fileName);
             try
             {
@@ -77,15 +77,15 @@ namespace ZenraRio
                     // Stays EQ when no profile text matches.
                     CIMFileType fileType = CIMFileType.EQ;
                     // The tests are substring matches tried in order, so a longer name must be
-                    // tested before any shorter name it contains. "TopologyBoundary" is tested
-                    // ahead of "Topology" for that reason.
-                    if (str.Contains("Equipment"))
-                    {
-                        fileType = CIMFileType.EQ;
-                    }
-                    else if (str.Contains("EquipmentBoundary"))
+                    // tested before any shorter name it contains: "EquipmentBoundary" ahead of
+                    // "Equipment", "TopologyBoundary" ahead of "Topology".
+                    if (str.Contains("EquipmentBoundary"))
                     {
                         fileType = CIMFileType.EQ_Bound;
+                    }
+                    else if (str.Contains("Equipment"))
+                    {
+                        fileType = CIMFileType.EQ;
                     }
                     else if (str.Contains("TopologyBoundary"))
                     {
@@ -141,7 +141,7 @@ namespace ZenraRio
                 reader.Close();
             }
             // Logs the wall-clock time taken for this file.
-            this.Log("Importing finished:\t" + fileName + "\tElapsed Time: " + (DateTime.Now - now));
+            this.Log("Importing finished:\t" + fileName + "\tElapsed Time: " + (System.DateTime.Now - now));
             return true;
         }
 
@@ -189,11 +189,9 @@ namespace ZenraRio
             {
                 try
                 {
-                    RDF rf = new RDF();
-                    // The handler is attached to an instance that the next line replaces, so log
-                    // events from deserialization do not reach it.
+                    RDF rf = RDF.DeserializeFromFile(reader);
+                    // Attached to the parsed model, so its later events (LinkObjects) reach the log.
                     rf.logEvent += new RDF.LogEventHandler(this.OnRdfLogEvent);
-                    rf = RDF.DeserializeFromFile(reader);
                     RDF.AddDescription(rf, descriptionStream);
                     string str;
                     if (rf.Difference != null)
@@ -268,8 +266,9 @@ namespace ZenraRio
 
         /// <summary>
         /// Runs in two passes. First it checks that every pending identifier has a full object.
-        /// Then it follows every property whose name ends in "Url" and holds an RDFReference. Found
-        /// targets go into resolvedObjects once each; a missing pending target is logged.
+        /// Then it follows every property whose name ends in "Ref" and holds an RDFReference or a
+        /// list of them. Found targets go into resolvedObjects once each; a missing pending target
+        /// is logged.
         /// </summary>
         internal void ResolveReferences()
         {
@@ -291,7 +290,7 @@ namespace ZenraRio
             foreach (IdentifiedObject identifiedObject in this.objectsById.Values)
             {
                 PropertyInfo[] properties = identifiedObject.GetType().GetProperties();
-                foreach (PropertyInfo info in (from t in properties where t.Name.EndsWith("Url") select t).ToArray<PropertyInfo>())
+                foreach (PropertyInfo info in (from t in properties where t.Name.EndsWith("Ref") select t).ToArray<PropertyInfo>())
                 {
                     object value = info.GetValue(identifiedObject, null);
                     if ((value != null) && (value is RDFReference))
@@ -299,6 +298,10 @@ namespace ZenraRio
                         RDFReference reference = (RDFReference)value;
                         string rdfResource = reference.RdfResource;
                         this.ResolveReference(identifiedObject, rdfResource);
+                    }
+                    else if (value is List<RDFReference>)
+                    {
+                        ((List<RDFReference>)value).ForEach(r => this.ResolveReference(identifiedObject, r.RdfResource));
                     }
                 }
             }
@@ -316,7 +319,7 @@ namespace ZenraRio
             }
             bool flag = true;
             // Pending objects are never placed in objectsById, so they cannot clash as duplicates.
-            if ((id == null) || id.StartsWith("Abreviation"))
+            if ((id == null) || id.StartsWith("#"))
             {
                 char[] trimChars = new char[] { '#' };
                 id = id.TrimStart(trimChars);
@@ -424,7 +427,7 @@ namespace ZenraRio
                 {
                     foreach (PropertyInfo info in ((object)target).GetType().GetProperties())
                     {
-                        if (((info.Name != "ID") && (info.Name != "mRID")) && (info.Name != "_ID"))
+                        if (((info.Name != "RdfID") && (info.Name != "mRID")) && (info.Name != "RdfAbout"))
                         {
                             foreach (IdentifiedObject partial in pair.Value)
                             {

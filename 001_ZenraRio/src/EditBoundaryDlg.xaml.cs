@@ -1,15 +1,14 @@
 using System.Linq;
 using System.Windows;
 
-using RaldaRix.BasicClasses;
 using ZenraRio.Controls;
 using CommonGridModelExchangeStandard;
 using Telerik.Windows.Controls.Data.PropertyGrid;
-using Telerik.Windows.Input.Touch;
 using System.Windows.Controls;
 using System.Collections.Generic;
 using System;
 using System.Reflection;
+using String = System.String;
 
 namespace ZenraRio
 {
@@ -78,6 +77,8 @@ namespace ZenraRio
 
                 //Must be inserted so the CIMImportExportHelper evaluate the changes and export them later if requested
                 curBoundaryCimInfo.rdfObject.Items.Add(identifiedObj);
+				curBoundaryCimInfo.rdfObject.ItemDictionary.Add(identifiedObj.mRID, identifiedObj);
+				cimImportExportHlp.objectsById.Add(identifiedObj.mRID, identifiedObj);
 				// Setting ItemsSource to null first forces the ListBox to re-read Items, which
 				// gives no change notification of its own.
 				ObjectListBox.ItemsSource = null;
@@ -125,7 +126,7 @@ namespace ZenraRio
 				bool deleted = mainWindow.ReplaceObjectReferences((IdentifiedObject)ObjectListBox.SelectedItem, null);
 				ObjectListBox.ItemsSource = null;
 				ObjectListBox.ItemsSource = curBoundaryCimInfo.rdfObject.Items;
-				mainWindow.SummaryPanel.updateGridView(cimImportExportHlp);
+				mainWindow.SummaryPanel.LoadSummaries(cimImportExportHlp);
 			}
 		}
 
@@ -134,7 +135,7 @@ namespace ZenraRio
 			// The summary is refreshed after DialogResult is set, because the window closes only
 			// once this handler returns.
 			this.DialogResult = true;
-			mainWindow.SummaryPanel.updateGridView(cimImportExportHlp);
+			mainWindow.SummaryPanel.LoadSummaries(cimImportExportHlp);
 		}
 
 		private void listViewBox_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -264,11 +264,17 @@ namespace ZenraRio
             if (this.cimImportExport != null)
             {
                 this.AppendLog("Start OCL check...", Log_Levels.LogLevel_Info);
-                var start = DateTime.Now;
+                var start = System.DateTime.Now;
                 // Each loaded file is checked against its own profile. Files of other types are
                 // not checked.
                 foreach (CIMImportExportHelper.CIMFileInfo fi in this.cimImportExport.cimObjects)
                 {
+                    // The multiplicity checks of [EAConstraint] report to the Constraints tab. The
+                    // handler is removed first, so a repeated check does not subscribe it twice.
+                    fi.rdfObject.logEvent -= this.constraint_logEvent;
+                    fi.rdfObject.logEvent += this.constraint_logEvent;
+                    fi.rdfObject.CheckContraints();
+
                     // Start OCL check for CIM file
                     if (fi.cimFileType == CIMImportExportHelper.CIMFileType.EQ)
                     {
@@ -308,7 +314,7 @@ namespace ZenraRio
                     }
                 }
 
-                this.AppendLog("OCL check finished. Duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("OCL check finished. Duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
 
                 // Set active tab
                 this.OclResultsTab.IsSelected = true;
@@ -379,24 +385,25 @@ namespace ZenraRio
                 // The steps run in a fixed order: references are resolved first, then duplicates
                 // are logged, then pending references are merged. Each later step works on the
                 // output of the earlier one.
-                DateTime start = DateTime.Now;
+                System.DateTime start = System.DateTime.Now;
                 this.AppendLog("Start CIM to Telralix...", Log_Levels.LogLevel_Info);
                 this.cimImportExport.ResolveReferences();
-                this.AppendLog("CIM to Telralix finished. Duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("CIM to Telralix finished. Duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
 
-                start = DateTime.Now;
+                start = System.DateTime.Now;
                 this.AppendLog("Start convert Topology Boundary to nodes...", Log_Levels.LogLevel_Info);
                 this.cimImportExport.LogDuplicates();
-                this.AppendLog("Convert Topology Boundary to finished. Duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("Convert Topology Boundary to finished. Duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
 
-                start = DateTime.Now;
+                start = System.DateTime.Now;
                 this.AppendLog("Start convert Diagram Layout to Diagram...", Log_Levels.LogLevel_Info);
                 this.cimImportExport.MergePendingReferences();
-                this.AppendLog("Convert Diagram Layout to Diagram finished. Duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("Convert Diagram Layout to Diagram finished. Duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
 
-                start = DateTime.Now;
-                // The completion handler reads the helper's own load flag as the outcome.
-                e.Result = this.cimImportExport.isLoadOk;
+                start = System.DateTime.Now;
+                // The outcome is every file's result together with the helper's load flag, which
+                // the duplicates clear.
+                e.Result = result && this.cimImportExport.isLoadOk;
             }
         }
 
@@ -475,6 +482,8 @@ namespace ZenraRio
 
         private void ImportDiffFileToTelralix(string fileExtension, Stream fileStream, string fileName)
         {
+            // Each Import Difference merges only the files it reads itself.
+            this.cimImportExport.parsedFileInfos.Clear();
             this.BusyIndicator.IsBusy = true;
             BackgroundWorker bW = new BackgroundWorker();
             bW.DoWork += new DoWorkEventHandler(this.bW_DiffDoWork);
@@ -597,9 +606,9 @@ namespace ZenraRio
                             {
                                 if (fileInfo.cimFileType != CIMImportExportHelper.CIMFileType.Unknown)
                                 {
-                                    // Replace is case-sensitive, so "a.xml" gives "a.xml", but
-                                    // "a.XML" gives "a.XML.xml".
-                                    var fname = fileInfo.fileName.Replace(".xml", "");
+                                    // The entry is the file's own name, without the folder of a
+                                    // local path, and with the extension ".xml".
+                                    var fname = Path.GetFileNameWithoutExtension(fileInfo.fileName);
 
                                     ZipArchiveEntry archiveEntry = zipArchive.CreateEntry((fname + ".xml"), CompressionLevel.Optimal);
                                     using (Stream archiveStream = archiveEntry.Open())
@@ -794,7 +803,7 @@ namespace ZenraRio
         /// <param name="oppositMRIDList">The opposit mrid list.</param>
         /// <param name="iNeedToWriteBackModelList">The supersedes models to write back to.</param>
         /// <param name="onlyPSRs">True for topology differences.</param>
-        private void checkAndConvertDiffObjects(Dictionary<String, IdentifiedObject> diffObjects, Dictionary<String, IdentifiedObject> removedObjects, Dictionary<String, IdentifiedObject> addedObjects, List<IdentifiedObject> oppositMRIDList, List<FullModel.ModelMetData.Core.DummyResource> iNeedToWriteBackModelList, bool onlyPSRs)
+        private void checkAndConvertDiffObjects(Dictionary<System.String, IdentifiedObject> diffObjects, Dictionary<System.String, IdentifiedObject> removedObjects, Dictionary<System.String, IdentifiedObject> addedObjects, List<IdentifiedObject> oppositMRIDList, List<FullModel.ModelMetData.Core.DummyResource> iNeedToWriteBackModelList, bool onlyPSRs)
         {
             // Added objects have to go into an existing full model. Without a Supersedes reference
             // there is no target, so nothing from this difference file is applied.
@@ -859,7 +868,7 @@ namespace ZenraRio
                 // ReplaceObjectReferences reports that a reference was cleared.
                 if (this.cimImportExport.objectsById.TryGetValue(obj.Key, out existObject))
                 {
-                    if (this.ReplaceObjectReferences(obj.Value, null))
+                    if (this.ReplaceObjectReferences(existObject, null))
                     {
                         countDel = countDel + 1;
                     }
@@ -880,9 +889,8 @@ namespace ZenraRio
                 if (this.cimImportExport.objectsById.TryGetValue(obj.Key, out existObject))
                 {
                     // For TP differences the difference object is also stored in the write-back
-                    // model next to the updated original. ItemDictionary.Add throws if the key is
-                    // already present there.
-                    if (onlyPSRs)
+                    // model, unless that model already holds the object, which is updated below.
+                    if (onlyPSRs && !writeBackModel.ItemDictionary.ContainsKey(obj.Key))
                     {
                         writeBackModel.Items.Add(obj.Value);
                         writeBackModel.ItemDictionary.Add(obj.Key, obj.Value);
@@ -918,8 +926,7 @@ namespace ZenraRio
                 // it.
                 if (cim.rdfObject.ItemDictionary.Remove(diffObject.mRID))
                 {
-                    // Items.Remove compares the instance. The difference copy only leaves Items if
-                    // it is the same object reference as the loaded one.
+                    // Items.Remove compares the instance, so callers hand in the loaded object.
                     cim.rdfObject.Items.Remove(diffObject);
 
                     if (objectToAdd != null)
@@ -936,25 +943,25 @@ namespace ZenraRio
             //Remove CIM references
             foreach (IdentifiedObject obj in this.cimImportExport.objectsById.Values)
             {
-                // Each reference pair is named "X" and "X_ref". The "_ref" property says whether
+                // Each reference pair is named "X" and "XRef". The "XRef" property says whether
                 // the pair is a list or a single reference, and "X" holds the resolved object or
                 // objects.
-                PropertyInfo[] infos = obj.GetType().GetProperties().Where(p => p.Name.EndsWith("_ref")).ToArray();
+                PropertyInfo[] infos = obj.GetType().GetProperties().Where(p => p.Name.EndsWith("Ref")).ToArray();
                 foreach (PropertyInfo orginInfo in infos)
                 {
                     var isList = (typeof(IEnumerable).IsAssignableFrom(orginInfo.PropertyType));
                     if (isList)
                     {
-                        // Cutting 4 characters strips the "_ref" suffix, for example
-                        // "Terminals_ref" becomes "Terminals".
-                        var name = orginInfo.Name.Substring(0, orginInfo.Name.Length - 4);
+                        // Cutting 3 characters strips the "Ref" suffix, for example
+                        // "TerminalsRef" becomes "Terminals".
+                        var name = orginInfo.Name.Substring(0, orginInfo.Name.Length - 3);
                         var listProperty = obj.GetType().GetProperty(name);
                         if (listProperty != null)
                         {
                             var values = listProperty.GetValue(obj) as IList;
                             if (values != null)
                             {
-                                // For lists the resolved object instance is removed. The "_ref"
+                                // For lists the resolved object instance is removed. The "Ref"
                                 // list entries stay as they are.
                                 if (values.Contains(diffObject))
                                 {
@@ -971,10 +978,10 @@ namespace ZenraRio
                         {
                             // For single references the id is compared with '#' removed, for
                             // example "#_abc" matches mRID "_abc". Only the resolved property is
-                            // set to null; the "_ref" value stays.
+                            // set to null; the "Ref" value stays.
                             if (resource.RdfResource.Replace("#", "").Trim() == diffObject.mRID)
                             {
-                                var name = orginInfo.Name.Substring(0, orginInfo.Name.Length - 4);
+                                var name = orginInfo.Name.Substring(0, orginInfo.Name.Length - 3);
                                 var nameProperty = obj.GetType().GetProperty(name);
                                 if (nameProperty != null)
                                 {
@@ -1071,9 +1078,9 @@ namespace ZenraRio
                         // The RDF identity properties are never copied, so the loaded object keeps
                         // its own id.
                         if (
-                            propInfo.Name != "RdfId" &&
+                            propInfo.Name != "RdfID" &&
                             propInfo.Name != "RdfAbout" &&
-                            propInfo.Name != "RdfParseType"
+                            propInfo.Name != "mRID"
                             )
                         {
                             var newValue = propInfo.GetValue(obj);
@@ -1191,13 +1198,13 @@ namespace ZenraRio
                                 var propInfo = orgObject.GetType().GetProperty(key);
                                 if (propInfo == null)
                                 {
-                                    this.AppendLog("(DESCRIPTION) Object has not Property: " + key + "\nName: " + orgObject.Names + "\nMRID: " + orgObject.GetType(), Log_Levels.LogLevel_Error);
+                                    this.AppendLog("(DESCRIPTION) Object has not Property: " + key + "\nName: " + orgObject.name + "\nMRID: " + orgObject.mRID, Log_Levels.LogLevel_Error);
                                     continue;
                                 }
 
-                                // A matching "key_ref" property marks a reference. Otherwise the
+                                // A matching "keyRef" property marks a reference. Otherwise the
                                 // value is parsed as text for the property's type.
-                                var mRIDPropInfo = orgObject.GetType().GetProperty(key + "_ref");
+                                var mRIDPropInfo = orgObject.GetType().GetProperty(key + "Ref");
                                 if (mRIDPropInfo != null)
                                 {
                                     var mRID = keyValueList[1].Replace("#", "").Trim();
@@ -1209,7 +1216,7 @@ namespace ZenraRio
                                     var n = new RDFReference();
                                     n.RdfResource = "#" + mRID;
 
-                                    // The "_ref" value is always replaced with "#" plus the id,
+                                    // The "Ref" value is always replaced with "#" plus the id,
                                     // even when no loaded object has that id.
                                     mRIDPropInfo.SetValue(orgObject, n);
 
@@ -1217,10 +1224,9 @@ namespace ZenraRio
                                     {
                                         //Set RDF
                                         var orgValue = propInfo.GetValue(orgObject);
-                                        // A list swaps the old object for the new one. An empty
-                                        // property takes the new object. A non-null single value
-                                        // is left as it is.
-                                        if (orgValue != null)
+                                        // A list swaps the old object for the new one. A single
+                                        // value takes the new object.
+                                        if (orgValue is IList)
                                         {
                                             if (orgValue is IList orgLiList)
                                             {
@@ -1253,17 +1259,17 @@ namespace ZenraRio
                 foreach (PropertyInfo propInfo in infos)
                 {
                     if (
-                        !propInfo.Name.EndsWith("_ref") &&
-                        propInfo.Name != "RdfId" &&
+                        !propInfo.Name.EndsWith("Ref") &&
+                        propInfo.Name != "RdfID" &&
                         propInfo.Name != "RdfAbout" &&
-                        propInfo.Name != "RdfParseType"
+                        propInfo.Name != "mRID"
                         )
                     {
                         var value = propInfo.GetValue(diffObject);
-                        // A property whose name plus "_ref" also exists is a reference pair. Only
+                        // A property whose name plus "Ref" also exists is a reference pair. Only
                         // a single reference is taken over, and the object is resolved by its id
                         // with '#' removed.
-                        var refInfo = infos.Where(x => x.Name == propInfo.Name + "_ref").FirstOrDefault();
+                        var refInfo = infos.Where(x => x.Name == propInfo.Name + "Ref").FirstOrDefault();
                         if (refInfo == null)
                         {
                             // Plain value, take it over
@@ -1295,12 +1301,26 @@ namespace ZenraRio
         }
 
         /// <summary>
-        /// Picks the parse by a substring of the type name. A number that fails to parse leaves the
+        /// A wrapper attribute takes the text as it stands. Otherwise this picks the parse by a
+        /// substring of the type name. A number that fails to parse leaves the
         /// property unchanged. A bool is true only for "true" or "1" in any case, and anything else
         /// sets false. A date that fails to parse sets null.
         /// </summary>
         internal void SetPropertyFromText(object orgObject, PropertyInfo propInfo, string value)
         {
+            // The model's attributes are wrapper classes (Float, Simple_Float, Boolean, String,
+            // DateTime …, enumerations as RDFReference): the text goes into a new wrapper as read
+            // from a file, in StringValue, RdfResource or value.
+            var type = propInfo.PropertyType;
+            var textInfo = typeof(PropChangeBase).IsAssignableFrom(type) && !typeof(RDFInfo).IsAssignableFrom(type) ? (type.GetProperty("StringValue") ?? type.GetProperty("RdfResource") ?? type.GetProperty("value")) : null;
+            if (textInfo != null && textInfo.PropertyType == typeof(string))
+            {
+                var wrapper = Activator.CreateInstance(type);
+                textInfo.SetValue(wrapper, value);
+                propInfo.SetValue(orgObject, wrapper);
+                return;
+            }
+
             // Order matters here because the checks are substring matches. "Int16" is tested
             // before "Integer" and "short".
             if (propInfo.PropertyType.Name.ToLower().Contains("double"))
@@ -1364,8 +1384,8 @@ namespace ZenraRio
             }
             else if (propInfo.PropertyType.ToString().ToLower().Contains("date"))
             {
-                DateTime v;
-                if (DateTime.TryParse(value, out v))
+                System.DateTime v;
+                if (System.DateTime.TryParse(value, out v))
                 {
                     propInfo.SetValue(orgObject, v);
                     return;
@@ -1381,23 +1401,23 @@ namespace ZenraRio
         /// </summary>
         private void initTreeViewFromTelralixNetwork(CIMImportExportHelper cimImportExport)
         {
-            var startExport = DateTime.Now;
+            var startExport = System.DateTime.Now;
             this.AppendLog("Start writing back Telralix Network to CIM object.", Log_Levels.LogLevel_Info);
             foreach (var cimFileInfo in cimImportExport.cimObjects)
             {
-                var start = DateTime.Now;
+                var start = System.DateTime.Now;
                 this.AppendLog("Writing back: " + cimFileInfo.fileName, Log_Levels.LogLevel_Info);
 
                 //Write back to CIM Objects
                 this.initObjectsFromConnectivityNetwork(cimFileInfo.rdfObject.Items, cimImportExport);
-                this.AppendLog("Writing back: " + cimFileInfo.fileName + " duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("Writing back: " + cimFileInfo.fileName + " duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
             }
 
-            this.AppendLog("Writing back done. Duration: " + (DateTime.Now - startExport), Log_Levels.LogLevel_Info);
+            this.AppendLog("Writing back done. Duration: " + (System.DateTime.Now - startExport), Log_Levels.LogLevel_Info);
         }
 
         /// <summary>
-        /// For each "X_ref" holding an RDFReference, or a generic list of them, this resolves the
+        /// For each "XRef" holding an RDFReference, or a generic list of them, this resolves the
         /// ids through objectsById. For a single reference it also sets "X" and adds a back
         /// reference. For a list it only adds back references to the listed objects. Ids not found
         /// are skipped.
@@ -1410,7 +1430,7 @@ namespace ZenraRio
                 PropertyInfo[] infos = objType.GetProperties();
                 foreach (PropertyInfo orginInfo in infos)
                 {
-                    if (orginInfo.Name.EndsWith("_ref"))
+                    if (orginInfo.Name.EndsWith("Ref"))
                     {
                         var isList = (typeof(IEnumerable).IsAssignableFrom(orginInfo.PropertyType));
                         var referenceType = typeof(RDFReference);
@@ -1423,7 +1443,7 @@ namespace ZenraRio
                             }
                         }
 
-                        var name = orginInfo.Name.Substring(0, orginInfo.Name.Length - 4);
+                        var name = orginInfo.Name.Substring(0, orginInfo.Name.Length - 3);
                         var nameProperty = objType.GetProperty(name);
                         if (nameProperty != null)
                         {
@@ -1461,12 +1481,12 @@ namespace ZenraRio
 
         /// <summary>
         /// Adds source to every list on target whose element type accepts source's type, leaving
-        /// out "_ref" properties. Contains keeps a source from being added twice.
+        /// out "Ref" properties. Contains keeps a source from being added twice.
         /// </summary>
         private void addBackReference(object source, Type sourceType, object target)
         {
             var listProperties = target.GetType().GetProperties()
-                .Where(p => p.PropertyType.Name.Contains(Embedded.StringResources.GetString(5598)) && !p.Name.Contains("_ref"))
+                .Where(p => p.PropertyType.Name.Contains(Embedded.StringResources.GetString(5598)) && !p.Name.EndsWith("Ref"))
                 .ToList();
 
             foreach (var listProperty in listProperties)

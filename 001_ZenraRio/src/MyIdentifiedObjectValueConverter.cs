@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Data;
 using CommonGridModelExchangeStandard;
+using String = System.String;
 
 namespace ZenraRio
 {
@@ -51,6 +52,22 @@ namespace ZenraRio
 				return identifiedObj.name + " (" + typeName + ")";
 			}
 			return value;
+		}
+
+		public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+		{
+			return value;
+		}
+	}
+
+	public class ComponentTypeConverter : IValueConverter
+	{
+		/// <summary>
+		/// True once a component type is chosen, e.g. to enable the button that creates one.
+		/// </summary>
+		public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+		{
+			return value is Type;
 		}
 
 		public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)

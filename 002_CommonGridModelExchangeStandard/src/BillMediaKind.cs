@@ -17,7 +17,7 @@ namespace CommonGridModelExchangeStandard {
         [XmlIgnore]
         public BillMediaKindEnum? value {
             get {
-                if (!String.IsNullOrEmpty(RdfResource)) {
+                if (!string.IsNullOrEmpty(RdfResource)) {
                     // A match anywhere in the string lets a full URI with a "#BillMediaKind.paper"
                     // fragment read the same as the bare fragment.
                     int pos = RdfResource.IndexOf(GetType().Name + "."); 

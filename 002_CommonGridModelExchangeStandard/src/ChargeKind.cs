@@ -69,7 +69,7 @@ namespace CommonGridModelExchangeStandard {
             {
                 // If value is null, the resource ends in a bare "ChargeKind." with nothing after
                 // it, and reading it back then throws.
-                RdfResource = COMModel.RDFnamespace + GetType().Name + "." + value;
+                RdfResource = RDFReference.RdfNamespace + GetType().Name + "." + value;
                 RaisePropertyChanged(this, "value");
             }
         }

@@ -1,7 +1,6 @@
 namespace CommonGridModelExchangeStandard {
     using System.Xml.Serialization;
     using RaldaRix;
-    using CalcEngine;
     
     /// <summary>
     /// Combination of conducting material with consistent electrical characteristics, building a single electrical system, used to carry current between points in the power system.

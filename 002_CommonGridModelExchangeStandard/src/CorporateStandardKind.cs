@@ -1,22 +1,7 @@
 using System;
 using System.Xml.Serialization;
-using GeographicalLocationsEquipmentPackage;
-using LimitsPackage;
-using PaymentPackage;
-using CoreEquipmentPackage;
-using Assets;
-using ACDCTerminalPackage;
-using Infiec;
-using Information;
-using SixTP;
-using TypeAsset;
-using GeneralIEC;
-using CustomPackages;
-using ConductingEquipmentPackage;
 using CommonGridModelExchangeStandard;
 using RaldaRix;
-using PlanTypesPackage;
-using BasicInformation;
 
 namespace CommonGridModelExchangeStandard
 {
@@ -52,7 +37,7 @@ namespace CommonGridModelExchangeStandard
 		}
 		// Assigning null leaves a resource that ends in a bare dot, which the getter then passes
 		// to Enum.Parse and so fails.
-		set { RdfResource = CGPI2.aNameSpaceCIMPrefixdefaultnew + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
+		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
 	}
 		
 		/// <summary>

@@ -19,7 +19,7 @@ namespace CommonGridModelExchangeStandard {
         [XmlIgnore]
         public CustomerBillingKindEnum? value {
             get {
-                if (!String.IsNullOrEmpty(RdfResource)) {
+                if (!string.IsNullOrEmpty(RdfResource)) {
                     // The prefix is found anywhere in the string, so both
                     // "#CustomerBillingKind.other" and a full URI ending in that fragment give the
                     // same result.

@@ -28,7 +28,7 @@ namespace CommonGridModelExchangeStandard
         /// Kept out of XML so the date is not written twice, once as text and once as an element.
         /// </summary>
         [XmlIgnoreAttribute()]
-        public DateTime? value
+        public System.DateTime? value
         {
             get
             {
@@ -37,7 +37,7 @@ namespace CommonGridModelExchangeStandard
                     // Conversion uses the invariant culture, so the text is read the same way on
                     // every machine. A null or unparseable string ends in the catch and gives
                     // null.
-                    return (DateTime?)Convert.ChangeType(StringValue, typeof(DateTime), CultureInfo.InvariantCulture);
+                    return (System.DateTime?)Convert.ChangeType(StringValue, typeof(System.DateTime), CultureInfo.InvariantCulture);
                 }
                 catch
                 {

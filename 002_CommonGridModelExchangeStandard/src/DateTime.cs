@@ -23,14 +23,14 @@ namespace CommonGridModelExchangeStandard
 		///Date and time as "yyyy-mm-ddThh:mm:ss.sss", which conforms with ISO 8601. UTC time zone is specified as "yyyy-mm-ddThh:mm:ss.sssZ". A local timezone relative UTC is specified as "yyyy-mm-ddThh:mm:ss.sss-hh:mm". The second component (shown here as "ss.sss") could have any number of digits in its fractional part to allow any kind of precision beyond seconds.
 		///</summary>
 		[System.Xml.Serialization.XmlIgnore]
-        public DateTime value
+        public System.DateTime? value
 		{
 			get
 			{
 				try
 				{
 					// Invariant culture keeps parsing independent of the machine's date settings.
-					return (DateTime)System.Convert.ChangeType(StringValue, typeof(DateTime), CultureInfo.InvariantCulture);
+					return (System.DateTime?)System.Convert.ChangeType(StringValue, typeof(System.DateTime), CultureInfo.InvariantCulture);
 				}
 				catch { }						
 

@@ -23,7 +23,7 @@ namespace CommonGridModelExchangeStandard
 		///String in the decimal dot-notation.
 		///</summary>
 		[System.Xml.Serialization.XmlIgnore]
-		public Decimal value
+		public System.Decimal? value
 		{
 			get
 			{
@@ -31,7 +31,7 @@ namespace CommonGridModelExchangeStandard
 				{
 					// Parses with the invariant culture so a dot is always the decimal separator,
 					// whatever the machine locale.
-					return (Decimal)System.Convert.ChangeType(StringValue, typeof(Decimal), CultureInfo.InvariantCulture);
+					return (System.Decimal?)System.Convert.ChangeType(StringValue, typeof(System.Decimal), CultureInfo.InvariantCulture);
 				}
 				catch { }						
 

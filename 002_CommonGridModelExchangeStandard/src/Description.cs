@@ -45,7 +45,7 @@ namespace CommonGridModelExchangeStandard
 			ResourceContent = element.InnerXml;
 			ResourceName = element.Name;
 
-			XmlAttribute attributeAsResource = element.GetAttributeNode(Lang.Translate(TranslationKeys.rdf, "resource"), Xml.rdfNamespace);
+			XmlAttribute attributeAsResource = element.GetAttributeNode("resource", RDFReference.RdfNamespace);
 
 			// When the element has no rdf resource attribute, ResourceReference keeps its earlier
 			// value.

@@ -17,7 +17,7 @@ namespace CommonGridModelExchangeStandard {
         [XmlIgnore]
         public ErpInvoiceKindEnum? value {
             get {
-                if (!String.IsNullOrEmpty(RdfResource)) {
+                if (!string.IsNullOrEmpty(RdfResource)) {
                     // The prefix may sit after a namespace URI; only the text after
                     // "ErpInvoiceKind." is parsed.
                     int pos = RdfResource.IndexOf(GetType().Name + "."); 

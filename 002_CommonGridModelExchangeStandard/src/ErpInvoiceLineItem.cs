@@ -18,7 +18,7 @@ namespace CommonGridModelExchangeStandard {
         
         private string glAccountField;
         
-        private DateTime glDateTimeField;
+        private System.DateTime glDateTimeField;
         
         private ErpInvoiceLineItemKind kindField;
         

@@ -1,22 +1,7 @@
 using System;
 using System.Xml.Serialization;
-using GeographicalLocationsEquipmentPackage;
-using LimitsPackage;
-using PaymentPackage;
-using CoreEquipmentPackage;
-using Assets;
-using ACDCTerminalPackage;
-using Infiec;
-using Information;
-using SixTP;
-using TypeAsset;
-using GeneralIEC;
-using CustomPackages;
-using ConductingEquipmentPackage;
 using CommonGridModelExchangeStandard;
 using RaldaRix;
-using PlanTypesPackage;
-using BasicInformation;
 
 namespace CommonGridModelExchangeStandard
 {
@@ -50,7 +35,7 @@ namespace CommonGridModelExchangeStandard
 				return null ;				
 		}
 		// Writing null produces a resource that ends in a dot, which cannot be read back.
-		set { RdfResource = CGPI2.aNameSpaceCIMPrefixdefaultnew + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
+		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
 	}
 		
 		/// <summary>

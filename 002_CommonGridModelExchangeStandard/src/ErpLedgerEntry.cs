@@ -1,5 +1,4 @@
 using CommonGridModelExchangeStandard;
-using Zallanex.Cim.Extensions.v2._0.Finance;
 
 namespace CommonGridModelExchangeStandard
 {

@@ -1,23 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using GeographicalLocationsEquipmentPackage;
-using LimitsPackage;
-using PaymentPackage;
-using CoreEquipmentPackage;
-using Assets;
-using ACDCTerminalPackage;
-using Infiec;
-using Information;
-using SixTP;
-using TypeAsset;
-using GeneralIEC;
-using CustomPackages;
-using ConductingEquipmentPackage;
 using CommonGridModelExchangeStandard;
 using RaldaRix;
-using PlanTypesPackage;
-using BasicInformation;
 
 namespace CommonGridModelExchangeStandard
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using RaldaRix;
-using RaldaRix.ServiceFunctions;
 using System.Xml.Schema;
 
 namespace CommonGridModelExchangeStandard

@@ -41,7 +41,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Assigning null produces a resource ending in the bare dot, which the getter then
                 // fails to parse.
-                this.RdfResource = BaseURI + GetType().Name + "." + value;
+                this.RdfResource = RDFReference.RdfNamespace + GetType().Name + "." + value;
                 // The empty property name tells listeners that every property of this object may
                 // have changed.
                 RaisePropertyChanged(this, "");

@@ -1,7 +1,6 @@
 namespace CommonGridModelExchangeStandard {
     using System.Xml.Serialization;
     using RaldaRix;
-    using CalcEngine;
     
     /// <summary>
     /// Ground switch action.

@@ -10,7 +10,7 @@ namespace CommonGridModelExchangeStandard {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public Nullable<MeterMultiplierKindEnum> value {
             get {
-                if (!String.IsNullOrEmpty(RdfResource))
+                if (!string.IsNullOrEmpty(RdfResource))
                 {
                     // For "cim:MeterMultiplierKind.ctRatio", IndexOf gives 4 and i becomes 4 + 19
                     // + 1 = 24, so the substring is "ctRatio".

@@ -1,7 +1,6 @@
 namespace CommonGridModelExchangeStandard {
     using System.Xml.Serialization;
     using RaldaRix;
-    using CalcEngine;
     using System.Collections.Generic;
     
     /// <summary>

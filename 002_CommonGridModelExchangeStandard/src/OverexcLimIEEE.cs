@@ -5,7 +5,6 @@ namespace CommonGridModelExchangeStandard
     using System;
     using System.Xml.Serialization;
     using System.Linq;
-    using System.Runtime.Remoting.Metadata;
     using RaldaRix;
     
     

@@ -39,7 +39,7 @@ namespace CommonGridModelExchangeStandard
         {
             get
             {
-                if (!String.IsNullOrEmpty(this.RdfResource))
+                if (!string.IsNullOrEmpty(this.RdfResource))
                 {
                     // The search uses the runtime type name, so a subclass would look for its own
                     // name as the prefix.

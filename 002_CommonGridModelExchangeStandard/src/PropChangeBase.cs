@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace CommonGridModelExchangeStandard
 {
@@ -18,6 +19,14 @@ namespace CommonGridModelExchangeStandard
             {
                 PropertyChanged(sender, new PropertyChangedEventArgs(name));
             }
+        }
+
+        /// <summary>
+        /// Raises PropertyChanged from this object for the calling property.
+        /// </summary>
+        public void RaisePropertyChanged([CallerMemberName] string name = null)
+        {
+            RaisePropertyChanged(this, name);
         }
     }
 }

@@ -64,7 +64,7 @@ namespace CommonGridModelExchangeStandard
             xmlns.Add("dm", "http://iec.ch/TC57/61970-552/DifferenceModel/1#");
             xmlns.Add("cim", "http://iec.ch/TC57/2013/CIM-schema-cim16#");
             xmlns.Add("c", "http://iec.ch/TC57/61970-552/Common/1#");
-            xmlns.Add("eu", "http://entsoe.eu/CIM/SchemaExtension/3/1#");
+            xmlns.Add("entsoe", "http://entsoe.eu/CIM/SchemaExtension/3/1#");
         }
 
         private ModelMetaData.ModelDescription.FullModel fullModelField;
@@ -89,8 +89,8 @@ namespace CommonGridModelExchangeStandard
         /// a concrete IdentifiedObject subclass. A type without an entry here is not read into
         /// Items; on reading it is reported through OnUnknownElement, and writing an instance of it
         /// to Items makes the serializer throw. EnergySchedulingType is the one entry declared
-        /// under the eu namespace rather than cim, so its element is read and written with the eu
-        /// prefix.
+        /// under the entsoe namespace rather than cim, so its element is read and written with the
+        /// entsoe prefix.
         /// </summary>
         [XmlElementAttribute(typeof(MaterialItem), Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#")]
         [XmlElementAttribute(typeof(Jumper), Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#")]
@@ -1036,7 +1036,7 @@ namespace CommonGridModelExchangeStandard
 
                     foreach (object attr in attrs)
                     {
-                        EAConstraint constraint= attr as EAConstraint;
+                        EAConstraintAttribute constraint= attr as EAConstraintAttribute;
 
                         if (!object.Equals(constraint, null))
                         {
@@ -1198,7 +1198,8 @@ namespace CommonGridModelExchangeStandard
 
         /// <summary>
         /// Updates the descriptions in the difference model of the given model. For every element of the forward and
-        /// reverse differences in the stream, the matching Description object gets the element's content as name:value pairs.
+        /// reverse differences in the stream, the matching Description object gets the element's content as
+        /// "name&lt;TAB&gt;value" lines, the form MainWindow.updateProperties reads.
         /// </summary>
         /// <param name="updateModel"></param>
         /// <param name="memStream">Full model stream</param>
@@ -1211,19 +1212,21 @@ namespace CommonGridModelExchangeStandard
 
             if (!object.Equals(doc, null))
             {
-                // Element lookups here use names without a namespace. They only match elements
-                // whose expanded name has no namespace.
-                XElement rdfRoot = doc.Element("RDF");
+                // The elements are looked up in their namespaces: rdf:RDF, dm:DifferenceModel,
+                // dm:forwardDifferences and dm:reverseDifferences.
+                XNamespace rdfNs = "http://www.w3.org/1999/02/22-rdf-syntax-ns#";
+                XNamespace dmNs = "http://iec.ch/TC57/61970-552/DifferenceModel/1#";
+                XElement rdfRoot = doc.Element(rdfNs + "RDF");
                 if (rdfRoot!=null)
                 {
                     // search for the difference node.
-                    XElement difModel = rdfRoot.Element("DifferenceModel");
+                    XElement difModel = rdfRoot.Element(dmNs + "DifferenceModel");
 
                     if (difModel != null)
                     {
                         // Each child of forwardDifferences stands for one changed object and is
                         // matched by its about value to a forward-difference item in updateModel.
-                        XElement fwdDif = difModel.Element("forwardDifferences");
+                        XElement fwdDif = difModel.Element(dmNs + "forwardDifferences");
 
                         if (fwdDif != null)
                             foreach (XElement descr in fwdDif.Elements())
@@ -1253,11 +1256,11 @@ namespace CommonGridModelExchangeStandard
                                             // doubling it.
                                             desc.ResourceContent = "";
 
-                                            // Each child becomes "localName:value,", and the
-                                            // result ends with a trailing comma. For example, a
-                                            // name element holding "X" followed by an empty
-                                            // element whose first attribute is "#_t1" gives
-                                            // "IdentifiedObject.name:X,Terminal.ConductingEquipment:#_t1,".
+                                            // Each child becomes the line "localName<TAB>value"
+                                            // ended by a newline. For example, a name element
+                                            // holding "X" followed by an empty element whose
+                                            // first attribute is "#_t1" gives
+                                            // "IdentifiedObject.name\tX\nTerminal.ConductingEquipment\t#_t1\n".
                                             // Namespace prefixes are dropped, so same-named
                                             // children from different namespaces cannot be told
                                             // apart.
@@ -1267,9 +1270,9 @@ namespace CommonGridModelExchangeStandard
                                                 // element, contributes the value of its first
                                                 // attribute instead.
                                                 if (!string.IsNullOrEmpty(entry.Value))
-                                                    desc.ResourceContent += entry.Name.LocalName + ":" + entry.Value +",";
+                                                    desc.ResourceContent += entry.Name.LocalName + "\t" + entry.Value + "\n";
                                                 else
-                                                    desc.ResourceContent += entry.Name.LocalName + ":" + entry.FirstAttribute.Value + ",";
+                                                    desc.ResourceContent += entry.Name.LocalName + "\t" + entry.FirstAttribute.Value + "\n";
                                              }
                                         }
                                     }
@@ -1278,7 +1281,7 @@ namespace CommonGridModelExchangeStandard
 
                         // Reverse differences get the same treatment, matched against the
                         // ReverseDifferences items instead of the forward ones.
-                        XElement revDif = difModel.Element("reverseDifferences");
+                        XElement revDif = difModel.Element(dmNs + "reverseDifferences");
 
                         if (revDif != null)
                             foreach (XElement descr in revDif.Elements())
@@ -1310,11 +1313,11 @@ namespace CommonGridModelExchangeStandard
                                             {
                                                 // Children with text contribute that text; empty
                                                 // ones contribute their first attribute's value.
-                                                // Each part ends with a comma.
+                                                // Each line ends with a newline.
                                                 if (!string.IsNullOrEmpty(entry.Value))
-                                                    desc.ResourceContent += entry.Name.LocalName + ":" + entry.Value + ",";
+                                                    desc.ResourceContent += entry.Name.LocalName + "\t" + entry.Value + "\n";
                                                 else
-                                                    desc.ResourceContent += entry.Name.LocalName + ":" + entry.FirstAttribute.Value + ",";
+                                                    desc.ResourceContent += entry.Name.LocalName + "\t" + entry.FirstAttribute.Value + "\n";
                                             }
                                         }
                                     }

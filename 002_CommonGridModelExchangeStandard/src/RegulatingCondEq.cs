@@ -146,7 +146,7 @@ namespace CommonGridModelExchangeStandard
             set {
                 // Assigning null writes the prefix followed by nothing; the getter then parses an
                 // empty string and throws.
-                RdfResource = Constants.RDFresourceComplement + GetType().Name + "." + value;
+                RdfResource = RDFReference.RdfNamespace + GetType().Name + "." + value;
                 // Raises a notification on every set, even when the value is unchanged.
                 RaisePropertyChanged(this, "value");
             }

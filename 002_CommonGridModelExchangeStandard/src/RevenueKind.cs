@@ -78,7 +78,7 @@ namespace CommonGridModelExchangeStandard {
             {
                 // A null value leaves the resource ending in "RevenueKind.", and the getter then
                 // throws on the empty member name.
-                RdfResource = COMModel.RDFnamespace + GetType().Name + "." + value;
+                RdfResource = RDFReference.RdfNamespace + GetType().Name + "." + value;
                 // Unlike the generated setters, this one raises a notification even when the value
                 // is unchanged.
                 RaisePropertyChanged(this, "value");

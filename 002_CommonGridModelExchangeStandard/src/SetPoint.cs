@@ -1,8 +1,4 @@
 using RaldaRix;
-using TelralixDataModel.Measurements;
-using TelralixDataModel.Control;
-using TelralixDataModel.Outage;
-using TelralixDataModel.Schedules;
 
 
 using System;

@@ -1,7 +1,6 @@
 namespace CommonGridModelExchangeStandard {
     using System.Xml.Serialization;
     using RaldaRix;
-    using CalcEngine;
     
     /// <summary>
     /// State variable for status.

@@ -4,7 +4,6 @@ namespace CommonGridModelExchangeStandard
 {
     using System;
     using System.Xml.Serialization;
-    using System.Runtime.Remoting.Metadata;
     using RaldaRix;
     
     

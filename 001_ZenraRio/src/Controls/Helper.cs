@@ -261,7 +261,7 @@ namespace ZenraRio.Controls
                         Grid.SetRow(valueBool, rowNumber);
                         mainGrid.Children.Add(valueBool);
                     }
-                    else if (typeof(CommonGridModelExchangeStandard.PropChangeBase).GetType().IsInstanceOfType(propInf.PropertyType))
+                    else if (typeof(CommonGridModelExchangeStandard.PropChangeBase).IsAssignableFrom(propInf.PropertyType))
                     {
                         // This branch binds to the property name plus the changed suffix rather
                         // than to the property itself.
@@ -353,14 +353,15 @@ namespace ZenraRio.Controls
 
                     if (propRef != null)
                     {
-                        var actVal = propRef.GetValue(this.mCurrentIO);
-                        if (actVal != null)
+                        var actValCIM = (CommonGridModelExchangeStandard.RDFReference)propRef.GetValue(this.mCurrentIO);
+                        if (actValCIM == null)
                         {
-                            var actValCIM = (CommonGridModelExchangeStandard.RDFReference)actVal;
-                            // Keeps the stored resource ID in step with the new target; if the
-                            // companion reference object is null it is left unchanged.
-                            actValCIM.RdfResource = selObj.mRID;
+                            actValCIM = new CommonGridModelExchangeStandard.RDFReference();
+                            propRef.SetValue(this.mCurrentIO, actValCIM);
                         }
+                        // Keeps the stored resource ID in step with the new target, in the "#id"
+                        // form that references carry, so that the pick is exported.
+                        actValCIM.RdfResource = "#" + selObj.mRID.TrimStart('#');
                     }
                 }
             }

@@ -2,13 +2,13 @@ using CommonGridModelExchangeStandard;
 using System;
 using System.Windows.Controls;
 using System.Linq;
-using CommonGridModelExchangeStandard.Network;
 using System.Collections;
 using System.Reflection;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using System.Collections.ObjectModel;
 using System.Windows;
+using String = System.String;
 
 namespace ZenraRio.Controls
 {
@@ -120,11 +120,11 @@ namespace ZenraRio.Controls
             // through DisplayIndex.
             var sortedFields = fields.OrderBy(x => x.Name).ToArray();
 
-            // The "mrid" and "type" properties, properties whose type name contains
+            // The "mRID" and "type" properties, properties whose type name contains
             // "VoltageLevel", and RDFReference properties get no column.
             foreach (var prop in sortedFields)
             {
-                if (!prop.Name.Equals("mrid")) {
+                if (!prop.Name.Equals("mRID")) {
                     if (!prop.Name.Equals("type"))
                     {
                         if (!prop.PropertyType.ToString().Contains("VoltageLevel"))
@@ -205,7 +205,7 @@ namespace ZenraRio.Controls
 
             // The display-name column is forced into the identified-object branch, so its value is
             // shown with ToString() instead of being treated as a plain string or looked up
-            // through an "mrid" property.
+            // through an "mRID" property.
             if (bindingName == "displayName")
             {
                 type = 4;
@@ -235,7 +235,7 @@ namespace ZenraRio.Controls
             else
             {
                 String dataValue = "";
-                // Referenced objects are labelled by their "mrid" value first. If that is missing
+                // Referenced objects are labelled by their "mRID" value first. If that is missing
                 // or empty, the "name" property is tried below. If neither gives text, the cell is
                 // an empty TextBlock.
                 if (type != CIM_IDENTIFIED_OBJECT) {
@@ -325,7 +325,7 @@ namespace ZenraRio.Controls
 
             var fields = o.GetType().GetProperties();
 
-            PropertyInfo nameField = fields.Where(x => x.Name == "mrid").FirstOrDefault();
+            PropertyInfo nameField = fields.Where(x => x.Name == "mRID").FirstOrDefault();
 
             if (nameField != null)
             {

@@ -1,4 +1,3 @@
-using ZenraRio.ViewModel;
 using CommonGridModelExchangeStandard;
 using System;
 using System.Collections.Generic;
@@ -50,7 +49,7 @@ namespace ZenraRio.Controls
             if (this.SummaryList.SelectedItem != null)
             {
                 RdfSummaryItem selectedValue = (RdfSummaryItem)this.SummaryList.SelectedItem;
-                ((MainWindow)Application.Current.MainWindow).TreeViewPanel.ShowSummaryItem(selectedValue);
+                ((MainWindow)Application.Current.MainWindow).TreeViewPanel.LoadSummaryItems(selectedValue);
             }
         }
 

@@ -105,7 +105,7 @@ namespace ZenraRio.Controls
 				{
 					// Strips the namespace prefix from the full type name; throws if constructed
 					// with a null object.
-					return RdfObject.GetType().ToString().Replace("CIM.Model.", "");
+					return RdfObject.GetType().ToString().Replace("CommonGridModelExchangeStandard.", "");
 				}
 			}
 
@@ -188,23 +188,18 @@ namespace ZenraRio.Controls
 			List<IdentifiedObject> list = new List<IdentifiedObject>();
 			foreach (IdentifiedObject value in _cimHelper.objectsById.Values)
 			{
-				// Objects whose mRID starts with "_" are never offered as children.
-				if (value.mRID.StartsWith("_"))
-				{
-					continue;
-				}
 				if (value != rdfObjectTreeItem.RdfObject)
 				{
 					PropertyInfo[] array = (from pi in value.GetType().GetProperties()
-						where pi.Name.EndsWith("Id")
+						where pi.Name.EndsWith("Ref")
 						select pi).ToArray();
 					if (array != null && array.Length > 0)
 					{
 						PropertyInfo[] array2 = array;
 						foreach (PropertyInfo propertyInfo in array2)
 						{
-							// For each property ending in "Id", the property named without the
-							// last three characters is read, e.g. "TerminalId" gives "Termin";
+							// For each property ending in "Ref", the property named without the
+							// last three characters is read, e.g. "TerminalRef" gives "Terminal";
 							// when no such property exists the pair is skipped.
 							string text = propertyInfo.Name.Substring(0, propertyInfo.Name.Length - 3);
 							PropertyInfo property = value.GetType().GetProperty(text);

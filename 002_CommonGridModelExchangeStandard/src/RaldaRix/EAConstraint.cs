@@ -6,9 +6,9 @@ namespace RaldaRix
 	/// Applies only to properties.
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Property)]
-	public class EAConstraint : Attribute
+	public class EAConstraintAttribute : Attribute
 	{
-		public EAConstraint()
+		public EAConstraintAttribute()
 		{
 		}
 

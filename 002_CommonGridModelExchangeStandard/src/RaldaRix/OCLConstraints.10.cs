@@ -4,7 +4,6 @@ using CommonGridModelExchangeStandard;
 namespace RaldaRix
 {
 	using System;
-	using ER;
 	
 	
 	

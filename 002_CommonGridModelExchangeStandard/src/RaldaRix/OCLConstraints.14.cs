@@ -1,5 +1,6 @@
 using System;
 using CommonGridModelExchangeStandard;
+using Boolean = System.Boolean;
 
 namespace RaldaRix
 {

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using CommonGridModelExchangeStandard;
-using CommonGridModelExchangeStandard.Util;
-using CommonGridModelExchangeStandard.RDF;
+using static CommonGridModelExchangeStandard.RDF;
 
 namespace RaldaRix
 {
@@ -43,24 +42,24 @@ namespace RaldaRix
             Check_IEnumerable_Instances_Constraint(arrayconnectivitynodes2, name, LogEvent);
             
             name = ConstraintIDConstants.CONNECTIVITYNODE_3;
-            IEnumerable<ConnectivityNode> arrayconnectivitynodes3 = identifieds.OfType<ConnectivityNode>().Where(c => (c.Nodename == null));
+            IEnumerable<ConnectivityNode> arrayconnectivitynodes3 = identifieds.OfType<ConnectivityNode>().Where(c => (c.name == null));
             Check_IEnumerable_Instances_Constraint(arrayconnectivitynodes3, name, LogEvent);
 
             name = ConstraintIDConstants.CONNECTIVITYNODE_4;
             // Flags empty names and any non-null name whose length is not exactly 4; null names
             // are left to the previous rule.
-            IEnumerable<ConnectivityNode> arrayconnectivitynodes4 = identifieds.OfType<ConnectivityNode>().Where(c => (c.Nodename == "" || (c.Nodename != null && c.Nodename.Length < 4 || (c.Nodename != null && c.Nodename.Length >= 5))));
+            IEnumerable<ConnectivityNode> arrayconnectivitynodes4 = identifieds.OfType<ConnectivityNode>().Where(c => (c.name == "" || (c.name != null && c.name.Length < 4 || (c.name != null && c.name.Length >= 5))));
             Check_IEnumerable_Instances_Constraint(arrayconnectivitynodes4, name, LogEvent);
 
 
             name = ConstraintIDConstants.CONNECTIVITYNODE_5;
-            IEnumerable<ConnectivityNode> arrayconnectivitynodes5 = identifieds.OfType<ConnectivityNode>().Where(c => (c.Itembytes == null));
+            IEnumerable<ConnectivityNode> arrayconnectivitynodes5 = identifieds.OfType<ConnectivityNode>().Where(c => (c.fromEndIsoCode == null));
             Check_IEnumerable_Instances_Constraint(arrayconnectivitynodes5, name, LogEvent);
 
             name = ConstraintIDConstants.CONNECTIVITYNODE_6;
-            // Flags non-null Itembytes shorter than 2 characters; null is reported separately by
+            // Flags non-null fromEndIsoCode shorter than 2 characters; null is reported separately by
             // the rule above.
-            IEnumerable<ConnectivityNode> arrayconnectivitynodes6 = identifieds.OfType<ConnectivityNode>().Where(c => (c.Itembytes == "" || (c.Itembytes != null && c.Itembytes.Length < 2)));
+            IEnumerable<ConnectivityNode> arrayconnectivitynodes6 = identifieds.OfType<ConnectivityNode>().Where(c => (c.fromEndIsoCode == "" || (c.fromEndIsoCode != null && c.fromEndIsoCode.Length < 2)));
             Check_IEnumerable_Instances_Constraint(arrayconnectivitynodes6, name, LogEvent);
 
 
@@ -70,28 +69,28 @@ namespace RaldaRix
 
 
             name = ConstraintIDConstants.BASEVOLTAGE_13;
-            // A null Nominalverltage passes; only values outside 0 to 1500 inclusive are reported,
+            // A null nominalVoltage passes; only values outside 0 to 1500 inclusive are reported,
             // e.g. 1500.0 passes and 1500.1 fails.
-            IEnumerable<BaseVoltage> basevoltages13 = identifieds.OfType<BaseVoltage>().Where(b => (b.Nominalverltage != null && (b.Nominalverltage < 0.0 || b.Nominalverltage > 1500.0)));
+            IEnumerable<BaseVoltage> basevoltages13 = identifieds.OfType<BaseVoltage>().Where(b => (b.nominalVoltage?.value != null && (b.nominalVoltage?.value < 0.0 || b.nominalVoltage?.value > 1500.0)));
             Check_IEnumerable_Instances_Constraint(basevoltages13, name, LogEvent);
 
             name = ConstraintIDConstants.IDENTIFIEDOBJECT_8;
-            IEnumerable<IdentifiedObject> identiefied8 = identifieds.OfType<IdentifiedObject>().Where(i => (i.Name == null));
+            IEnumerable<IdentifiedObject> identiefied8 = identifieds.OfType<IdentifiedObject>().Where(i => (i.name == null));
             Check_IEnumerable_Instances_Constraint(identiefied8, name, LogEvent);
 
             name = ConstraintIDConstants.IDENTIFIEDOBJECT_9;
             // Flags non-null names shorter than 4 characters, so "ABC" is reported and "ABCD" is
             // not.
-            IEnumerable<IdentifiedObject> identiefied9 = identifieds.OfType<IdentifiedObject>().Where(i => (i.Name == string.Empty || (i.Name != null && i.Name.Length < 4)));
+            IEnumerable<IdentifiedObject> identiefied9 = identifieds.OfType<IdentifiedObject>().Where(i => (i.name == string.Empty || (i.name != null && i.name.Length < 4)));
             Check_IEnumerable_Instances_Constraint(identiefied9, name, LogEvent);
 
             name = ConstraintIDConstants.IDENTIFIEDOBJECT_10;
-            IEnumerable<IdentifiedObject> identiefied10 = identifieds.OfType<IdentifiedObject>().Where(c => (c.MRID == null));
+            IEnumerable<IdentifiedObject> identiefied10 = identifieds.OfType<IdentifiedObject>().Where(c => (c.mRID == null));
             Check_IEnumerable_Instances_Constraint(identiefied10, name, LogEvent);
 
 
             name = ConstraintIDConstants.SUBGEOGRAPHICALREGION_12;
-            IEnumerable<SubGeographicalRegion> regions12 = identifieds.OfType<SubGeographicalRegion>().Where(r => (r.Name == null));
+            IEnumerable<SubGeographicalRegion> regions12 = identifieds.OfType<SubGeographicalRegion>().Where(r => (r.name == null));
             Check_IEnumerable_Instances_Constraint(regions12, name, LogEvent);
 
         }
@@ -110,10 +109,10 @@ namespace RaldaRix
                 {
                     // The header is deferred to the first hit so rules with no offenders produce
                     // no output.
-                    LogEvent("Checking " + item.GetType().Name + " " + name);
+                    LogErrors(new[] { item }, "Checking " + item.GetType().Name + " " + name, LogEvent);
                     showed = true;
                 }
-                LogEvent("            MRID = " + item.MRID);
+                LogErrors(new[] { item }, "            MRID = " + item.mRID, LogEvent);
             }
 
         }

@@ -2,7 +2,6 @@ using System;
 using RaldaRix;
 using CommonGridModelExchangeStandard;
 using FullModel;
-using System.Windows.Forms;
 
 namespace RaldaRix
 {

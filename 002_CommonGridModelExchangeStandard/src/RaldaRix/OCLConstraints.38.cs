@@ -1,7 +1,5 @@
 namespace RaldaRix
 {
-    using A.M7e0abca698ad3cc19af4764e76afb36d;
-    using A.ed6143dc902d8a575c31b589f3c2e3e5;
     using System;
     
     

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using CommonGridModelExchangeStandard;
-using CommonGridModelExchangeStandard.RDF;
+using static CommonGridModelExchangeStandard.RDF;
 
 namespace RaldaRix
 {
@@ -23,31 +23,31 @@ namespace RaldaRix
             // captured msg, but msg is passed by value on the next line, so that call still gets
             // the message set above.
             var result1 = items.OfType<CoordinateSystem>().Where(n => !(n.crsUrn.NotNull() && n.Validate(out msg)));
-            UpdateProgData(result1, msg, LogEvent);
+            LogErrors(result1, msg, LogEvent);
 
             // Location
             msg = "Validation wrong: Location (if there is no PositionPoints)";
             var result2 = items.OfType<Location>().Where(n => !n.PositionPoints.NotNull());
-            UpdateProgData(result2, msg, LogEvent);
+            LogErrors(result2, msg, LogEvent);
 
             msg = "Validation wrong: Location (if there is a Main Address and PositionPoints)";
             // Location needs position points, and having an address as well is reported too.
-            var result3 = items.OfType<Location>().Where(n => n.MainAddress.NotNull() && n.PositionPoints.NotNull());
-            UpdateProgData(result3, msg, LogEvent);
+            var result3 = items.OfType<Location>().Where(n => n.mainAddress.NotNull() && n.PositionPoints.NotNull());
+            LogErrors(result3, msg, LogEvent);
 
 
             // PositionPoint
             msg = "Validation wrong: PositionPoint (if degree is smaller than 0)";
             var result4 = items.OfType<PositionPoint>().Where(n => n.Degree < 0);
-            UpdateProgData(result4, msg, LogEvent);
+            LogErrors(result4, msg, LogEvent);
 
             msg = "Validation wrong: PositionPoint (if minutes is smaller than 0)";
             var result5 = items.OfType<PositionPoint>().Where(n => n.Minutes < 0);
-            UpdateProgData(result5, msg, LogEvent);
+            LogErrors(result5, msg, LogEvent);
 
             msg = "Validation wrong: PositionPoint (if seconds is smaller than 0)";
             var result6 = items.OfType<PositionPoint>().Where(n => n.Seconds < 0);
-            UpdateProgData(result6, msg, LogEvent);
+            LogErrors(result6, msg, LogEvent);
         }
     }
 }

@@ -153,7 +153,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c07a403fa8ee3e6f32a47d4a957ce126f(TopologicalNode self)
+		private static bool TopologicalNodeConstraint8(TopologicalNode self)
 		{ 
 			try
 			{
@@ -165,7 +165,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c15aae7dae8e7f579067e3891dfb83e54(TopologicalNode self)
+		private static bool TopologicalNodeConstraint9(TopologicalNode self)
 		{ 
 			try
 			{
@@ -255,7 +255,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool ce8c0f7c0610521c2a55725813c5fe4c1(TopologicalNode self)
+		private static bool TopologicalNodeConstraint16(TopologicalNode self)
 		{ 
 			try
 			{
@@ -269,7 +269,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cbb0453ef1a658fc8e70cb5aa92d32d53(TopologicalNode self)
+		private static bool TopologicalNodeConstraint17(TopologicalNode self)
 		{ 
 			try
 			{
@@ -281,7 +281,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c9feed309dc33b891f385c0384f6515f2(TopologicalNode self)
+		private static bool TopologicalNodeConstraint18(TopologicalNode self)
 		{ 
 			try
 			{
@@ -293,7 +293,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool ca0029becf6313af3b89c98ce128ca00f(TopologicalNode self)
+		private static bool TopologicalNodeConstraint19(TopologicalNode self)
 		{ 
 			try
 			{
@@ -306,7 +306,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c5e8c1e9cf2b193f24afa3b91774fa368(TopologicalNode self)
+		private static bool TopologicalNodeConstraint20(TopologicalNode self)
 		{ 
 			try
 			{
@@ -318,7 +318,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c5ca33cb4c2d1d5887953762a09bff47b(TopologicalNode self)
+		private static bool TopologicalNodeConstraint21(TopologicalNode self)
 		{ 
 			try
 			{
@@ -330,7 +330,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool ce89086d954b89bcc01069a164e1abae6(TopologicalNode self)
+		private static bool TopologicalNodeConstraint22(TopologicalNode self)
 		{ 
 			try
 			{
@@ -366,7 +366,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c0c6b83fdb8515f0cb9e8d1178ecd9c0e(ConnectivityNode self)
+		private static bool ConnectivityNodeConstraint25(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -378,7 +378,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c8c6e8c66d10a5cc880219e0090f27c68(ConnectivityNode self)
+		private static bool ConnectivityNodeConstraint26(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -390,7 +390,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c5d72002c31055380582332a4c56cecf7(ConnectivityNode self)
+		private static bool ConnectivityNodeConstraint27(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -402,7 +402,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c105a36d02478e44799ca87730a8a1784(ConnectivityNode self)
+		private static bool ConnectivityNodeConstraint28(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -414,7 +414,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool ca1e0255efb322560de978b9f66486f35(ConnectivityNode self)
+		private static bool ConnectivityNodeConstraint29(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -426,7 +426,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c33b5b1a686282fc2ef30d237bd9dfca7(ConnectivityNode self)
+		private static bool ConnectivityNodeConstraint30(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -438,7 +438,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c08ff4936cf0079263991660ce7638f34(ConnectivityNode self)
+		private static bool ConnectivityNodeConstraint31(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -450,7 +450,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool ce3d23275052a2c0c9aa0e45cda502566(ConnectivityNode self)
+		private static bool ConnectivityNodeConstraint32(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -655,6 +655,62 @@ namespace RaldaRix
 		public static int size(this IList list)
 		{
 			return list.Count;
+		}
+
+		/// <summary>
+		/// True when the value is set. The reader creates every list, even one with no element in
+		/// the file, so an empty collection counts as not set.
+		/// </summary>
+		public static bool NotNull(this object value)
+		{
+			return !object.Equals(value, null) && !(value is ICollection && ((ICollection)value).Count == 0);
+		}
+
+		/// <summary>
+		/// A coordinate system is valid when its crsUrn is a URN: "urn:", a namespace identifier, a
+		/// colon and a namespace-specific string, as in "urn:ogc:def:crs:EPSG::4326". The message
+		/// names the fault, and is empty when the coordinate system is valid.
+		/// </summary>
+		public static bool Validate(this CoordinateSystem coordinateSystem, out string message)
+		{
+			if (coordinateSystem.crsUrn != null && System.Text.RegularExpressions.Regex.IsMatch(coordinateSystem.crsUrn,
+				"^urn:[a-z0-9][a-z0-9-]{0,31}:\\S+$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+			{
+				message = string.Empty;
+				return true;
+			}
+			message = "CoordinateSystem: crsUrn '" + coordinateSystem.crsUrn + "' is not a URN";
+			return false;
+		}
+
+		/// <summary>
+		/// Degrees, minutes and seconds of the point's xPosition read as decimal degrees. Each part
+		/// carries the sign of the coordinate, so -4.5 gives -4, -30 and 0. A position that is no
+		/// number gives NaN, which is smaller than nothing.
+		/// </summary>
+		extension(PositionPoint point)
+		{
+			public double Degree
+			{
+				get { return System.Math.Truncate(DecimalDegrees(point)); }
+			}
+
+			public double Minutes
+			{
+				get { return System.Math.Truncate((DecimalDegrees(point) - point.Degree) * 60); }
+			}
+
+			public double Seconds
+			{
+				get { return ((DecimalDegrees(point) - point.Degree) * 60 - point.Minutes) * 60; }
+			}
+		}
+
+		private static double DecimalDegrees(PositionPoint point)
+		{
+			double degrees;
+			return double.TryParse(point.xPosition, System.Globalization.NumberStyles.Float,
+				System.Globalization.CultureInfo.InvariantCulture, out degrees) ? degrees : double.NaN;
 		}
 	}
 }

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using CommonGridModelExchangeStandard;
-using CommonGridModelExchangeStandard.RDF;
+using static CommonGridModelExchangeStandard.RDF;
+using String = System.String;
 
 namespace RaldaRix
 {
@@ -56,6 +58,80 @@ namespace RaldaRix
 
             opcode = "ThreeWindingsTransformers";
             CheckConstraints(result.OfType<CommonGridModelExchangeStandard.IdentifiedObject>().Where((_island) => _island != null), opcode, LogEvent);
+        }
+
+        /// <summary>
+        /// Runs the topology profile rule that the opcode names and logs, labelled with the
+        /// opcode, each object that breaks it. Each rule predicate returns true on a breach.
+        /// </summary>
+        private static void CheckConstraints(IEnumerable<CommonGridModelExchangeStandard.IdentifiedObject> items, string opcode, LogEventHandler LogEvent)
+        {
+            switch (opcode)
+            {
+                case "Terminals.CheckTopologyProfile":
+                    LogErrors(items.OfType<Terminal>().Where(cacde4caf1d51b1bd7dae7ae3532a8e13), opcode + ": Terminal.TopologicalNode is missing", LogEvent);
+                    break;
+                case "DCTerminals.CheckTopologyProfile":
+                    LogErrors(items.OfType<DCBaseTerminal>().Where(cf6e516f18185e27ad5bf5b7b1d1643c3), opcode + ": DCBaseTerminal.DCTopologicalNode is missing", LogEvent);
+                    break;
+                case "TopologyNodesWithTerminals":
+                    LogErrors(items.OfType<TopologicalNode>().Where(c9a2d27d3ac3a99b4f904277d83822081), opcode + ": TopologicalNode.ConnectivityNodeContainer is missing", LogEvent);
+                    break;
+                case "TopologyNodesWithoutTerminals":
+                    LogErrors(items.OfType<TopologicalNode>().Where(cffda08d6df8868ad8a93433fc6b88d8a), opcode + ": TopologicalNode.BaseVoltage is missing", LogEvent);
+                    break;
+                case "TopologyIslands":
+                    LogErrors(items.Where(ca86a43cf45d70bb4846a1f08a4aed06c), opcode + ": IdentifiedObject.description is longer than 256", LogEvent);
+                    break;
+                case "TopologyTopologicalIslands":
+                    LogErrors(items.Where(c29700dcdd701e01b7e464f977399b726), opcode + ": IdentifiedObject.energyIdentCodeEic is not 16 long", LogEvent);
+                    break;
+                case "BranchGroups":
+                    LogErrors(items.Where(cbb32aecab564bf6f8ba78844957df503), opcode + ": IdentifiedObject.name is longer than 32", LogEvent);
+                    break;
+                case "TwoWindingsTransformers":
+                    LogErrors(items.Where(c624364293b57b4c1a514571360867ec4), opcode + ": IdentifiedObject.shortName is longer than 12", LogEvent);
+                    break;
+                case "ThreeWindingsTransformers":
+                    LogErrors(items.Where(ced0b1ba5a0e30973028e80ae199097d1), opcode + ": IdentifiedObject.name is missing", LogEvent);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// The dynamics profile classes that the DY rules below take, each rule one of them or a
+        /// subclass. Of the classes other profiles check, only isTerminal_true takes one.
+        /// </summary>
+        private static readonly Type[] dynamicsClasses = { typeof(DynamicsFunctionBlock), typeof(LoadDynamics), typeof(LoadStatic),
+            typeof(LoadMotor), typeof(GenICompensationForGenJ), typeof(RemoteInputSignal), typeof(ProprietaryParameterDynamics),
+            typeof(WindAeroLinearIEC), typeof(WindContPType3IEC), typeof(WindContPType4bIEC), typeof(WindContPitchAngleIEC),
+            typeof(WindContRotorRIEC), typeof(WindDynamicsLookupTable), typeof(WindMechIEC), typeof(WindPitchContEmulIEC),
+            typeof(WindPlantFreqPcontrolIEC), typeof(WindPlantReactiveControlIEC), typeof(WindProtectionIEC) };
+
+        /// <summary>
+        /// Checks the dynamics profile: runs every DY rule, a static predicate of this class that
+        /// takes one object of a dynamics class, on the items of that class and logs the breaches.
+        /// Items without an RdfID are left out, as hasRdfID_equipment_true, the one DY predicate
+        /// that returns true when its value is present, filters them.
+        /// </summary>
+        /// <param name="rdfitems">The rdfitems.</param>
+        /// <param name="LogEvent">The log event.</param>
+        public static void CheckDynamicsProfile(List<CommonGridModelExchangeStandard.IdentifiedObject> rdfitems, LogEventHandler LogEvent)
+        {
+            var items = rdfitems.Where((ido) => ido != null && hasRdfID_equipment_true(ido)).ToList();
+            foreach (MethodInfo rule in typeof(OCLConstraints).GetMethods(BindingFlags.NonPublic | BindingFlags.Static))
+            {
+                ParameterInfo[] parameters = rule.GetParameters();
+                if (rule.ReturnType != typeof(bool) || parameters.Length != 1 ||
+                    !(rule.Name == nameof(isTerminal_true) || dynamicsClasses.Any((c) => c.IsAssignableFrom(parameters[0].ParameterType))))
+                {
+                    continue;
+                }
+                // Like the predicates of the other checks, each DY rule returns true on a breach.
+                Type type = parameters[0].ParameterType;
+                LogErrors(items.Where((ido) => type.IsInstanceOfType(ido) && (bool)rule.Invoke(null, new object[] { ido })),
+                    type.Name + " constraint " + rule.Name + " violated", LogEvent);
+            }
         }
 
         /// <summary>

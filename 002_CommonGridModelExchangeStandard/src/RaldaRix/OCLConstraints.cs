@@ -1,5 +1,5 @@
 using CommonGridModelExchangeStandard;
-using CommonGridModelExchangeStandard.RDF;
+using static CommonGridModelExchangeStandard.RDF;
 using CommonGridModelExchangeStandard.Table;
 using System.Collections;
 using System.Collections.Generic;
@@ -51,7 +51,7 @@ namespace RaldaRix
             // xRefTargetClass is a mandatory attribute.
             message = TableOCLCost.Diagram.HEADERTEXT + TableOCLCost.Diagram.MANDATORYREFTARGET;
             // A whitespace-only target class counts as missing, the same as null or empty.
-            LogErrors(items.OfType<Diagram>().Where((item) => string.IsNullOrWhiteSpace(item.xRefTargetClass)),
+            LogErrors(items.OfType<Diagram>().Where((item) => string.IsNullOrWhiteSpace(item.orientation?.RdfResource)),
                 message, LogEvent);
 
             #endregion
@@ -60,7 +60,7 @@ namespace RaldaRix
 
             // xRefTargetClass is a mandatory attribute.
             message = TableOCLCost.DiagramObject.HEADERTEXT + TableOCLCost.DiagramObject.MANDATORYREFTARGET;
-            LogErrors(items.OfType<DiagramObject>().Where((item) => string.IsNullOrWhiteSpace(item.xRefTargetClass)),
+            LogErrors(items.OfType<DiagramObject>().Where((item) => string.IsNullOrWhiteSpace(item.DiagramRef?.RdfResource)),
                 message, LogEvent);
 
             #endregion
@@ -71,17 +71,17 @@ namespace RaldaRix
             message = TableOCLCost.DiagramObjectPoint.HEADERTEXT + TableOCLCost.DiagramObjectPoint.XPOSMANDATORY;
             // The three point checks run separately. A point that lacks x, y and sequence number
             // gets three errors.
-            LogErrors(items.OfType<DiagramObjectPoint>().Where((item) => !item.xPositionSpecified),
+            LogErrors(items.OfType<DiagramObjectPoint>().Where((item) => item.xPosition == null),
                 message, LogEvent);
 
             // yPosition is a mandatory attribute.
             message = TableOCLCost.DiagramObjectPoint.HEADERTEXT + TableOCLCost.DiagramObjectPoint.YPOSMANDATORY;
-            LogErrors(items.OfType<DiagramObjectPoint>().Where((item) => !item.yPositionSpecified),
+            LogErrors(items.OfType<DiagramObjectPoint>().Where((item) => item.yPosition == null),
                 message, LogEvent);
 
             // sequenceNumber is a mandatory attribute.
             message = TableOCLCost.DiagramObjectPoint.HEADERTEXT + TableOCLCost.DiagramObjectPoint.SEQNUMBERMANDATORY;
-            LogErrors(items.OfType<DiagramObjectPoint>().Where((item) => !item.sequenceNumberSpecified),
+            LogErrors(items.OfType<DiagramObjectPoint>().Where((item) => item.sequenceNumber == null),
                 message, LogEvent);
 
             #endregion

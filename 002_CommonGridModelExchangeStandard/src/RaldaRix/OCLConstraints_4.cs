@@ -1,29 +1,7 @@
 using System;
-using BaseClassLibrary;
-using CommonDataExchangeXMLSerializer;
-using CommonCalculationProxy;
-using ErrorManager;
-using NetData;
-using NBasicEnumTypes;
-using NBasic;
-using NBasicCataloges;
-using NBasicStatistics;
-using NBasicDiagrams;
-using NComponents;
-using NBasicCache;
-using CalculationTasks;
-using CalculationServices;
-using NBasicAnalysis;
-using NBasicProxies;
-using PetriNet;
-using NUtility;
-using NBasicInaSys;
-using DRAVEVIO.EE.Telralix.API;
-using Python.Runtime;
 using CommonGridModelExchangeStandard;
 
 using System.IO.Compression;
-using BackgroundCC462;
 using RaldaRix;
 
 namespace RaldaRix {
