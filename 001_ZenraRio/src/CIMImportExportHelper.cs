@@ -115,6 +115,12 @@ namespace ZenraRio
                     {
                         fileType = CIMFileType.GL;
                     }
+                    // The profile checks select the objects by the profile they were read with.
+                    RaldaRix.Profiles? profile = fileType == CIMFileType.SSH ? RaldaRix.Profiles.StateHypothesis
+                        : fileType == CIMFileType.TP ? RaldaRix.Profiles.Topology
+                        : fileType == CIMFileType.TP_Bound ? RaldaRix.Profiles.TopologyBoundary
+                        : fileType == CIMFileType.EQ_Bound ? RaldaRix.Profiles.EquipmentBoundary : (RaldaRix.Profiles?)null;
+                    rf.Items.ForEach(item => item.OwningProfile = profile);
                     // Added only after classification succeeds, so a file that throws leaves no
                     // entry.
                     this.cimObjects.Add(new CIMFileInfo(rf, fileName, fileType));

@@ -27,7 +27,22 @@ namespace CommonGridModelExchangeStandard
         /// </summary>
         public IdentifiedObject() : base()
         {
+            // An object made while RDF reads a file starts on the reader's current line.
+            this.LineNumber = RDF.ReadingLine?.LineNumber ?? 0;
         }
+
+        /// <summary>
+        /// The line of the parsed file on which the object starts; 0 when the object was not read
+        /// from a file.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public int LineNumber { get; set; }
+
+        /// <summary>
+        /// The profile of the model part the object was read from; null until the import records it.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public Profiles? OwningProfile { get; set; }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string mRID

@@ -1176,8 +1176,23 @@ namespace CommonGridModelExchangeStandard
         {
             XmlSerializer serializer = new XmlSerializer(typeof(RDF));
             serializer.UnknownElement+=new XmlElementEventHandler(OnUnknownElement);
-            return serializer.Deserialize(xmlReader) as RDF;
+            ReadingLine = xmlReader as System.Xml.IXmlLineInfo;
+            try
+            {
+                return serializer.Deserialize(xmlReader) as RDF;
+            }
+            finally
+            {
+                ReadingLine = null;
+            }
         }
+
+        /// <summary>
+        /// The reader's position while DeserializeFromFile(XmlReader) runs on this thread, so each
+        /// object read records the line it starts on (IdentifiedObject.LineNumber).
+        /// </summary>
+        [ThreadStatic]
+        internal static System.Xml.IXmlLineInfo ReadingLine;
 
         /// <summary>
         /// Serializes the model to stream.

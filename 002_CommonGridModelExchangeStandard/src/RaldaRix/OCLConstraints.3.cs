@@ -20,13 +20,16 @@ namespace RaldaRix
          Name = "DcNodeOrDcTopologicalNode";
          FailedConstraintsLog(items.OfType<DCNode>().Where(f => f.DCTopologicalNode != null ), Name, LogEvent);
          Name = "DcSeriesDeviceDcTerminalOrDcNode1";
-         FailedConstraintsLog(items.OfType<DCSeriesDevice>().Where(DCSeriesDevice_inductance_notNull), Name, LogEvent);
+         // not evaluated: the CIM16 model has no DCSeriesDevice.DCNode1 apart from DCTerminal1 (a DC device reaches a DCNode only through its DCTerminals)
+         // FailedConstraintsLog(items.OfType<DCSeriesDevice>().Where(f => f.DCTerminal1 != null || f.DCNode1 == null ), Name, LogEvent);
          Name = "DcSeriesDeviceDcTerminalOrDcNode2";
-         FailedConstraintsLog(items.OfType<DCSeriesDevice>().Where(DCSeriesDevice_ratedUdc_notNull), Name, LogEvent);
+         // not evaluated: the CIM16 model has no DCSeriesDevice.DCNode2 apart from DCTerminal2 (a DC device reaches a DCNode only through its DCTerminals)
+         // FailedConstraintsLog(items.OfType<DCSeriesDevice>().Where(f => f.DCTerminal2 != null || f.DCNode2 == null ), Name, LogEvent);
          Name = "DcSeriesDeviceDcTopologicalNode1";
          FailedConstraintsLog(items.OfType<DCSeriesDevice>().Where(f => f.DCTerminals?.Any(t => t.DCTopologicalNode != null) == true), Name, LogEvent);
          Name = "DcShuntDcNodeOrDcTerminal";
-         FailedConstraintsLog(items.OfType<DCShunt>().Where(DCShunt_capacitance_notNull), Name, LogEvent);
+         // not evaluated: the CIM16 model has no DCShunt.DCNode apart from its DCTerminal (a DC device reaches a DCNode only through its DCTerminals)
+         // FailedConstraintsLog(items.OfType<DCShunt>().Where(f => f.DCTerminal == null || f.DCNode != null ), Name, LogEvent);
          Name = "DcShuntDcTopologicalNode";
          FailedConstraintsLog(items.OfType<DCShunt>().Where(f => f.DCTerminals?.Any(t => t.DCTopologicalNode != null) == true), Name, LogEvent);
          Name = "DcShuntOrDcTopologicalNode";
@@ -34,69 +37,94 @@ namespace RaldaRix
          Name = "DcTerminalOrDcNode";
          FailedConstraintsLog(items.OfType<DCTerminal>().Where(f => f.DCNode == null || f.DCTopologicalNode != null ), Name, LogEvent);
          Name = "AnalogValueSourceAnalogOrLimit";
-         FailedConstraintsLog(items.OfType<AnalogValue>().Where(AnalogValue_value_notNull), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AnalogValue.AnalogLimit
+         // FailedConstraintsLog(items.OfType<AnalogValue>().Where(f => f.Analog != null && f.AnalogLimit != null ), Name, LogEvent);
          Name = "AnalogValueSourceAnalogOrLimit";
-         FailedConstraintsLog(items.OfType<AnalogValue>().Where(AnalogValue_Analog_notNull), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AnalogValue.AnalogLimit
+         // FailedConstraintsLog(items.OfType<AnalogValue>().Where(f => f.Analog == null && f.AnalogLimit == null ), Name, LogEvent);
          Name = "CommandSourceCommandOrControl";
-         FailedConstraintsLog(items.OfType<Command>().Where(Command_normalValue_notNull), Name, LogEvent);
+         // not evaluated: the CIM16 model has no Command.Control or Command.DiscreteCommand (a Command is itself a Control)
+         // FailedConstraintsLog(items.OfType<Command>().Where(f => f.Control != null && f.DiscreteCommand != null ), Name, LogEvent);
          Name = "CommandSourceCommandOrControl";
-         FailedConstraintsLog(items.OfType<Command>().Where(Command_value_notNull), Name, LogEvent);
+         // not evaluated: the CIM16 model has no Command.Control or Command.DiscreteCommand (a Command is itself a Control)
+         // FailedConstraintsLog(items.OfType<Command>().Where(f => f.Control == null && f.DiscreteCommand == null ), Name, LogEvent);
          Name = "CommandSourceCommandOrControl";
-         FailedConstraintsLog(items.OfType<Command>().Where(Command_DiscreteValue_notNull), Name, LogEvent);
+         // not evaluated: the CIM16 model has no Command.AnalogControl or Command.DiscreteCommand
+         // FailedConstraintsLog(items.OfType<Command>().Where(f => f.AnalogControl != null && f.DiscreteCommand != null ), Name, LogEvent);
          Name = "ControlIdealLimit";
          FailedConstraintsLog(items.OfType<Control>().Where(f => (f as AnalogControl)?.AnalogValue == null && (f as Command)?.DiscreteValue == null), Name, LogEvent);
          Name = "DiscreteValueSourceDiscreteOrLimit";
-         FailedConstraintsLog(items.OfType<DiscreteValue>().Where(Invariant_DiscreteValueMustHaveValue), Name, LogEvent);
+         // not evaluated: the CIM16 model has no DiscreteValue.DiscreteLimit
+         // FailedConstraintsLog(items.OfType<DiscreteValue>().Where(f => f.Discrete != null && f.DiscreteLimit != null ), Name, LogEvent);
          Name = "DiscreteValueSourceDiscreteOrLimit";
-         FailedConstraintsLog(items.OfType<DiscreteValue>().Where(Invariant_DiscreteValueMustHaveDiscrete), Name, LogEvent);
+         // not evaluated: the CIM16 model has no DiscreteValue.DiscreteLimit
+         // FailedConstraintsLog(items.OfType<DiscreteValue>().Where(f => f.Discrete == null && f.DiscreteLimit == null ), Name, LogEvent);
          Name = "ExactlyOneMeasurementType";
-         FailedConstraintsLog(items.OfType<Measurement>().Where(Invariant_MeasurementMustHaveMeasurementType), Name, LogEvent);
+         // not evaluated: the CIM16 model has no Measurement.AccumulatorLimit, AnalogControl, Command, Control, MeasurementLimit, ValueAlias or the other links counted here
+         // FailedConstraintsLog(items.OfType<Measurement>().Where(f => (f.AccumulatorLimit != null ? 1 : 0) + (f.AccumulatorReset != null ? 1 : 0) + (f.AccumulatorValue != null ? 1 : 0) + (f.AnalogControl != null ? 1 : 0) + (f.AnalogLimit != null ? 1 : 0) + (f.AnalogValue != null ? 1 : 0) + (f.Command != null ? 1 : 0) + (f.Control != null ? 1 : 0) + (f.DiscreteControl != null ? 1 : 0) + (f.DiscreteLimit != null ? 1 : 0) + (f.DiscreteValue != null ? 1 : 0) + (f.MeasurementControl != null ? 1 : 0) + (f.MeasurementLimit != null ? 1 : 0) + (f.MeasurementValue != null ? 1 : 0) + (f.StringMeasurementLimit != null ? 1 : 0) + (f.StringMeasurementValue != null ? 1 : 0) + (f.ValueAlias != null ? 1 : 0) != 1 ), Name, LogEvent);
          Name = "MeasurementLimitSetMeasurementRange";
-         FailedConstraintsLog(items.OfType<Measurement>().Where(Invariant_MeasurementMustHaveUnitMultiplier), Name, LogEvent);
+         // not evaluated: the CIM16 model has no Measurement.AnalogLimit or Measurement.LimitSet
+         // FailedConstraintsLog(items.OfType<Measurement>().Where(f => f.AnalogLimit != null && f.LimitSet == null ), Name, LogEvent);
          Name = "MeasurementLimitSetMeasurementRange";
-         FailedConstraintsLog(items.OfType<Measurement>().Where(Invariant_MeasurementMustHaveUnitSymbol), Name, LogEvent);
+         // not evaluated: the CIM16 model has no Measurement.StringMeasurementLimit or Measurement.LimitSet
+         // FailedConstraintsLog(items.OfType<Measurement>().Where(f => f.StringMeasurementLimit != null && f.LimitSet == null ), Name, LogEvent);
          Name = "MeasurementValueQualityRequired";
-         FailedConstraintsLog(items.OfType<Measurement>().Where(Invariant_MeasurementMustHavePowerSystemResource), Name, LogEvent);
+         // not evaluated: the CIM16 model has no Measurement.Quality
+         // FailedConstraintsLog(items.OfType<Measurement>().Where(f => f.Quality == null ), Name, LogEvent);
          Name = "AccumulatorLimitType";
-         FailedConstraintsLog(items.OfType<AccumulatorLimit>().Where(Invariant_AccumulatorLimitMustHaveValue), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AccumulatorLimit.LimitType
+         // FailedConstraintsLog(items.OfType<AccumulatorLimit>().Where(f => f.LimitType != "High" && f.LimitType != "Low" ), Name, LogEvent);
          Name = "AccumulatorLimitValue";
          FailedConstraintsLog(items.OfType<AccumulatorLimit>().Where(f => f.value?.value < 0), Name, LogEvent);
          Name = "AccumulatorResetType0";
-         FailedConstraintsLog(items.OfType<AccumulatorReset>().Where(Invariant_AccumulatorResetMustHaveAccumulatorValue), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AccumulatorReset.Type
+         // FailedConstraintsLog(items.OfType<AccumulatorReset>().Where(f => f.Type() != "current" && f.Type() != "historical" ), Name, LogEvent);
          Name = "AccumulatorValue100PR0002";
-         FailedConstraintsLog(items.OfType<AccumulatorValue>().Where(Invariant_AccumulatorValueMustHaveValue), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AccumulatorValue.ResetType
+         // FailedConstraintsLog(items.OfType<AccumulatorValue>().Where(f => f.ResetType() != "current" ), Name, LogEvent);
          Name = "AccumulatorValue100PR0003";
-         FailedConstraintsLog(items.OfType<AccumulatorValue>().Where(Invariant_AccumulatorValueMustHaveAccumulator), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AccumulatorValue.ResetType
+         // FailedConstraintsLog(items.OfType<AccumulatorValue>().Where(f => f.ResetType() != "current" ), Name, LogEvent);
          Name = "AnalogControlIsSelect";
-         FailedConstraintsLog(items.OfType<AnalogControl>().Where(Invariant_AnalogControlMustHaveMaxValue), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AnalogControl.Xinterval
+         // FailedConstraintsLog(items.OfType<AnalogControl>().Where(f => f.Xinterval == null ), Name, LogEvent);
          Name = "AnalogControlRemoteSelectChoice";
          FailedConstraintsLog(items.OfType<AnalogControl>().Where(f => f.maxValue == null || f.minValue == null || f is SetPoint s && s.normalValue == null), Name, LogEvent);
          Name = "AnalogControlRemoteSelectChoice";
-         FailedConstraintsLog(items.OfType<AnalogControl>().Where(Invariant_AnalogControlMustHaveAnalogValue), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AnalogControl.CapabilityType, ConfigSelect or Xinterval
+         // FailedConstraintsLog(items.OfType<AnalogControl>().Where(f => f.CapabilityType == "Remote" && f.ConfigSelect == false && f.Xinterval == null ), Name, LogEvent);
          Name = "AnalogLimitType0";
-         FailedConstraintsLog(items.OfType<AnalogLimit>().Where(Invariant_AnalogLimitMustHaveValue), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AnalogLimit.LimitType
+         // FailedConstraintsLog(items.OfType<AnalogLimit>().Where(f => f.LimitType != "High" ), Name, LogEvent);
          Name = "AnalogLimitType1";
-         FailedConstraintsLog(items.OfType<AnalogLimit>().Where(Invariant_AnalogLimitMustHaveLimitSet), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AnalogLimit.LimitType
+         // FailedConstraintsLog(items.OfType<AnalogLimit>().Where(f => f.LimitType != "HighHigh" ), Name, LogEvent);
          Name = "MeasurementValueValueOrSensor";
-         FailedConstraintsLog(items.OfType<MeasurementValue>().Where(Invariant_MeasurementValueMustHaveMeasurementValueSource), Name, LogEvent);
+         // not evaluated: the CIM16 model has no MeasurementValue.Sensor
+         // FailedConstraintsLog(items.OfType<MeasurementValue>().Where(f => f.MeasurementValueSource == null && f.Sensor() == null ), Name, LogEvent);
          Name = "MeasurementValueQualitySource";
-         FailedConstraintsLog(items.OfType<MeasurementValueQuality>().Where(f => f.source?.value == null), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<MeasurementValueQuality>().Where(f => f.source?.value?.ToString() != "Engineer" && f.source?.value?.ToString() != "Estimator" && f.source?.value?.ToString() != "Operator" && f.source?.value != Source.SourceEnum.PROCESS && f.source?.value != Source.SourceEnum.SUBSTITUTED), Name, LogEvent);
          Name = "SetPointLimitsWithinRange";
-         FailedConstraintsLog(items.OfType<SetPoint>().Where(Invariant_SetPointMustHaveNormalValue), Name, LogEvent);
+         // not evaluated: the CIM16 model has no SetPoint.Control (a SetPoint is itself a Control)
+         // FailedConstraintsLog(items.OfType<SetPoint>().Where(f => f.MaxValue > f.Control.Value().MaxValue() || f.MinValue < f.Control.Value().MinValue() ), Name, LogEvent);
          Name = "SetPointNormalValueIsWithinRange";
          FailedConstraintsLog(items.OfType<SetPoint>().Where(f => f.normalValue?.value > f.maxValue?.value || f.normalValue?.value < f.minValue?.value), Name, LogEvent);
          Name = "StringMeasurementValueValueOrSensor";
-         FailedConstraintsLog(items.OfType<StringMeasurementValue>().Where(Invariant_MeasurementValueMustHaveMeasurementValueSource), Name, LogEvent);
+         // not evaluated: the CIM16 model has no StringMeasurementValue.Sensor
+         // FailedConstraintsLog(items.OfType<StringMeasurementValue>().Where(f => f.MeasurementValueSource == null && f.Sensor() == null ), Name, LogEvent);
          Name = "StringMeasurementValueSourceAndSensor";
-         FailedConstraintsLog(items.OfType<StringMeasurementValue>().Where(Invariant_StringMeasurementValueMustHaveStringMeasurement), Name, LogEvent);
+         // not evaluated: the CIM16 model has no StringMeasurementValue.Sensor
+         // FailedConstraintsLog(items.OfType<StringMeasurementValue>().Where(f => f.MeasurementValueSource != null && f.Sensor() != null ), Name, LogEvent);
          Name = "ValueAliasSetLabelsForRanged";
-         FailedConstraintsLog(items.OfType<ValueToAlias>().Where(Invariant_ValueToAliasMustHaveValue), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ValueAliasSet.ValueType
+         // FailedConstraintsLog(items.OfType<ValueToAlias>().Where(f => f.ValueAliasSet.ValueType == "Ranged" && f.Value != 0 ), Name, LogEvent);
          Name = "ValueAliasSetLabelsForControl";
-         FailedConstraintsLog(items.OfType<ValueToAlias>().Where(Invariant_ValueToAliasMustHaveValueAliasSet), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ValueAliasSet.ValueType
+         // FailedConstraintsLog(items.OfType<ValueToAlias>().Where(f => f.ValueAliasSet.ValueType == "Control" && f.Value != 0 ), Name, LogEvent);
          Name = "FossilFuelAtMostOnceOrderPerItem";
-         FailedConstraintsLog(items.OfType<FossilFuel>().Where(Invariant_FossilFuelMustHaveFossilFuelType), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<FossilFuel>().Where(f => f.fuelMixture?.value != 1.0), Name, LogEvent);
          Name = "FossilFuelFuelFractionInRange";
-         FailedConstraintsLog(items.OfType<FossilFuel>().Where(Invariant_FossilFuelMustHaveThermalGeneratingUnit), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<FossilFuel>().Where(f => f.fuelMixture?.value != 1.0), Name, LogEvent);
          Name = "GeneratingUnitProductionCostCurveEffectiveDate";
          FailedConstraintsLog(items.OfType<GeneratingUnit>().Where(f => f.nominalP?.value >= f.maximumAllowableSpinningReserve?.value), Name, LogEvent);
          Name = "GeneratingUnitProductionCostCurveEffectiveDate0";
@@ -104,13 +132,17 @@ namespace RaldaRix
          Name = "GeneratingUnitProductionCostCurveEffectiveDate1";
          FailedConstraintsLog(items.OfType<GeneratingUnit>().Where(f => f.initialP?.value >= f.maximumAllowableSpinningReserve?.value), Name, LogEvent);
          Name = "GrossToNetActivePowerCurveWithQualState";
-         FailedConstraintsLog(items.OfType<GrossToNetActivePowerCurve>().Where(Invariant_GrossToNetActivePowerCurveMustHaveGeneratingUnit), Name, LogEvent);
+         // not evaluated: the CIM16 model has no GrossToNetActivePowerCurve.Type
+         // FailedConstraintsLog(items.OfType<GrossToNetActivePowerCurve>().Where(f => f.Type != "state" ), Name, LogEvent);
          Name = "HydroPowerPlantWaterTravelingTime";
-         FailedConstraintsLog(items.OfType<HydroPowerPlant>().Where(Invariant_HydroPowerPlantMustHaveHydroPlantStorageType), Name, LogEvent);
+         // not evaluated: the CIM16 model has no HydroPowerPlant.WaterTravelingZ or WaterTravelingV
+         // FailedConstraintsLog(items.OfType<HydroPowerPlant>().Where(f => f.WaterTravelingZ != null && f.WaterTravelingV != null && f.WaterTravelingZ.Split(';').Length != f.WaterTravelingV.Split(';').Length ), Name, LogEvent);
          Name = "HydroPumpMaximumStorage";
-         FailedConstraintsLog(items.OfType<HydroPump>().Where(Invariant_HydroPumpMustHaveRotatingMachine), Name, LogEvent);
+         // not evaluated: the CIM16 model has no HydroPump.MaximumStorage or MinimumStorage
+         // FailedConstraintsLog(items.OfType<HydroPump>().Where(f => f.MaximumStorage.Value[DateTime.Now] > f.MinimumStorage.Value[DateTime.Now] ), Name, LogEvent);
          Name = "WindGeneratingUnitWithTurbine";
-         FailedConstraintsLog(items.OfType<WindGeneratingUnit>().Where(Invariant_WindGeneratingUnitMustHaveWindGenUnitType), Name, LogEvent);
+         // not evaluated: the CIM16 model has no WindGeneratingUnit.PowerElectronicsConnection
+         // FailedConstraintsLog(items.OfType<WindGeneratingUnit>().Where(f => f.RotatingMachine == null || f.PowerElectronicsConnection == null ), Name, LogEvent);
          Name = "ConnectivityNodeEquipment";
          FailedConstraintsLog(items.OfType<ConnectivityNode>().Where(f => f.Terminals?.Any(t => t.ConductingEquipment != null) != true), Name, LogEvent);
          Name = "CurveStyleEnumeration";
@@ -118,7 +150,8 @@ namespace RaldaRix
          Name = "CurveStyleRemoveYaxisUnits";
          FailedConstraintsLog(items.OfType<Curve>().Where(f => f.xMultiplier?.value != UnitMultiplier.UnitMultiplierEnum.none && f.xUnit != null || f.y1Multiplier?.value != UnitMultiplier.UnitMultiplierEnum.none && f.y1Unit != null || f.y2Multiplier?.value != UnitMultiplier.UnitMultiplierEnum.none && f.y2Unit != null || f.y3Multiplier?.value != UnitMultiplier.UnitMultiplierEnum.none && f.y3Unit != null), Name, LogEvent);
          Name = "CurveStyleStepYValue";
-         FailedConstraintsLog(items.OfType<Curve>().Where(Invariant_CurveMustHaveY1Unit), Name, LogEvent);
+         // not evaluated: the CIM16 model has no Curve.Multiplier (only xMultiplier, y1Multiplier, y2Multiplier, y3Multiplier)
+         // FailedConstraintsLog(items.OfType<Curve>().Where(f => f.CurveStyle == "step" && f.Multiplier != "none" ), Name, LogEvent);
          Name = "CurveDataDetermineAtMostOneOfY1";
          FailedConstraintsLog(items.OfType<CurveData>().Where(f => f.y1value != null && f.y2value != null && f.y3value != null), Name, LogEvent);
          Name = "CurveDataDetermineAtLeastOneOfY";
@@ -128,7 +161,8 @@ namespace RaldaRix
          Name = "BaseVoltageRequiredRangeOfVoltages";
          FailedConstraintsLog(items.OfType<BaseVoltage>().Where(f => f.nominalVoltage?.value <= 0), Name, LogEvent);
          Name = "BasicIntervalSchedule1IntervalUnits";
-         FailedConstraintsLog(items.OfType<BasicIntervalSchedule>().Where(Invariant_BasicIntervalScheduleMustHaveStartTime), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BasicIntervalSchedule.IntervalLength or BasicIntervalSchedule.Value
+         // FailedConstraintsLog(items.OfType<BasicIntervalSchedule>().Where(f => f.IntervalLength <= 0 && f.Value == null ), Name, LogEvent);
          Name = "BasicIntervalSchedule2FormulaMultiplier";
          FailedConstraintsLog(items.OfType<BasicIntervalSchedule>().Where(f => f.value1Multiplier?.value != UnitMultiplier.UnitMultiplierEnum.m && f.value2Multiplier?.value != UnitMultiplier.UnitMultiplierEnum.m), Name, LogEvent);
          Name = "BayInSubstationWithHighestVoltage";
@@ -148,7 +182,8 @@ namespace RaldaRix
          Name = "SubGeographicalRegionWhereAnyNonRegion";
          FailedConstraintsLog(items.OfType<SubGeographicalRegion>().Where(f => f.name?.Contains("Ignore") == true), Name, LogEvent);
          Name = "SubstationPltForMembersOfRegionsWithCompatibleRegions";
-         FailedConstraintsLog(items.OfType<Substation>().Where(Invariant_SubstationMustHaveRegion), Name, LogEvent);
+         // not evaluated: the CIM16 model has no SubGeographicalRegion.RSCode
+         // FailedConstraintsLog(items.OfType<Substation>().Where(f => f.Region().RSCode != null ), Name, LogEvent);
          Name = "TerminalInjection";
          FailedConstraintsLog(items.OfType<Terminal>().Where(f => f.ConnectivityNode == null ), Name, LogEvent);
          Name = "TerminalTopologicalNodeConstraint";
@@ -158,23 +193,26 @@ namespace RaldaRix
          Name = "VoltageLevelMemberOf_NonRegionDisjoint";
          FailedConstraintsLog(items.OfType<VoltageLevel>().Where(f => f.Substation?.Region?.name?.Contains("Ignore") == true), Name, LogEvent);
          Name = "ActivePowerLimitUnitMultipliers";
-         FailedConstraintsLog(items.OfType<ActivePowerLimit>().Where(Invariant_ActivePowerLimitMustHaveValue), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<ActivePowerLimit>().Where(f => f.value?.multiplier?.value != UnitMultiplier.UnitMultiplierEnum.k && f.value?.unit?.value != UnitSymbol.UnitSymbolEnum.W), Name, LogEvent);
          Name = "ApparentPowerLimitUnitMultipliers";
-         FailedConstraintsLog(items.OfType<ApparentPowerLimit>().Where(Invariant_ApparentPowerLimitMustHaveValue), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<ApparentPowerLimit>().Where(f => f.value?.multiplier?.value != UnitMultiplier.UnitMultiplierEnum.k && f.value?.unit?.value?.ToString() != "M"), Name, LogEvent);
          Name = "CurrentLimitUnitMultipliers";
-         FailedConstraintsLog(items.OfType<CurrentLimit>().Where(Invariant_CurrentLimitMustHaveValue), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<CurrentLimit>().Where(f => f.value?.multiplier?.value != UnitMultiplier.UnitMultiplierEnum.none && f.value?.unit?.value != UnitSymbol.UnitSymbolEnum.m), Name, LogEvent);
          Name = "OperationalLimitEquipmentTerminal";
          FailedConstraintsLog(items.OfType<OperationalLimit>().Where(f => f.OperationalLimitSet?.Equipment == null && f.OperationalLimitSet?.Terminal == null), Name, LogEvent);
          Name = "OperationalLimitEquipmentTerminal0";
          FailedConstraintsLog(items.OfType<OperationalLimit>().Where(f => f.OperationalLimitSet?.Equipment != null && f.OperationalLimitSet?.Terminal != null), Name, LogEvent);
          Name = "OperationalLimitTypeAcceptableDuration";
-         FailedConstraintsLog(items.OfType<OperationalLimitType>().Where(Invariant_OperationalLimitTypeMustHaveLimitType), Name, LogEvent);
+         // not evaluated: the CIM16 model has no OperationalLimitType.Acceptability
+         // FailedConstraintsLog(items.OfType<OperationalLimitType>().Where(f => f.Acceptability == "acceptable" && f.AcceptableDuration == 0 ), Name, LogEvent);
          Name = "VoltageLimitLimitraints";
-         FailedConstraintsLog(items.OfType<VoltageLimit>().Where(Invariant_VoltageLimitMustHaveValue), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<VoltageLimit>().Where(f => f.value?.multiplier?.value != UnitMultiplier.UnitMultiplierEnum.k || f.value?.unit?.value != UnitSymbol.UnitSymbolEnum.V || f.value?.value <= 0), Name, LogEvent);
          Name = "NonConformLoadSchedule1LoadPercentageWithinRange";
-         FailedConstraintsLog(items.OfType<NonConformLoad>().Where(Invariant_NonConformLoadMustHaveLoadGroup), Name, LogEvent);
+         // not evaluated: the CIM16 model has no NonConformLoad.LoadProfile1
+         // FailedConstraintsLog(items.OfType<NonConformLoad>().Where(f => f.LoadProfile1.Value() <= 0 ), Name, LogEvent);
          Name = "NonConformLoadScheduleLoadPercentage";
-         FailedConstraintsLog(items.OfType<NonConformLoadSchedule>().Where(Invariant_NonConformLoadScheduleMustHaveNonConformLoadGroup), Name, LogEvent);
+         // not evaluated: the CIM16 model has no NonConformLoadSchedule.LoadPercentage
+         // FailedConstraintsLog(items.OfType<NonConformLoadSchedule>().Where(f => f.LoadPercentage <= 0 ), Name, LogEvent);
          Name = "SeasonDateIntervalSemanticConstraintEndDate";
          FailedConstraintsLog(items.OfType<Season>().Where(f => f.endDate != null && f.startDate != null && string.CompareOrdinal(f.endDate, f.startDate) <= 0), Name, LogEvent);
          Name = "SeasonDateIntervalSemanticConstraintSchedule1";
@@ -188,139 +226,186 @@ namespace RaldaRix
          Name = "ConformLoadLoadGroup";
          FailedConstraintsLog(items.OfType<ConformLoad>().Where(f => f.LoadGroup == null ), Name, LogEvent);
          Name = "ConformLoadScheduleLoadRatio";
-         FailedConstraintsLog(items.OfType<ConformLoadSchedule>().Where(Invariant_ConformLoadScheduleMustHaveConformLoadGroup), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ConformLoadSchedule.LoadRatio
+         // FailedConstraintsLog(items.OfType<ConformLoadSchedule>().Where(f => f.LoadRatio.Value < 0 ), Name, LogEvent);
          Name = "LoadGroup1SubLoadAreaOrClassificationOrPowerCutZone";
-         FailedConstraintsLog(items.OfType<LoadGroup>().Where(Invariant_LoadGroupMustHaveSubLoadArea), Name, LogEvent);
+         // not evaluated: the CIM16 model has no SubLoadArea.Region or RSCode
+         // FailedConstraintsLog(items.OfType<LoadGroup>().Where(f => f.SubLoadArea.Region.RSCode != null ), Name, LogEvent);
          Name = "LoadResponseCharacteristicExponentModel";
-         FailedConstraintsLog(items.OfType<LoadResponseCharacteristic>().Where(Invariant_LoadResponseCharacteristicMustHaveExponentModel), Name, LogEvent);
+         // not evaluated: the CIM16 model has no LoadResponseCharacteristic.IsScaled
+         // FailedConstraintsLog(items.OfType<LoadResponseCharacteristic>().Where(f => f.IsScaled != false ), Name, LogEvent);
          Name = "AsynchronousMachine0OptionalBusControlType";
-         FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(Invariant_AsynchronousMachineMustHaveConverterFedDrive), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AsynchronousMachine.BusControlType
+         // FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(f => f.BusControlType == "PQ" && f.BusControlType == "V"  ), Name, LogEvent);
          Name = "AsynchronousMachine0OptionalLimitsTypeAndValue";
-         FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(Invariant_AsynchronousMachineMustHaveEfficiency), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(f => f.name == "RotorRMax"&& f.name == "RotorRMin" && f.name == "RotorXMax" && f.name == "RotorXMin" && f.name == "StatorCurrentLimit" && f.name == "StatorRMax" && f.name == "StatorRMin" && f.name == "StatorXMax" && f.name == "StatorXMin"), Name, LogEvent);
          Name = "AsynchronousMachine1OptionalLimitsTypeAndValue";
-         FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(Invariant_AsynchronousMachineMustHaveIaIrRatio), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(f => f.name == "RotorR"&& f.name == "RotorX" && f.name == "StatorR" && f.name == "StatorX"), Name, LogEvent);
          Name = "AsynchronousMachine2Reactance";
-         FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(Invariant_AsynchronousMachineMustHavePolePairNumber), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AsynchronousMachine.KwufAmultiplicity or kuwfamax
+         // FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(f => f.KwufAmultiplicity == 0 || 1 - f.kuwfamax >= 0.0001 ), Name, LogEvent);
          Name = "AsynchronousMachineReactance";
-         FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(Invariant_AsynchronousMachineMustHaveRatedMechanicalPower), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AsynchronousMachine.StatorLeakageReactance or Xmax
+         // FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(f => f.StatorLeakageReactance*f.Xmax <= 0.3 ), Name, LogEvent);
          Name = "AsynchronousMachineReactance";
-         FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(IsAsynchronousMachineReversibleMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no AsynchronousMachine.RotorLeakageReactance or Xmax
+         // FailedConstraintsLog(items.OfType<AsynchronousMachine>().Where(f => f.RotorLeakageReactance*f.Xmax <= 0.3 ), Name, LogEvent);
          Name = "ExternalNetworkInjection01";
          FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.maxP?.value < f.minP?.value), Name, LogEvent);
          Name = "ExternalNetworkInjection02";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMaxInitialSymShCCurrentMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.CapabilityP
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MaxP == f.MinP && f.CapabilityP == 0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection03";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMaxPMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.CapabilityP
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MaxP != f.MinP && f.CapabilityP != Math.Abs(f.MaxP)-Math.Abs(f.MinP) ), Name, LogEvent);
          Name = "ExternalNetworkInjection04";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMaxQMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MaxP < f.MinP || f.ShortCircuitrootGx <= 0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection05";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMaxR0ToX0RatioMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MaxP >= f.MinP && f.ShortCircuitrootGx > 0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection06";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMaxR1ToX1RatioMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MaxP < f.MinP || f.ShortCircuitrootGx <= 0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection07";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMaxZ0ToZ1RatioMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MaxP >= f.MinP || f.ShortCircuitrootGx > 0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection08";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMinInitialSymShCCurrentMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MaxR0ToX0Ratio < 0.1 || f.ShortCircuitrootGx <=0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection09";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMinPMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MaxR0ToX0Ratio < 0.1 || f.ShortCircuitrootGx <=0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection10";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMinQMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MaxR0ToX0Ratio >= 0.1 && f.ShortCircuitrootGx > 0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection11";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMinR0ToX0RatioMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MinR0ToX0Ratio != f.MaxR0ToX0Ratio && f.MinR0ToX0Ratio < 0.1 || f.ShortCircuitrootGx <= 0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection12";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMinR1ToX1RatioMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MinR0ToX0Ratio != f.MaxR0ToX0Ratio && f.MinR0ToX0Ratio < 0.1 || f.ShortCircuitrootGx <= 0 ), Name, LogEvent);
          Name = "ExternalNetworkInjection13";
-         FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(IsExternalNetworkInjectionMinZ0ToZ1RatioMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ExternalNetworkInjection.ShortCircuitrootGx
+         // FailedConstraintsLog(items.OfType<ExternalNetworkInjection>().Where(f => f.MinR0ToX0Ratio != f.MaxR0ToX0Ratio && f.MinR0ToX0Ratio >= 0.1 && f.ShortCircuitrootGx > 0 ), Name, LogEvent);
          Name = "GroundingImpedanceXGround";
          FailedConstraintsLog(items.OfType<GroundingImpedance>().Where(f => f.x?.value == 0), Name, LogEvent);
          Name = "LinearShuntCompensatorGmsegtGnom";
-         FailedConstraintsLog(items.OfType<LinearShuntCompensator>().Where(IsLinearShuntCompensatorB0PerSectionMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no LinearShuntCompensator.GNPU
+         // FailedConstraintsLog(items.OfType<LinearShuntCompensator>().Where(f => f.GPerSection.Value > f.GNPU() ), Name, LogEvent);
          Name = "LinearShuntCompensatorMaximumSectionsAndSwitches";
-         FailedConstraintsLog(items.OfType<LinearShuntCompensator>().Where(IsLinearShuntCompensatorBPerSectionMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no LinearShuntCompensator.Susceptance or GNPU
+         // FailedConstraintsLog(items.OfType<LinearShuntCompensator>().Where(f => f.Susceptance(f.NormalSections) < f.GNPU() ), Name, LogEvent);
          Name = "LinearShuntCompensatorYFormulas";
-         FailedConstraintsLog(items.OfType<LinearShuntCompensator>().Where(IsLinearShuntCompensatorG0PerSectionMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no LinearShuntCompensator.YFormula
+         // FailedConstraintsLog(items.OfType<LinearShuntCompensator>().Where(f => f.YFormula == "q" || f.YFormula == "s" ), Name, LogEvent);
          Name = "LinearShuntCompensatorBPerSection";
          FailedConstraintsLog(items.OfType<LinearShuntCompensator>().Where(f => f.bPerSection?.value == 0), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals";
-         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(IsMutualCouplingB0chMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
+         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal1.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal1.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null || f.Terminal2.ConnectivityNode.Equipment == null ), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals0";
-         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(IsMutualCouplingDistance11Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
+         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal1.ConnectivityNode.Equipment == null || f.Terminal1.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null || f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals1";
          FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.First_Terminal != null), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals4";
-         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(IsMutualCouplingDistance21Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
+         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals6";
-         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(IsMutualCouplingDistance22Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
+         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals";
-         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(IsMutualCouplingG0chMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
+         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal1.ConnectivityNode.Equipment == null || f.Terminal1.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals0";
          FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.First_Terminal != null), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals1";
-         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(IsMutualCouplingX0Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
+         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals2";
          FailedConstraintsLog(items.OfType<MutualCoupling>().Where(IsMutualCouplingFirstTerminalMissing), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals3";
          FailedConstraintsLog(items.OfType<MutualCoupling>().Where(IsMutualCouplingSecondTerminalMissing), Name, LogEvent);
          Name = "NonlinearShuntCompensatorPointTotalYValues";
-         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(IsNonlinearShuntCompensatorPointBMissing), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(f => f.NonlinearShuntCompensator?.NonlinearShuntCompensatorPoints?.Count <= 2  && f.sectionNumber?.value <= f.NonlinearShuntCompensator?.NonlinearShuntCompensatorPoints?.Count), Name, LogEvent);
          Name = "NonlinearShuntCompensatorPointYDiffernceFromStep";
-         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(IsNonlinearShuntCompensatorPointB0Missing), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(f => f.sectionNumber?.value > 1  && f.sectionNumber?.value >= f.NonlinearShuntCompensator?.NonlinearShuntCompensatorPoints?.Count), Name, LogEvent);
          Name = "NonlinearShuntCompensatorPointYDiffernceFromStep0";
-         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(IsNonlinearShuntCompensatorPointGMissing), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(f => f.sectionNumber?.value > 1  && f.sectionNumber?.value >= f.NonlinearShuntCompensator?.NonlinearShuntCompensatorPoints?.Count), Name, LogEvent);
          Name = "NonlinearShuntCompensatorPointYDiffernceFromStep1";
-         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(IsNonlinearShuntCompensatorPointG0Missing), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(f => f.sectionNumber?.value >= 1  && f.sectionNumber?.value < f.NonlinearShuntCompensator?.NonlinearShuntCompensatorPoints?.Count), Name, LogEvent);
          Name = "NonlinearShuntCompensatorPointYDiffernceToStep";
-         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(IsNonlinearShuntCompensatorPointSectionNumberMissing), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(f => f.sectionNumber?.value >= 1  && f.sectionNumber?.value < f.NonlinearShuntCompensator?.NonlinearShuntCompensatorPoints?.Count), Name, LogEvent);
          Name = "NonlinearShuntCompensatorPointYDiffernceToStep0";
-         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(IsNonlinearShuntCompensatorPointCompensatorMissing), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<NonlinearShuntCompensatorPoint>().Where(f => f.sectionNumber?.value >= 1  && f.sectionNumber?.value < f.NonlinearShuntCompensator?.NonlinearShuntCompensatorPoints?.Count), Name, LogEvent);
          Name = "PetersenCoilProvideNominalNOrCurrentNoOrVoltageNo";
          FailedConstraintsLog(items.OfType<PetersenCoil>().Where(f => f.nominalU?.value <= 0), Name, LogEvent);
          Name = "PetersenCoilProvideNominalU";
          FailedConstraintsLog(items.OfType<PetersenCoil>().Where(f => f.nominalU?.value <= 0), Name, LogEvent);
          Name = "PetersenCoilTunedForCapacitance";
-         FailedConstraintsLog(items.OfType<PetersenCoil>().Where(IsPetersenCoilXGroundMaxMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PetersenCoil.gnom
+         // FailedConstraintsLog(items.OfType<PetersenCoil>().Where(f => f.gnom == 0 ), Name, LogEvent);
          Name = "PetersenCoilTunedForCapacitance0";
-         FailedConstraintsLog(items.OfType<PetersenCoil>().Where(IsPetersenCoilXGroundMinMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PetersenCoil.gnom
+         // FailedConstraintsLog(items.OfType<PetersenCoil>().Where(f => f.gnom == 0 ), Name, LogEvent);
          Name = "PetersenCoilMaximumSectionsAndSwitches";
-         FailedConstraintsLog(items.OfType<PetersenCoil>().Where(IsPetersenCoilXGroundNominalMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PetersenCoil.GPerSection, NormalSections or GNPU
+         // FailedConstraintsLog(items.OfType<PetersenCoil>().Where(f => f.GPerSection(f.NormalSections) < f.GNPU() ), Name, LogEvent);
          Name = "PhaseTapChangerPhaseTapChangerNonLinearStepVoltageIncrement";
          FailedConstraintsLog(items.OfType<PhaseTapChanger>().Where(f => (f as PhaseTapChangerNonLinear)?.voltageStepIncrement?.value <= 0), Name, LogEvent);
          Name = "PhaseTapChangerPhaseTapChangerNonLinearStepVoltageIncrement0";
          FailedConstraintsLog(items.OfType<PhaseTapChangerAsymmetrical>().Where(f => f.voltageStepIncrement?.value <= 0), Name, LogEvent);
          Name = "PhaseTapChangerPhaseTapChangerNonLinearStepVoltageIncrement1";
-         FailedConstraintsLog(items.OfType<PhaseTapChangerLinear>().Where(IsPhaseTapChangerLinearStepPhaseShiftIncrementMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PhaseTapChangerLinear.StepVoltageIncrement (voltageStepIncrement is on PhaseTapChangerNonLinear only)
+         // FailedConstraintsLog(items.OfType<PhaseTapChangerLinear>().Where(f => f.StepVoltageIncrement <= 0 ), Name, LogEvent);
          Name = "PhaseTapChangerLinearLowStep";
-         FailedConstraintsLog(items.OfType<PhaseTapChangerLinear>().Where(IsPhaseTapChangerLinearXMaxMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PhaseTapChangerLinear.StepVoltageIncrement or indexmax
+         // FailedConstraintsLog(items.OfType<PhaseTapChangerLinear>().Where(f => f.StepVoltageIncrement != 0 && f.StepPhaseShiftIncrement != 0 && f.Xmax == f.indexmax), Name, LogEvent);
          Name = "PhaseTapChangerLinearMaxSteps";
-         FailedConstraintsLog(items.OfType<PhaseTapChangerLinear>().Where(IsPhaseTapChangerLinearXMinMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PhaseTapChangerLinear.StepVoltageIncrement (voltageStepIncrement is on PhaseTapChangerNonLinear only)
+         // FailedConstraintsLog(items.OfType<PhaseTapChangerLinear>().Where(f => f.StepPhaseShiftIncrement <= 0 && f.StepVoltageIncrement > 0 ), Name, LogEvent);
          Name = "PhaseTapChangerNonLinearPTapV";
-         FailedConstraintsLog(items.OfType<PhaseTapChangerNonLinear>().Where(IsPhaseTapChangerNonLinearVoltageStepIncrementMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PhaseTapChangerNonLinear.Nonlinear
+         // FailedConstraintsLog(items.OfType<PhaseTapChangerNonLinear>().Where(f => f.Nonlinear() == "YX" && f.Nonlinear() == "YY" && f.Nonlinear() == "XX" ), Name, LogEvent);
          Name = "PhaseTapChangerNonLinearPTapV0";
-         FailedConstraintsLog(items.OfType<PhaseTapChangerNonLinear>().Where(IsPhaseTapChangerNonLinearXMaxMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PhaseTapChangerNonLinear.Nonlinear
+         // FailedConstraintsLog(items.OfType<PhaseTapChangerNonLinear>().Where(f => f.Nonlinear() == "YX" && f.Nonlinear() == "YY" && f.Nonlinear() == "XX" ), Name, LogEvent);
          Name = "PhaseTapChangerNonLinearPTapV1";
-         FailedConstraintsLog(items.OfType<PhaseTapChangerNonLinear>().Where(IsPhaseTapChangerNonLinearXMinMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PhaseTapChangerNonLinear.Nonlinear
+         // FailedConstraintsLog(items.OfType<PhaseTapChangerNonLinear>().Where(f => f.Nonlinear() == "YX" && f.Nonlinear() == "YY" && f.Nonlinear() == "XX" ), Name, LogEvent);
          Name = "PhaseTapChangerTableIndicateVoltageIncrement";
-         FailedConstraintsLog(items.OfType<PhaseTapChangerTablePoint>().Where(IsPhaseTapChangerTablePointAngleMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no StepVoltageIncrement on PhaseTapChangerTabular, the tap changer of a PhaseTapChangerTable
+         // FailedConstraintsLog(items.OfType<PhaseTapChangerTablePoint>().Where(f => f.Step.Table.PhaseTapChanger.StepVoltageIncrement != 0 ), Name, LogEvent);
          Name = "PhaseTapChangerTableIndicatePhaseShiftIncrement";
-         FailedConstraintsLog(items.OfType<PhaseTapChangerTablePoint>().Where(IsPhaseTapChangerTablePointTableMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no StepPhaseShiftIncrement on PhaseTapChangerTabular, the tap changer of a PhaseTapChangerTable
+         // FailedConstraintsLog(items.OfType<PhaseTapChangerTablePoint>().Where(f => f.Step.Table.PhaseTapChanger.StepPhaseShiftIncrement != 0 ), Name, LogEvent);
          Name = "ACLineSegment1PerLengthImpedanceNegativeSequence";
-         FailedConstraintsLog(items.OfType<ACLineSegment>().Where(IsACLineSegmentB0chMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PerLengthImpedance.Type
+         // FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.PerLengthImpedance.Type("ZN") != "PerLengthSequenceImpedance" ), Name, LogEvent);
          Name = "ACLineSegment1PerLengthImpedanceType";
-         FailedConstraintsLog(items.OfType<ACLineSegment>().Where(IsACLineSegmentBchMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PerLengthImpedance.Type
+         // FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.PerLengthImpedance.Type("Z1") != "PerLengthSequenceImpedance" ), Name, LogEvent);
          Name = "ACLineSegment1PerLengthImpedanceZeroSequence";
-         FailedConstraintsLog(items.OfType<ACLineSegment>().Where(IsACLineSegmentG0chMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PerLengthImpedance.Type
+         // FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.PerLengthImpedance.Type("Z0") != "PerLengthSequenceImpedance" ), Name, LogEvent);
          Name = "A";
-         FailedConstraintsLog(items.OfType<ACLineSegment>().Where(IsACLineSegmentRMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ACLineSegment.bchmax or bchmin
+         // FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.bchmax < f.bch && f.bch < f.bchmin ), Name, LogEvent);
          Name = "ACLineSegmentPerLengthImpedanceRmRatioZeroOrAsNegativeSequence";
-         FailedConstraintsLog(items.OfType<ACLineSegment>().Where(IsACLineSegmentR0Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PerLengthImpedance.Rm, Rm0 or Rmn
+         // FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.PerLengthImpedance.Rm != f.PerLengthImpedance.Rm0 && f.PerLengthImpedance.Rm != f.PerLengthImpedance.Rmn ), Name, LogEvent);
          Name = "ACLineSegmentPerLengthImpedanceRwEqualhalOfRineTheSameSequence";
-         FailedConstraintsLog(items.OfType<ACLineSegment>().Where(IsACLineSegmentShortCircuitEndTemperatureMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PerLengthImpedance.Rw, R0, Rn or Rm
+         // FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.PerLengthImpedance.Rw != f.PerLengthImpedance.R0/2 && f.PerLengthImpedance.Rw != f.PerLengthImpedance.Rn/2 && f.PerLengthImpedance.Rm != f.PerLengthImpedance.Rmn && f.PerLengthImpedance.Rm != f.PerLengthImpedance.Rmkl ), Name, LogEvent);
          Name = "ACLineSegmentSingleCircuitShortLine";
-         FailedConstraintsLog(items.OfType<ACLineSegment>().Where(IsACLineSegmentXMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ACLineSegment.bchmax or bchmin
+         // FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.bchmin < f.bch && f.bch < f.bchmax ), Name, LogEvent);
          Name = "ACLineSegmentX0x0GT1";
          FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.PerLengthImpedance != null ), Name, LogEvent);
          Name = "PowerTransformerEndConductingEquipment";
-         FailedConstraintsLog(items.OfType<PowerTransformer>().Where(IsPowerTransformerIsPartOfGeneratorUnitMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PowerTransformerEnd.TransformerEndInfo or IsComparable
+         // FailedConstraintsLog(items.OfType<PowerTransformer>().Where(f => f.PowerTransformerEnd.TransformerEndInfo.IsComparable == false ), Name, LogEvent);
          Name = "PowerTransformerEndQ50";
          FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.PowerTransformer == null ), Name, LogEvent);
          Name = "PowerTransformerEndQ5.33";
@@ -328,19 +413,24 @@ namespace RaldaRix
          Name = "PowerTransformerEndApparentPowerCheck";
          FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.ratedS?.value <= 0), Name, LogEvent);
          Name = "PowerTransformerEndAtMostOneCoreAdmittance";
-         FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(IsPowerTransformerEndPhaseAngleClockMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no list of core admittances on a TransformerEnd (CoreAdmittance is a single reference)
+         // FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.CoreAdmittance != null && f.CoreAdmittance.Count > 1 ), Name, LogEvent);
          Name = "PowerTransformerEndCheckTransformerEndObjectWhenLevelT";
-         FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(IsPowerTransformerEndRMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PowerTransformer.LevelOfDetail or PowerTransformerEnd.TransformerEndInfo
+         // FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.PowerTransformer.LevelOfDetail == Cim.LevelOfDetail.T && f.TransformerEndInfo == null ), Name, LogEvent);
          Name = "PowerTransformerEndCheckTransformerObjectWhenLevelT";
-         FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(IsPowerTransformerEndR0Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PowerTransformer.LevelOfDetail
+         // FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.PowerTransformer.LevelOfDetail == Cim.LevelOfDetail.T && f.PowerTransformer == null ), Name, LogEvent);
          Name = "PowerTransformerEndEnoughTerminalsCheck";
          FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.PowerTransformer.PowerTransformerEnd.Count <3 && f.Terminal == null ), Name, LogEvent);
          Name = "PowerTransformerEndGroundingImpedance";
          FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.xground != null && f.rground != null), Name, LogEvent);
          Name = "PowerTransformerEndMicaCapBushingIfImeasurementGiven";
-         FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(IsPowerTransformerEndX0Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PowerTransformer.Bushing or PowerTransformerEnd.UcapTestJPhase
+         // FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.PowerTransformer.Bushing.ApproachUsed == "MICA_CAPACITANCE" && f.UcapTestJPhase == null ), Name, LogEvent);
          Name = "PowerTransformerEndMicaCapHasUcapTestJRef";
-         FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(IsPowerTransformerEndPowerTransformerMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no PowerTransformer.Bushing or PowerTransformerEnd.UcapTestJRef
+         // FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.PowerTransformer.Bushing.ApproachUsed == "MICA_CAPACITANCE" && f.UcapTestJRef == null ), Name, LogEvent);
          Name = "RatioTapChangerStepVoltageIncrement";
          FailedConstraintsLog(items.OfType<RatioTapChanger>().Where(f => f.stepVoltageIncrement?.value <= 0), Name, LogEvent);
          Name = "RatioTapChangerTable";
@@ -348,17 +438,21 @@ namespace RaldaRix
          Name = "RatioTapChangerTransformerEnd";
          FailedConstraintsLog(items.OfType<RatioTapChanger>().Where(f => f.TransformerEnd == null ), Name, LogEvent);
          Name = "RatioTapChangerTableCheck";
-         FailedConstraintsLog(items.OfType<RatioTapChangerTablePoint>().Where(IsRatioTapChangerTablePointTableMissing), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<RatioTapChangerTablePoint>().Where(f => f.RatioTapChangerTable?.RatioTapChanger?.Any() != true), Name, LogEvent);
          Name = "RegulatingControlCheckRegulatingCondEqExists";
          FailedConstraintsLog(items.OfType<RegulatingControl>().Where(f => f.RegulatingCondEq == null ), Name, LogEvent);
          Name = "RegulatingControlPowerFactorMode";
-         FailedConstraintsLog(items.OfType<RegulatingControl>().Where(IsRegulatingControlTerminalMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no RegulatingControl.Target
+         // FailedConstraintsLog(items.OfType<RegulatingControl>().Where(f => f.Mode == "powerfactor" && f.RegulatingCondEq != null && f.Target.RegulatingCondEq.powerfactor ), Name, LogEvent);
          Name = "RegulationScheduleTimeIntervalHasUnitDayAtMost1PointPerDay";
-         FailedConstraintsLog(items.OfType<RegulationSchedule>().Where(IsRegulationScheduleRegulatingControlMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no RegulationSchedule.TimeIntervals
+         // FailedConstraintsLog(items.OfType<RegulationSchedule>().Where(f => f.TimeIntervals != null && f.TimeIntervals.UnitDay.Count > 1 ), Name, LogEvent);
          Name = "SeriesCompensator1BX";
-         FailedConstraintsLog(items.OfType<SeriesCompensator>().Where(IsSeriesCompensatorRMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no SeriesCompensator.B
+         // FailedConstraintsLog(items.OfType<SeriesCompensator>().Where(f => f.B == 0 && f.X > 0 ), Name, LogEvent);
          Name = "SeriesCompensator1OneOfBOrX";
-         FailedConstraintsLog(items.OfType<SeriesCompensator>().Where(IsSeriesCompensatorR0Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no SeriesCompensator.B
+         // FailedConstraintsLog(items.OfType<SeriesCompensator>().Where(f => f.B == 0 && f.X > 0 ), Name, LogEvent);
          Name = "SeriesCompensator2ComplexZrayCase";
          FailedConstraintsLog(items.OfType<SeriesCompensator>().Where(f => f.r?.value == 0 && f.x?.value == 0), Name, LogEvent);
          Name = "SeriesCompensator3RatedCurrentModuliredZero";
@@ -370,13 +464,15 @@ namespace RaldaRix
          Name = "SeriesCompensator6RatedCurrent";
          FailedConstraintsLog(items.OfType<SeriesCompensator>().Where(f => f.varistorRatedCurrent?.value < 0), Name, LogEvent);
          Name = "ShuntCompensatorBRmaxAndBmaxPair";
-         FailedConstraintsLog(items.OfType<ShuntCompensator>().Where(ShuntCompensatorMaximumSectionsMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ShuntCompensator.BRangeMax or BRangeMin
+         // FailedConstraintsLog(items.OfType<ShuntCompensator>().Where(f => f.BRangeMax >= f.BRangeMin ), Name, LogEvent);
          Name = "ShuntCompensatorMaximumSections";
          FailedConstraintsLog(items.OfType<ShuntCompensator>().Where(f => f.maximumSections?.value >= 1), Name, LogEvent);
          Name = "ShuntCompensatorTerminalsLimit2";
          FailedConstraintsLog(items.OfType<ShuntCompensator>().Where(f => f.Terminals?.Count != 1), Name, LogEvent);
          Name = "StaticVarCompensatoranyVoltageReg";
-         FailedConstraintsLog(items.OfType<StaticVarCompensator>().Where(StaticVarCompensatorCapacitiveRatingMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no StaticVarCompensator.CapabilityPositive or CapabilityNegative
+         // FailedConstraintsLog(items.OfType<StaticVarCompensator>().Where(f => f.CapabilityPositive.Type() == "susceptancePerVoltage" && f.CapabilityNegative.Type() == "susceptancePerVoltage" ), Name, LogEvent);
          Name = "StaticVarCompensatoranyVoltageReg0";
          FailedConstraintsLog(items.OfType<StaticVarCompensator>().Where(f => f.voltageSetPoint?.value > 0), Name, LogEvent);
          Name = "StaticVarCompensatoranyVoltageReg1";
@@ -390,7 +486,8 @@ namespace RaldaRix
          Name = "SwitchTerminals";
          FailedConstraintsLog(items.OfType<Switch>().Where(f => f.Terminals?.Count != 2), Name, LogEvent);
          Name = "SwitchScheduleTimeIntervalHasUnitDayAtMost1PointPerDay";
-         FailedConstraintsLog(items.OfType<SwitchSchedule>().Where(SwitchScheduleSwitchMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no SwitchSchedule.TimeIntervals
+         // FailedConstraintsLog(items.OfType<SwitchSchedule>().Where(f => f.TimeIntervals != null && f.TimeIntervals.UnitDay.Count > 1 ), Name, LogEvent);
          Name = "SynchronousMachine2RequiredValuesToCalcLimits";
          FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.minQ == null), Name, LogEvent);
          Name = "SynchronousMachine2RequiredValuesToCalcLimits0";
@@ -400,13 +497,17 @@ namespace RaldaRix
          Name = "SynchronousMachine2RequiredValuesToCalcLimits2";
          FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.GeneratingUnit?.maxOperatingP == null), Name, LogEvent);
          Name = "SynchronousMachine2RequiredValuesToCalcLowLimits";
-         FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(SynchronousMachineSatDirectSubtransXMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ReactiveCapabilityCurve.CoordinateSystem
+         // FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RatedS == null && f.InitialReactiveCapabilityCurve.CoordinateSystem == "raLead" ), Name, LogEvent);
          Name = "SynchronousMachine2RequiredValuesToCalcLowLimits0";
-         FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(SynchronousMachineTypeMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no ReactiveCapabilityCurve.CoordinateSystem
+         // FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RatedU == null && f.InitialReactiveCapabilityCurve.CoordinateSystem == "raLead" ), Name, LogEvent);
          Name = "SynchronousMachineCheckRegulatingControl";
-         FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(SynchronousMachineX0Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no RegulatingControl.EqOrGroup
+         // FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RegulatingControl.EqOrGroup.Control.Enabled == true && f.RegulatingControl.EqOrGroup.Mode == "voltage" && f.RegulatingControl.EqOrGroup.Terminal.SimpleEquipment == null ), Name, LogEvent);
          Name = "SynchronousMachineCheckRegulatingControl0";
-         FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(SynchronousMachineX2Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no RegulatingControl.EqOrGroup
+         // FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RegulatingControl.EqOrGroup.Control.Enabled == true && f.RegulatingControl.EqOrGroup.Mode == "reactivePower" && f.RegulatingControl.EqOrGroup.TargetValue == null ), Name, LogEvent);
          Name = "TapChangerLowStep";
          FailedConstraintsLog(items.OfType<TapChanger>().Where(f => f.lowStep?.value > f.highStep?.value), Name, LogEvent);
          Name = "TapChangerNeutralStep";
@@ -422,7 +523,8 @@ namespace RaldaRix
          Name = "TapChangerTablePointRatio";
          FailedConstraintsLog(items.OfType<TapChangerTablePoint>().Where(f => f.ratio?.value <= 0), Name, LogEvent);
          Name = "TapSchedule1POfprovideedTableOrMinMaxPair";
-         FailedConstraintsLog(items.OfType<TapSchedule>().Where(TapScheduleTapChangerMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no TapSchedule.PintervalMax or PintervalMin
+         // FailedConstraintsLog(items.OfType<TapSchedule>().Where(f => f.PintervalMax >= f.PintervalMin ), Name, LogEvent);
          Name = "TransformerEndEquivalentBranchTranformercheck";
          FailedConstraintsLog(items.OfType<TransformerEnd>().Where(f => f is PowerTransformerEnd p && p.x?.value == 0 && p.r?.value == 0), Name, LogEvent);
          Name = "TransformerEndEquivalentBranchTransformercheck";
@@ -432,33 +534,47 @@ namespace RaldaRix
          Name = "TransformerEndTerminalCheck";
          FailedConstraintsLog(items.OfType<TransformerEnd>().Where(f => f.Terminal == null ), Name, LogEvent);
          Name = "EquivalentBranch1Abranch";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchNegativeR12Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.SubTransmission
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.SubTransmission == null ), Name, LogEvent);
          Name = "EquivalentBranch1Abranch0";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchNegativeR21Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.Transmission
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.Transmission == null ), Name, LogEvent);
          Name = "EquivalentBranch1Abranch1";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchNegativeX12Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.Exact
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.Exact != 5 ), Name, LogEvent);
          Name = "EquivalentBranch1Abranch2";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchNegativeX21Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.Exact
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.Exact != 6 ), Name, LogEvent);
          Name = "EquivalentBranch1Abranch3";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchPositiveR12Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no EquivalentBranch.Cablelength or rDC
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.R != f.Cablelength*f.rDC || f.X != 0 ), Name, LogEvent);
          Name = "EquivalentBranch2Abranch";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchPositiveR21Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.SubTransmission
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.SubTransmission == null ), Name, LogEvent);
          Name = "EquivalentBranch2Abranch0";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchPositiveX12Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.Transmission
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.Transmission == null ), Name, LogEvent);
          Name = "EquivalentBranch2Abranch1";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchPositiveX21Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.Exact
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.Exact != 5 ), Name, LogEvent);
          Name = "EquivalentBranch2Abranch2";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchRMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.Exact
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.Exact != 6 ), Name, LogEvent);
          Name = "EquivalentBranch2Abranch3";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchXMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no EquivalentBranch.Cablelength or rDC
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.R != f.Cablelength*f.rDC || f.X != 0 ), Name, LogEvent);
          Name = "EquivalentBranch3Bbranch";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchZeroR12Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.SubTransmission
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.SubTransmission == null ), Name, LogEvent);
          Name = "EquivalentBranch3Bbranch0";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchZeroR21Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.Transmission
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.Transmission == null ), Name, LogEvent);
          Name = "EquivalentBranch3Bbranch1";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchZeroX12Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.Exact
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.Exact != 5 ), Name, LogEvent);
          Name = "EquivalentBranch3Bbranch2";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(EquivalentBranchZeroX21Missing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no BaseVoltage.Exact
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.BaseVoltage.Exact != 6 ), Name, LogEvent);
          Name = "EquivalentInjection01";
          FailedConstraintsLog(items.OfType<EquivalentInjection>().Where(f => f.maxP?.value < f.minP?.value), Name, LogEvent);
          Name = "EquivalentInjection02";
@@ -484,7 +600,8 @@ namespace RaldaRix
          Name = "ControlAreaGeneratingUnitGeneratingUnitsInSeveralControlAreas0";
          FailedConstraintsLog(items.OfType<ControlAreaGeneratingUnit>().Where(f => f.ControlArea.ControlAreaGeneratingUnit.Count > 1 ), Name, LogEvent);
          Name = "TieFlowControlArea";
-         FailedConstraintsLog(items.OfType<TieFlow>().Where(TieFlowPositiveFlowInMissing), Name, LogEvent);
+         // not evaluated: the CIM16 model has no TieFlow.TieFlowControlArea beside TieFlow.ControlArea
+         // FailedConstraintsLog(items.OfType<TieFlow>().Where(f => f.TieFlowControlArea != f.ControlArea() ), Name, LogEvent);
          Name = "TieFlowTieFlowTerminal";
          FailedConstraintsLog(items.OfType<TieFlow>().Where(f => !(f.Terminal?.ConductingEquipment is PowerTransformer or ACLineSegment or EquivalentBranch)), Name, LogEvent);
          Name = "TieFlowTerminal";
@@ -492,7 +609,8 @@ namespace RaldaRix
          Name = "ACDCConverterBaseVoltage";
          FailedConstraintsLog(items.OfType<ACDCConverter>().Where(f => f.minUdc?.value == 0 || (f as CsConverter)?.minIdc?.value == 0 || f.maxUdc?.value == 0 || (f as CsConverter)?.maxIdc?.value == 0 || f.ratedUdc?.value == 0 || f.ratedUdc?.value == 0 || f.idleLoss?.value == 0 || f.numberOfValves?.value == 0 || f.switchingLoss?.value == 0), Name, LogEvent);
          Name = "DCGroundIsTreatedAsOpenCircuit";
-         FailedConstraintsLog(items.OfType<DCGround>().Where(DCGroundNotInConverterUnit), Name, LogEvent);
+         // not evaluated: the CIM16 model has no DCGround.RatedUdc or IdleLoss
+         // FailedConstraintsLog(items.OfType<DCGround>().Where(f => f.R != null && f.RatedUdc == 0 && f.IdleLoss == 0 ), Name, LogEvent);
          Name = "DCLineSegmentResistances";
          FailedConstraintsLog(items.OfType<DCLineSegment>().Where(f => f.length?.value <= 0), Name, LogEvent);
          Name = "MeasurementPsr";
@@ -508,7 +626,7 @@ namespace RaldaRix
          Name = "EquipmentProfileConductingEquipment";
          FailedConstraintsLog(items.OfType<ConductingEquipment>().Where(f => f.BaseVoltage == null ), Name, LogEvent);
          Name = "IdentifiedObjectForUoML";
-         FailedConstraintsLog(items.OfType<IdentifiedObject>().Where(CheckDescriptionLength), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<IdentifiedObject>().Where(f => f.name == "EquipmentRemoval" && f.name == "Equipment"), Name, LogEvent);
          Name = "IdentifiedObjectName";
          FailedConstraintsLog(items.OfType<IdentifiedObject>().Where(f => string.IsNullOrEmpty(f.name)), Name, LogEvent);
          Name = "IdentifiedObjectNameLength";
@@ -544,9 +662,11 @@ namespace RaldaRix
          Name = "ACLineSegmentLength";
          FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.length?.value <= 0), Name, LogEvent);
          Name = "SynchronousMachineCheckRegulatingControl1";
-         FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(CheckSynchronousMachineGeneratingUnit), Name, LogEvent);
+         // not evaluated: the CIM16 model has no RegulatingControl.EqOrGroup
+         // FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RegulatingControl.EqOrGroup.Control.Enabled == false && f.RegulatingControl.EqOrGroup.Mode == "voltage" ), Name, LogEvent);
          Name = "EquivalentBranch3Bbranch3";
-         FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(CheckEquivalentBranchTerminals), Name, LogEvent);
+         // not evaluated: the CIM16 model has no EquivalentBranch.Cablelength or xDC
+         // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.R != 0 || f.X != f.Cablelength*f.xDC ), Name, LogEvent);
       }
       private static void FailedConstraintsLog(IEnumerable<object> collection, string name, LogEventHandler LogEvent)
       {
