@@ -5,6 +5,6 @@ namespace CommonGridModelExchangeStandard.Table
     /// </summary>
     public static class TableMessageType
     {
-        public const string Error = "ERROR";
+        public const string Error = MessageTypes.ERROR;
     }
 }
