@@ -116,11 +116,27 @@ namespace ZenraRio
                         fileType = CIMFileType.GL;
                     }
                     // The profile checks select the objects by the profile they were read with.
-                    RaldaRix.Profiles? profile = fileType == CIMFileType.SSH ? RaldaRix.Profiles.StateHypothesis
-                        : fileType == CIMFileType.TP ? RaldaRix.Profiles.Topology
-                        : fileType == CIMFileType.TP_Bound ? RaldaRix.Profiles.TopologyBoundary
-                        : fileType == CIMFileType.EQ_Bound ? RaldaRix.Profiles.EquipmentBoundary : (RaldaRix.Profiles?)null;
-                    rf.Items.ForEach(item => item.OwningProfile = profile);
+                    RaldaRix.Profiles? profile = null;
+                    if (fileType == CIMFileType.SSH)
+                    {
+                        profile = RaldaRix.Profiles.StateHypothesis;
+                    }
+                    else if (fileType == CIMFileType.TP)
+                    {
+                        profile = RaldaRix.Profiles.Topology;
+                    }
+                    else if (fileType == CIMFileType.TP_Bound)
+                    {
+                        profile = RaldaRix.Profiles.TopologyBoundary;
+                    }
+                    else if (fileType == CIMFileType.EQ_Bound)
+                    {
+                        profile = RaldaRix.Profiles.EquipmentBoundary;
+                    }
+                    foreach (IdentifiedObject item in rf.Items)
+                    {
+                        item.OwningProfile = profile;
+                    }
                     // Added only after classification succeeds, so a file that throws leaves no
                     // entry.
                     this.cimObjects.Add(new CIMFileInfo(rf, fileName, fileType));
@@ -307,7 +323,10 @@ namespace ZenraRio
                     }
                     else if (value is List<RDFReference>)
                     {
-                        ((List<RDFReference>)value).ForEach(r => this.ResolveReference(identifiedObject, r.RdfResource));
+                        foreach (RDFReference reference in (List<RDFReference>)value)
+                        {
+                            this.ResolveReference(identifiedObject, reference.RdfResource);
+                        }
                     }
                 }
             }

@@ -72,6 +72,7 @@ namespace ZenraRio
 				var identifiedObj = (IdentifiedObject)Activator.CreateInstance(selectedType);
 				// A new mRID is "_" followed by a fresh GUID, keeping ids unique within the model.
 				identifiedObj.mRID = "_" + Guid.NewGuid();
+				identifiedObj.OwningProfile = curBoundaryCimInfo.cimFileType == CIMImportExportHelper.CIMFileType.TP_Bound ? RaldaRix.Profiles.TopologyBoundary : RaldaRix.Profiles.EquipmentBoundary;
 				DetailGrid.DataContext = identifiedObj;
 				helper.BuildPropertyGrid(DetailGrid, identifiedObj, null,DisplayNameBlock, DescriptionBox);
 

@@ -11,6 +11,8 @@ using System.Xml;
 using CommonGridModelExchangeStandard;
 using RaldaRix;
 using Telerik.Windows;
+using DateTime = System.DateTime;
+using String = System.String;
 
 namespace ZenraRio
 {
@@ -264,7 +266,7 @@ namespace ZenraRio
             if (this.cimImportExport != null)
             {
                 this.AppendLog("Start OCL check...", Log_Levels.LogLevel_Info);
-                var start = System.DateTime.Now;
+                var start = DateTime.Now;
                 // Each loaded file is checked against its own profile. Files of other types are
                 // not checked.
                 foreach (CIMImportExportHelper.CIMFileInfo fi in this.cimImportExport.cimObjects)
@@ -314,7 +316,7 @@ namespace ZenraRio
                     }
                 }
 
-                this.AppendLog("OCL check finished. Duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("OCL check finished. Duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
 
                 // Set active tab
                 this.OclResultsTab.IsSelected = true;
@@ -385,22 +387,22 @@ namespace ZenraRio
                 // The steps run in a fixed order: references are resolved first, then duplicates
                 // are logged, then pending references are merged. Each later step works on the
                 // output of the earlier one.
-                System.DateTime start = System.DateTime.Now;
+                DateTime start = DateTime.Now;
                 this.AppendLog("Start CIM to Telralix...", Log_Levels.LogLevel_Info);
                 this.cimImportExport.ResolveReferences();
-                this.AppendLog("CIM to Telralix finished. Duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("CIM to Telralix finished. Duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
 
-                start = System.DateTime.Now;
+                start = DateTime.Now;
                 this.AppendLog("Start convert Topology Boundary to nodes...", Log_Levels.LogLevel_Info);
                 this.cimImportExport.LogDuplicates();
-                this.AppendLog("Convert Topology Boundary to finished. Duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("Convert Topology Boundary to finished. Duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
 
-                start = System.DateTime.Now;
+                start = DateTime.Now;
                 this.AppendLog("Start convert Diagram Layout to Diagram...", Log_Levels.LogLevel_Info);
                 this.cimImportExport.MergePendingReferences();
-                this.AppendLog("Convert Diagram Layout to Diagram finished. Duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("Convert Diagram Layout to Diagram finished. Duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
 
-                start = System.DateTime.Now;
+                start = DateTime.Now;
                 // The outcome is every file's result together with the helper's load flag, which
                 // the duplicates clear.
                 e.Result = result && this.cimImportExport.isLoadOk;
@@ -803,7 +805,7 @@ namespace ZenraRio
         /// <param name="oppositMRIDList">The opposit mrid list.</param>
         /// <param name="iNeedToWriteBackModelList">The supersedes models to write back to.</param>
         /// <param name="onlyPSRs">True for topology differences.</param>
-        private void checkAndConvertDiffObjects(Dictionary<System.String, IdentifiedObject> diffObjects, Dictionary<System.String, IdentifiedObject> removedObjects, Dictionary<System.String, IdentifiedObject> addedObjects, List<IdentifiedObject> oppositMRIDList, List<FullModel.ModelMetData.Core.DummyResource> iNeedToWriteBackModelList, bool onlyPSRs)
+        private void checkAndConvertDiffObjects(Dictionary<String, IdentifiedObject> diffObjects, Dictionary<String, IdentifiedObject> removedObjects, Dictionary<String, IdentifiedObject> addedObjects, List<IdentifiedObject> oppositMRIDList, List<FullModel.ModelMetData.Core.DummyResource> iNeedToWriteBackModelList, bool onlyPSRs)
         {
             // Added objects have to go into an existing full model. Without a Supersedes reference
             // there is no target, so nothing from this difference file is applied.
@@ -888,9 +890,19 @@ namespace ZenraRio
                 IdentifiedObject existObject;
                 if (this.cimImportExport.objectsById.TryGetValue(obj.Key, out existObject))
                 {
-                    // For TP differences the difference object is also stored in the write-back
-                    // model, unless that model already holds the object, which is updated below.
-                    if (onlyPSRs && !writeBackModel.ItemDictionary.ContainsKey(obj.Key))
+                    // For TP differences the write-back model's own object takes the change too. The
+                    // import keeps an rdf:about object there under "#" plus the id. A forward object
+                    // the model does not hold is added, unless it is a Description, which has no
+                    // element of its own. The loaded object itself is updated below.
+                    IdentifiedObject modelObject;
+                    if (onlyPSRs && (writeBackModel.ItemDictionary.TryGetValue("#" + obj.Key, out modelObject) || writeBackModel.ItemDictionary.TryGetValue(obj.Key, out modelObject)))
+                    {
+                        if (modelObject != existObject)
+                        {
+                            this.updateProperties(modelObject, obj.Value);
+                        }
+                    }
+                    else if (onlyPSRs && !(obj.Value is Description))
                     {
                         writeBackModel.Items.Add(obj.Value);
                         writeBackModel.ItemDictionary.Add(obj.Key, obj.Value);
@@ -1309,10 +1321,24 @@ namespace ZenraRio
         internal void SetPropertyFromText(object orgObject, PropertyInfo propInfo, string value)
         {
             // The model's attributes are wrapper classes (Float, Simple_Float, Boolean, String,
-            // DateTime …, enumerations as RDFReference): the text goes into a new wrapper as read
+            // DateTime ..., enumerations as RDFReference): the text goes into a new wrapper as read
             // from a file, in StringValue, RdfResource or value.
             var type = propInfo.PropertyType;
-            var textInfo = typeof(PropChangeBase).IsAssignableFrom(type) && !typeof(RDFInfo).IsAssignableFrom(type) ? (type.GetProperty("StringValue") ?? type.GetProperty("RdfResource") ?? type.GetProperty("value")) : null;
+            PropertyInfo textInfo = null;
+            if (typeof(PropChangeBase).IsAssignableFrom(type) && !typeof(RDFInfo).IsAssignableFrom(type))
+            {
+                textInfo = type.GetProperty("StringValue");
+                if (textInfo == null)
+                {
+                    textInfo = type.GetProperty("RdfResource");
+                }
+
+                if (textInfo == null)
+                {
+                    textInfo = type.GetProperty("value");
+                }
+            }
+
             if (textInfo != null && textInfo.PropertyType == typeof(string))
             {
                 var wrapper = Activator.CreateInstance(type);
@@ -1384,8 +1410,8 @@ namespace ZenraRio
             }
             else if (propInfo.PropertyType.ToString().ToLower().Contains("date"))
             {
-                System.DateTime v;
-                if (System.DateTime.TryParse(value, out v))
+                DateTime v;
+                if (DateTime.TryParse(value, out v))
                 {
                     propInfo.SetValue(orgObject, v);
                     return;
@@ -1401,19 +1427,19 @@ namespace ZenraRio
         /// </summary>
         private void initTreeViewFromTelralixNetwork(CIMImportExportHelper cimImportExport)
         {
-            var startExport = System.DateTime.Now;
+            var startExport = DateTime.Now;
             this.AppendLog("Start writing back Telralix Network to CIM object.", Log_Levels.LogLevel_Info);
             foreach (var cimFileInfo in cimImportExport.cimObjects)
             {
-                var start = System.DateTime.Now;
+                var start = DateTime.Now;
                 this.AppendLog("Writing back: " + cimFileInfo.fileName, Log_Levels.LogLevel_Info);
 
                 //Write back to CIM Objects
                 this.initObjectsFromConnectivityNetwork(cimFileInfo.rdfObject.Items, cimImportExport);
-                this.AppendLog("Writing back: " + cimFileInfo.fileName + " duration: " + (System.DateTime.Now - start), Log_Levels.LogLevel_Info);
+                this.AppendLog("Writing back: " + cimFileInfo.fileName + " duration: " + (DateTime.Now - start), Log_Levels.LogLevel_Info);
             }
 
-            this.AppendLog("Writing back done. Duration: " + (System.DateTime.Now - startExport), Log_Levels.LogLevel_Info);
+            this.AppendLog("Writing back done. Duration: " + (DateTime.Now - startExport), Log_Levels.LogLevel_Info);
         }
 
         /// <summary>

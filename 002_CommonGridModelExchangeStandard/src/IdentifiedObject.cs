@@ -36,13 +36,13 @@ namespace CommonGridModelExchangeStandard
         /// from a file.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public int LineNumber { get; set; }
+        public int LineNumber;
 
         /// <summary>
         /// The profile of the model part the object was read from; null until the import records it.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public Profiles? OwningProfile { get; set; }
+        public Profiles? OwningProfile;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string mRID

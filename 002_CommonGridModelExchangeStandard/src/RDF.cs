@@ -1022,7 +1022,7 @@ namespace CommonGridModelExchangeStandard
             // Every property carrying an EAConstraint attribute is checked against the
             // constraint's LowerBound and UpperBound. Each violation is reported through logEvent
             // as an ERROR. Nothing is changed and nothing is thrown.
-            foreach (var item in this.Items)
+            foreach (var item in this.Items.Where(i => !string.IsNullOrEmpty(i.RdfID)))
             {
                 Type itTyp = item.GetType();
 
@@ -1053,7 +1053,7 @@ namespace CommonGridModelExchangeStandard
                                 {
                                     if (list.Count < constraint.LowerBound)
                                     {
-                                        string message = item.RdfID 
+                                        string message = item.mRID 
                                      + " in type '" + item.GetType().Name
                                      + "' has a wrong number of instances of multivalue property '" + pi.Name
                                      + "'. Should be at least " + constraint.LowerBound;
@@ -1066,7 +1066,7 @@ namespace CommonGridModelExchangeStandard
                                 {
                                     if (list.Count > constraint.UpperBound)
                                     {
-                                        string message = item.RdfID 
+                                        string message = item.mRID 
                                         + " in type '" + item.GetType().Name
                                     + "' has a wrong number of instances of multivalue property '" + pi.Name
                                     + "'. Should be at most " + constraint.UpperBound;
@@ -1083,7 +1083,7 @@ namespace CommonGridModelExchangeStandard
                                 {
                                     if (object.Equals(multipleValue, null))
                                     {
-                                        string message = item.RdfID 
+                                        string message = item.mRID 
                                      + " in type '" + item.GetType().Name
                                      + "' has a wrong number of instances of multivalue property '" + pi.Name
                                      + "'. Should be at least " + constraint.LowerBound;

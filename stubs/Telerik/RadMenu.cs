@@ -15,7 +15,8 @@ namespace Telerik.Windows.Controls
             "Click", RoutingStrategy.Bubble, typeof(RadRoutedEventHandler), typeof(RadMenuItem));
 
         /// <summary>
-        /// Raised after the WPF click of the item (its command included), bubbling up the menu.
+        /// Raised inside OnClick, once base.OnClick has raised the WPF Click and run the item's
+        /// command; it bubbles up the menu.
         /// </summary>
         public new event RadRoutedEventHandler Click
         {

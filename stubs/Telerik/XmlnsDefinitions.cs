@@ -1,9 +1,5 @@
-// Stand-in for Telerik UI for WPF: maps the stand-in's namespaces to the Telerik XAML namespace,
+// Stand-in for Telerik UI for WPF: maps the stand-in's controls to the Telerik XAML namespace,
 // so that xmlns:telerik="http://schemas.telerik.com/2008/xaml/presentation" finds its controls.
 using System.Windows.Markup;
 
-[assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows")]
 [assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls")]
-[assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls.GridView")]
-[assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls.Docking")]
-[assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls.Data.PropertyGrid")]

@@ -5,25 +5,31 @@ namespace ZenraRio.Tests
     using Xunit;
     using static MainWindowSteps;
 
-    /// <summary>Issue 10: CheckContraints reports [EAConstraint] violations of a loaded file through logEvent.</summary>
+    /// <summary>
+    /// Issue 10: CheckContraints reports [EAConstraint] violations of a loaded file through logEvent.
+    /// Issue 16: only the objects a file defines are checked, each message names its object's mRID.
+    /// </summary>
     public class ConstraintTests
     {
         [Fact]
         public void CheckContraints_ReportsTheObjectThatBreaksALowerBoundAsError_AndNotTheOneThatKeepsIt()
         {
             var helper = new CIMImportExportHelper();
-            Assert.True(ImportXml(helper, "Constraints.xml"));
-            RDF rdf = helper.cimObjects[0].rdfObject;
+            Assert.True(ImportZip(helper, Zip("Constraints.xml", "Constraints_TP.xml")));
             var events = new List<MessageEvent>();
-            rdf.logEvent += (sender, e) => events.Add(e);
+            // StartOCLCheck_Click: every loaded file, the TP file with _tBad's rdf:about statement too.
+            foreach (CIMImportExportHelper.CIMFileInfo fi in helper.cimObjects)
+            {
+                fi.rdfObject.logEvent += (sender, e) => events.Add(e);
+                fi.rdfObject.CheckContraints();
+            }
 
-            rdf.CheckContraints();
-
-            // Terminal.ConductingEquipment has LowerBound 1: _tBad has none, _tOk has its line.
-            MessageEvent broken = Assert.Single(events, e => e.Message.StartsWith("_tBad "));
+            // Terminal.ConductingEquipment has LowerBound 1: _tBad has none, _tOk has its line; the
+            // TP statement about _tBad lacks EQ attributes its object holds and is not checked.
+            MessageEvent broken = Assert.Single(events);
             Assert.Equal(MessageTypes.ERROR, broken.LogLevel);
+            Assert.StartsWith(helper.objectsById["_tBad"].mRID + " in type 'Terminal'", broken.Message);
             Assert.Contains("'ConductingEquipment'", broken.Message);
-            Assert.DoesNotContain(events, e => e.Message.StartsWith("_tOk "));
         }
     }
 }

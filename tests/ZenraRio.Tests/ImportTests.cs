@@ -35,6 +35,8 @@ namespace ZenraRio.Tests
             // its reference is merged into the loaded terminal.
             Assert.Equal(5 + 1 + 1, helper.objectsById.Count);
             Assert.Equal("#_tn1", ((Terminal)helper.objectsById["_t1"]).TopologicalNodeRef.RdfResource);
+            // The merge leaves the import's record of _t1: EQ's (null) profile and its EQ.xml line.
+            Assert.Equal((null, 24), (helper.objectsById["_t1"].OwningProfile, helper.objectsById["_t1"].LineNumber));
             // TP.xml's TopologicalNode refers to "#_bv1" and "#_vl1" of EQ.xml; no EQ object
             // refers to _bv1, so only the TP reference can have resolved it.
             Assert.Same(helper.objectsById["_bv1"], Assert.Contains("_bv1", helper.resolvedObjects));

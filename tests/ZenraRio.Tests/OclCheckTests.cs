@@ -7,6 +7,7 @@ namespace ZenraRio.Tests
     using RaldaRix;
     using Xunit;
     using static MainWindowSteps;
+    using Boolean = CommonGridModelExchangeStandard.Boolean;
     using FileType = CIMImportExportHelper.CIMFileType;
 
     /// <summary>
@@ -16,13 +17,32 @@ namespace ZenraRio.Tests
     /// </summary>
     public class OclCheckTests
     {
+        /// <summary>
+        /// Issue 17: an end without its transformer is reported and the check runs to its end; the
+        /// mutual-coupling and regulating-control rules read CIM16's names for their members.
+        /// </summary>
         [Fact]
         public void EquipmentProfile_ReportsBaseVoltageOfZeroKv()
         {
-            Check(OCLConstraints.CheckEquipmentProfile, Items(
+            var voltage = new RegulatingControlModeKind { value = RegulatingControlModeKind.RegulatingControlModeKindEnum.voltage };
+            var atLine = new Terminal { ConductingEquipment = new ACLineSegment { EquipmentContainer = new Line() } };
+            List<MessageEvent> messages = Check(OCLConstraints.CheckEquipmentProfile, Items(
                     new BaseVoltage { RdfID = "_bv0", name = "BV 0 kV", nominalVoltage = new Voltage { value = 0 } },
-                    new BaseVoltage { RdfID = "_bv400", name = "BV 400 kV", nominalVoltage = new Voltage { value = 400 } }),
+                    new BaseVoltage { RdfID = "_bv400", name = "BV 400 kV", nominalVoltage = new Voltage { value = 400 } },
+                    new PowerTransformerEnd { RdfID = "_pte" },
+                    new MutualCoupling { RdfID = "_mcBad" },
+                    new MutualCoupling { RdfID = "_mcOk", First_Terminal = atLine },
+                    new SynchronousMachine { RdfID = "_smBad", RegulatingControl = new RegulatingControl { enabled = new Boolean { value = false }, mode = voltage } },
+                    new SynchronousMachine { RdfID = "_smOk", RegulatingControl = new RegulatingControl { enabled = new Boolean { value = true }, mode = voltage } }),
                 "_bv0", "Validation(BaseVoltageRequiredRangeOfVoltages) == FAILED, in EquipmentProfile", "_bv400");
+
+            void Reported(string id, string rule, bool expected) =>
+                Assert.Equal(expected, messages.Any(m => m.Message == "[RDF_ID = " + id + "] Validation(" + rule + ") == FAILED, in EquipmentProfile"));
+            Reported("_pte", "PowerTransformerEndQ50", true);
+            Reported("_mcBad", "MutualCouplingReferencingTerminals", true);
+            Reported("_mcOk", "MutualCouplingReferencingTerminals", false);
+            Reported("_smBad", "SynchronousMachineCheckRegulatingControl1", true);
+            Reported("_smOk", "SynchronousMachineCheckRegulatingControl1", false);
         }
 
         [Fact]

@@ -302,27 +302,21 @@ namespace RaldaRix
          Name = "LinearShuntCompensatorBPerSection";
          FailedConstraintsLog(items.OfType<LinearShuntCompensator>().Where(f => f.bPerSection?.value == 0), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals";
-         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
-         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal1.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal1.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null || f.Terminal2.ConnectivityNode.Equipment == null ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.First_Terminal?.ConductingEquipment == null || f.Second_Terminal?.ConductingEquipment == null || f.First_Terminal.ConductingEquipment.EquipmentContainer == null), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals0";
-         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
-         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal1.ConnectivityNode.Equipment == null || f.Terminal1.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null || f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.First_Terminal?.ConductingEquipment == null || f.First_Terminal.ConductingEquipment.EquipmentContainer == null || f.Second_Terminal?.ConductingEquipment == null || f.Second_Terminal.ConductingEquipment.EquipmentContainer == null), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals1";
          FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.First_Terminal != null), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals4";
-         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
-         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Second_Terminal?.ConductingEquipment == null || f.Second_Terminal.ConductingEquipment.EquipmentContainer == null), Name, LogEvent);
          Name = "MutualCouplingCoupledTerminals6";
-         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
-         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Second_Terminal?.ConductingEquipment == null || f.Second_Terminal.ConductingEquipment.EquipmentContainer == null), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals";
-         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
-         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal1.ConnectivityNode.Equipment == null || f.Terminal1.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.First_Terminal?.ConductingEquipment == null || f.First_Terminal.ConductingEquipment.EquipmentContainer == null), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals0";
          FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.First_Terminal != null), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals1";
-         // not evaluated: the CIM16 model has no MemberOf_PowerSystemResource on equipment, nor ConnectivityNode.Equipment
-         // FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Terminal2.ConnectivityNode.Equipment == null || f.Terminal2.ConnectivityNode.Equipment.MemberOf_PowerSystemResource == null ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<MutualCoupling>().Where(f => f.Second_Terminal?.ConductingEquipment == null || f.Second_Terminal.ConductingEquipment.EquipmentContainer == null), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals2";
          FailedConstraintsLog(items.OfType<MutualCoupling>().Where(IsMutualCouplingFirstTerminalMissing), Name, LogEvent);
          Name = "MutualCouplingReferencingTerminals3";
@@ -422,7 +416,7 @@ namespace RaldaRix
          // not evaluated: the CIM16 model has no PowerTransformer.LevelOfDetail
          // FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.PowerTransformer.LevelOfDetail == Cim.LevelOfDetail.T && f.PowerTransformer == null ), Name, LogEvent);
          Name = "PowerTransformerEndEnoughTerminalsCheck";
-         FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.PowerTransformer.PowerTransformerEnd.Count <3 && f.Terminal == null ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.PowerTransformer?.PowerTransformerEnd.Count <3 && f.Terminal == null ), Name, LogEvent);
          Name = "PowerTransformerEndGroundingImpedance";
          FailedConstraintsLog(items.OfType<PowerTransformerEnd>().Where(f => f.xground != null && f.rground != null), Name, LogEvent);
          Name = "PowerTransformerEndMicaCapBushingIfImeasurementGiven";
@@ -503,11 +497,9 @@ namespace RaldaRix
          // not evaluated: the CIM16 model has no ReactiveCapabilityCurve.CoordinateSystem
          // FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RatedU == null && f.InitialReactiveCapabilityCurve.CoordinateSystem == "raLead" ), Name, LogEvent);
          Name = "SynchronousMachineCheckRegulatingControl";
-         // not evaluated: the CIM16 model has no RegulatingControl.EqOrGroup
-         // FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RegulatingControl.EqOrGroup.Control.Enabled == true && f.RegulatingControl.EqOrGroup.Mode == "voltage" && f.RegulatingControl.EqOrGroup.Terminal.SimpleEquipment == null ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RegulatingControl?.enabled?.value == true && f.RegulatingControl.mode?.value == RegulatingControlModeKind.RegulatingControlModeKindEnum.voltage && f.RegulatingControl.Terminal?.ConductingEquipment == null), Name, LogEvent);
          Name = "SynchronousMachineCheckRegulatingControl0";
-         // not evaluated: the CIM16 model has no RegulatingControl.EqOrGroup
-         // FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RegulatingControl.EqOrGroup.Control.Enabled == true && f.RegulatingControl.EqOrGroup.Mode == "reactivePower" && f.RegulatingControl.EqOrGroup.TargetValue == null ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RegulatingControl?.enabled?.value == true && f.RegulatingControl.mode?.value == RegulatingControlModeKind.RegulatingControlModeKindEnum.reactivePower && f.RegulatingControl.targetValue == null), Name, LogEvent);
          Name = "TapChangerLowStep";
          FailedConstraintsLog(items.OfType<TapChanger>().Where(f => f.lowStep?.value > f.highStep?.value), Name, LogEvent);
          Name = "TapChangerNeutralStep";
@@ -596,9 +588,9 @@ namespace RaldaRix
          Name = "ControlAreaTieFlow";
          FailedConstraintsLog(items.OfType<ControlArea>().Where(f => f.TieFlow.Count == 0 ), Name, LogEvent);
          Name = "ControlAreaGeneratingUnitGeneratingUnitsInSeveralControlAreas";
-         FailedConstraintsLog(items.OfType<ControlAreaGeneratingUnit>().Where(f => f.ControlArea.ControlAreaGeneratingUnit.Count > 1 ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<ControlAreaGeneratingUnit>().Where(f => f.ControlArea?.ControlAreaGeneratingUnit.Count > 1 ), Name, LogEvent);
          Name = "ControlAreaGeneratingUnitGeneratingUnitsInSeveralControlAreas0";
-         FailedConstraintsLog(items.OfType<ControlAreaGeneratingUnit>().Where(f => f.ControlArea.ControlAreaGeneratingUnit.Count > 1 ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<ControlAreaGeneratingUnit>().Where(f => f.ControlArea?.ControlAreaGeneratingUnit.Count > 1 ), Name, LogEvent);
          Name = "TieFlowControlArea";
          // not evaluated: the CIM16 model has no TieFlow.TieFlowControlArea beside TieFlow.ControlArea
          // FailedConstraintsLog(items.OfType<TieFlow>().Where(f => f.TieFlowControlArea != f.ControlArea() ), Name, LogEvent);
@@ -662,8 +654,7 @@ namespace RaldaRix
          Name = "ACLineSegmentLength";
          FailedConstraintsLog(items.OfType<ACLineSegment>().Where(f => f.length?.value <= 0), Name, LogEvent);
          Name = "SynchronousMachineCheckRegulatingControl1";
-         // not evaluated: the CIM16 model has no RegulatingControl.EqOrGroup
-         // FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RegulatingControl.EqOrGroup.Control.Enabled == false && f.RegulatingControl.EqOrGroup.Mode == "voltage" ), Name, LogEvent);
+         FailedConstraintsLog(items.OfType<SynchronousMachine>().Where(f => f.RegulatingControl?.enabled?.value == false && f.RegulatingControl.mode?.value == RegulatingControlModeKind.RegulatingControlModeKindEnum.voltage), Name, LogEvent);
          Name = "EquivalentBranch3Bbranch3";
          // not evaluated: the CIM16 model has no EquivalentBranch.Cablelength or xDC
          // FailedConstraintsLog(items.OfType<EquivalentBranch>().Where(f => f.R != 0 || f.X != f.Cablelength*f.xDC ), Name, LogEvent);

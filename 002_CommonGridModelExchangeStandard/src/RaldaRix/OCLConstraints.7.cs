@@ -96,11 +96,11 @@ namespace RaldaRix
             // The BaseVoltage of the ConnectivityNode's TopologicalNode is compared with !=, so
             // the result depends on that type's equality.
             // Equipment with no BaseVoltage is skipped.
-            LogErrors(topology.OfType<ConnectivityNode>().Where(x => x.Terminals.Any(y => y.ConductingEquipment.BaseVoltage != null && y.ConductingEquipment.BaseVoltage != x.TopologicalNode.BaseVoltage)), errstr, LogEvent);
+            LogErrors(topology.OfType<ConnectivityNode>().Where(x => x.Terminals.Any(y => y.ConductingEquipment?.BaseVoltage != null && y.ConductingEquipment.BaseVoltage != x.TopologicalNode?.BaseVoltage)), errstr, LogEvent);
             //12.5
             errstr = "connected attribute expected to be true for all Terminals associated with the ConnectivityNode";
             // A terminal is flagged only when connected.value is false.
-            LogErrors(topology.OfType<ConnectivityNode>().Where(x => x.Terminals.Any(y => y.connected.value == false)), errstr, LogEvent);
+            LogErrors(topology.OfType<ConnectivityNode>().Where(x => x.Terminals.Any(y => y.connected?.value == false)), errstr, LogEvent);
             errstr = "ConnectivityNode constraint 25 violated";
             // As with the node constraints, each ConnectivityNodeConstraint predicate returns true
             // for a ConnectivityNode that is reported.
