@@ -99,7 +99,7 @@ namespace CommonGridModelExchangeStandard
 		/// Serialized list of links to setpoints; only this list is written to XML, not the
 		/// ICCPSetPoint objects.
 		/// </summary>
-		[XmlElement(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="AnalogControl.")]
+		[XmlElement(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="AnalogControl.ICCPSetPoint")]
         public List<RDFReference> ICCPSetPointRef{get; set;}
 		
 		private List<ICCPSetPoint> ICCPSetPointField;
