@@ -31,9 +31,8 @@ namespace CommonGridModelExchangeStandard {
 
             set
             {
-                // Assigning null leaves an empty member name after the separator, which the getter
-                // then fails to parse.
-                this.RdfResource = A.Ident(853) + GetType().Name + A.Ident(850) + value;
+                // Assigning null clears the resource, so the getter then returns null.
+                this.RdfResource = value == null ? null : A.Ident(853) + GetType().Name + A.Ident(850) + value;
 				RaisePropertyChanged(this, A.Ident(252));
 			}
         }
