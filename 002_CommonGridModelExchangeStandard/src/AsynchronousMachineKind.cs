@@ -22,6 +22,9 @@ namespace CommonGridModelExchangeStandard {
                     int i = RdfResource.IndexOf(this.GetType().Name + ".");
                     if (i > -1) {
                         i = i + this.GetType().Name.Length + 1;
+                        if (i == RdfResource.Length) {
+                            return null;
+                        }
                         // The parse ignores case, and text that names no member throws
                         // ArgumentException instead of returning null.
                         return (AsynchronousMachineKindEnum)System.Enum.Parse(typeof(AsynchronousMachineKindEnum), RdfResource.Substring(i, RdfResource.Length - i), true);
