@@ -182,10 +182,10 @@ namespace CommonGridModelExchangeStandard
 			}
 			set
 			{
-				// Assigning null builds a URI ending in "BreakerConfiguration.", which the getter
-				// then fails to parse. PropertyChanged is raised even when the value has not
+				// Assigning null clears RdfResource, so the getter then returns null.
+				// PropertyChanged is raised even when the value has not
 				// changed.
-				this.RdfResource = (string.Concat("http://iec.ch/TC57/2013/CIM-schema-cim16#", (string.Concat(this.GetType().Name, (string.Concat(".", value))))));
+				this.RdfResource = (value.HasValue ? (string.Concat("http://iec.ch/TC57/2013/CIM-schema-cim16#", (string.Concat(this.GetType().Name, (string.Concat(".", value)))))) : null);
 				this.RaisePropertyChanged(this, "value");
 			}
 		}
@@ -230,8 +230,8 @@ namespace CommonGridModelExchangeStandard
 			set
 			{
 				// The setter always writes RdfResource and raises a notification, with no equality
-				// check. A null value produces a URI that cannot be read back.
-				this.RdfResource = (string.Concat("http://iec.ch/TC57/2013/CIM-schema-cim16#", (string.Concat(this.GetType().Name, (string.Concat(".", value))))));
+				// check. A null value clears RdfResource, so the getter then returns null.
+				this.RdfResource = (value.HasValue ? (string.Concat("http://iec.ch/TC57/2013/CIM-schema-cim16#", (string.Concat(this.GetType().Name, (string.Concat(".", value)))))) : null);
 				this.RaisePropertyChanged(this, "value");
 			}
 		}
