@@ -41,9 +41,8 @@ namespace CommonGridModelExchangeStandard
 			}
 			set
 			{
-				// Setting null writes "#BoilerControlMode_" with nothing after it, which later
-				// reads back through Enum.Parse and throws.
-				this.RdfResource = ("#"+(this.GetType().Name+("_"+value)));
+				// Setting null clears RdfResource, which later reads back as null.
+				this.RdfResource = (value.HasValue ? ("#"+(this.GetType().Name+("_"+value))) : null);
 				// Notifies under "RdfResource" and not "value", and does so even when the text is
 				// unchanged.
 				this.RaisePropertyChanged(this, "RdfResource");
