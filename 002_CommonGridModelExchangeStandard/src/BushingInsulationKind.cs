@@ -52,9 +52,9 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // The resource is always written as "#" plus the type name, a dot and the member
-                // name, matching what the getter searches for.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                // The resource is written as "#" plus the type name, a dot and the member
+                // name, matching what the getter searches for; a null value clears it.
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
