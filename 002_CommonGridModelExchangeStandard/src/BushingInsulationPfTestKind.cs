@@ -54,9 +54,8 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // A null value produces "#BushingInsulationPfTestKind." with an empty suffix,
-                // which the getter then cannot parse.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                // A null value clears the resource, so the getter then returns null.
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
