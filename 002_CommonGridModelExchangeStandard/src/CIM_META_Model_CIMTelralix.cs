@@ -575,7 +575,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // The stored form is "#", the type name, a dot and the enum member name. For
                 // example, oil becomes "#FuelType.oil", which the getter parses back to oil.
-                this.RdfResource = ("#" + (this.GetType().Name + ("." + value)));
+                this.RdfResource = (value.HasValue ? ("#" + (this.GetType().Name + ("." + value))) : null);
                 // This setter has no equality check, unlike the other setters here, so every
                 // assignment raises the change event, even one that repeats the same value.
                 this.RaisePropertyChanged(this, "value");
