@@ -29,8 +29,9 @@ namespace CommonGridModelExchangeStandard
                     if (i > -1)
                     {
                         i = i + 1 + this.GetType().Name.Length;
-                        return (CalculationKindEnum)System.Enum.Parse(typeof(CalculationKindEnum),
-                            this.RdfResource.Substring(i, RdfResource.Length - i), true);
+                        if (i < this.RdfResource.Length)
+                            return (CalculationKindEnum)System.Enum.Parse(typeof(CalculationKindEnum),
+                                this.RdfResource.Substring(i, RdfResource.Length - i), true);
                     }
                 }
 
@@ -41,7 +42,7 @@ namespace CommonGridModelExchangeStandard
                 // Builds the URI from the runtime type name, so a subclass would write and look
                 // for its own name instead.
                 this.RdfResource = "http://iec.ch/TC57/CIM100#" + this.GetType().Name + "." + value;
-                RaisePropertyChanged(this, "RDFComment");
+                RaisePropertyChanged(this, "value");
             }
         }
 
