@@ -60,6 +60,10 @@ namespace CommonGridModelExchangeStandard {
                         index = index + this.GetType().Name.Length + 1;
                         // The parse ignores case. A suffix that names no member makes Enum.Parse
                         // throw instead of returning null.
+                        if (index >= RdfResource.Length)
+                        {
+                            return null;
+                        }
                         return (ChargeKindEnum)System.Enum.Parse(typeof(ChargeKindEnum), RdfResource.Substring(index, RdfResource.Length - index), true);
                     }
                 }
@@ -68,7 +72,7 @@ namespace CommonGridModelExchangeStandard {
             set
             {
                 // If value is null, the resource ends in a bare "ChargeKind." with nothing after
-                // it, and reading it back then throws.
+                // it, and reading it back then gives null.
                 RdfResource = RDFReference.RdfNamespace + GetType().Name + "." + value;
                 RaisePropertyChanged(this, "value");
             }
