@@ -685,6 +685,10 @@ namespace CommonGridModelExchangeStandard
                         // Skips past the class name and the dot so the substring starts at the
                         // enum literal.
                         colon += GetType().Name .Length + 1;
+                        if (colon >= this.RdfResource.Length)
+                        {
+                            return null;
+                        }
                         // Enum.Parse ignores case here but throws ArgumentException when the
                         // suffix names no member, so an unknown literal in the imported resource
                         // fails on read rather than yielding null. A numeric suffix such as "7"
@@ -699,7 +703,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Setting null still writes a resource ending in the class name and a dot with
-                // nothing after it, and the getter then fails to parse the empty suffix. The URI
+                // nothing after it, and the getter reads that empty suffix back as null. The URI
                 // built here is what the getter reads back, so both must keep the same
                 // namespace-free "Name.member" suffix.
                 this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
