@@ -32,9 +32,8 @@ namespace CommonGridModelExchangeStandard {
                 return null;
             }
             set {
-                // A null value writes "#ClearanceActionKind." with nothing after the dot, which
-                // the getter then fails to parse.
-                this.RdfResource = ("#" + (this.GetType().Name + ("." + value)));
+                // A null value clears the resource, so the getter then returns null.
+                this.RdfResource = (value == null) ? null : ("#" + (this.GetType().Name + ("." + value)));
                 this.RaisePropertyChanged(this, "value");
             }
         }
