@@ -44,7 +44,7 @@ namespace CommonGridModelExchangeStandard {
 			set {
 				// Builds the URI from the enum member's name, e.g.
 				// "...cim16#WorkTimeScheduleKind.actual". The getter reads that back.
-				this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
+				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
 				// Raised on every set, even when the value is unchanged, and under the name
 				// "RdfResource" rather than "value".
 				this.RaisePropertyChanged(this, "RdfResource");
@@ -90,7 +90,7 @@ namespace CommonGridModelExchangeStandard {
 				return null;
 			}
 			set {
-				this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
+				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
 				this.RaisePropertyChanged(this, "RdfResource");
 			}
 		}
@@ -202,7 +202,7 @@ namespace CommonGridModelExchangeStandard {
 				return null;
 			}
 			set {
-				this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
+				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
 				this.RaisePropertyChanged(this, "RdfResource");
 			}
 		}
@@ -704,7 +704,7 @@ namespace CommonGridModelExchangeStandard {
 				return null;
 			}
 			set {
-				this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
+				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
 				this.RaisePropertyChanged(this, "RdfResource");
 			}
 		}
@@ -744,7 +744,7 @@ namespace CommonGridModelExchangeStandard {
 				return null;
 			}
 			set {
-				this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
+				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
 				this.RaisePropertyChanged(this, "RdfResource");
 			}
 		}
