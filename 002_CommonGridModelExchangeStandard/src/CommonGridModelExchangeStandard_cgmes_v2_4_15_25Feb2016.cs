@@ -70,11 +70,10 @@ namespace CommonGridModelExchangeStandard
 								return null;
 						}
 					} 
-					// Writes the "#Type.member" form the getter reads back. A null value leaves an
-					// empty suffix, "#TransactionKind.", which the getter then passes to
-					// Enum.Parse.
+					// Writes the "#Type.member" form the getter reads back. A null value clears
+					// RdfResource, so the getter returns null.
 					set { 
-						RdfResource = "#" + GetType().Name + "." + value ;
+						RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null ;
 						// Raised on every assignment, even when the value is unchanged. It names
 						// "RdfResource", not "value", so listeners must watch that name.
 						RaisePropertyChanged(this , "RdfResource") ;
@@ -470,9 +469,9 @@ namespace CommonGridModelExchangeStandard
 						}
 					} 
 					set { 
-						// A null value stores "#Source." with an empty suffix. Notification is
-						// raised even when nothing changed.
-						RdfResource = "#" + GetType().Name + "." + value ;
+						// A null value clears RdfResource, so the getter returns null. Notification
+						// is raised even when nothing changed.
+						RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null ;
 						RaisePropertyChanged(this , "RdfResource") ;
 					}
 				}
@@ -517,9 +516,9 @@ namespace CommonGridModelExchangeStandard
 						}
 					} 
 					set { 
-						// A null value stores "#Validity." with an empty suffix. Notification is
-						// raised even when nothing changed.
-						RdfResource = "#" + GetType().Name + "." + value ;
+						// A null value clears RdfResource, so the getter returns null. Notification
+						// is raised even when nothing changed.
+						RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null ;
 						RaisePropertyChanged(this , "RdfResource") ;
 					}
 				}
@@ -1116,9 +1115,9 @@ namespace CommonGridModelExchangeStandard
 						}
 					} 
 					set { 
-						// A null value stores "#SupplierKind." with an empty suffix. Notification
+						// A null value clears RdfResource, so the getter returns null. Notification
 						// is raised even when nothing changed.
-						RdfResource = "#" + GetType().Name + "." + value ;
+						RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null ;
 						RaisePropertyChanged(this , "RdfResource") ;
 					}
 				}
