@@ -38,7 +38,7 @@ namespace CommonGridModelExchangeStandard {
         /// Only this reference goes into the XML; the AnalogControl object below is ignored by the
         /// serializer, so the two must be kept in step by the code that resolves references.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPSetPoint.")]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPSetPoint.AnalogControl")]
         public RDFReference AnalogControlRef {
             get;
             set;
