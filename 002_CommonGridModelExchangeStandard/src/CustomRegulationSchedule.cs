@@ -307,7 +307,7 @@ namespace CommonGridModelExchangeStandard
                 // Builds the full schema URI from the type name and the enum's name. The event
                 // reports "RdfResource", not "value", so listeners bound to value are not
                 // notified.
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
+                RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
                 RaisePropertyChanged(this, "RdfResource");
             }
         }
@@ -344,7 +344,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Builds a URI such as "…cim16#PhaseCode.AB", which the getter reads back as AB.
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
+                RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
                 RaisePropertyChanged(this, "RdfResource");
             }
         }
@@ -654,7 +654,7 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
+                RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
                 RaisePropertyChanged(this, "RdfResource");
             }
         }
