@@ -91,9 +91,9 @@ namespace CommonGridModelExchangeStandard
 			}
 			set
 			{
-				// When value is null, the concatenation gives a URI ending in ".". Reading that
-				// back takes an empty member name, and Enum.Parse throws.
-				this.RdfResource = (string.Concat("http://iec.ch/TC57/2013/CIM-schema-cim16#", (string.Concat(this.GetType().Name, (string.Concat(".", value))))));
+				// When value is null, the reference is cleared, so reading it back
+				// returns null.
+				this.RdfResource = value.HasValue ? (string.Concat("http://iec.ch/TC57/2013/CIM-schema-cim16#", (string.Concat(this.GetType().Name, (string.Concat(".", value)))))) : null;
 				this.RaisePropertyChanged(this, "value");
 			}
 		}
