@@ -33,9 +33,8 @@ namespace CommonGridModelExchangeStandard {
             }
             set
             {
-                // A null value writes "#DCPolarityKind." with an empty suffix, which the getter
-                // then fails to parse.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                // A null value clears the resource, so the getter then returns null.
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
