@@ -64,7 +64,7 @@ namespace CommonGridModelExchangeStandard
 			// The stored form is "md:", then the type name, a dot and the member name, which is
 			// the same shape the getter reads back. This setter raises the notification even when
 			// the value does not change, unlike the field-backed properties.
-			set{ RdfResource = "md:" + GetType().Name + "." + value; RaisePropertyChanged(this, "value");}
+			set{ RdfResource = value.HasValue ? "md:" + GetType().Name + "." + value : null; RaisePropertyChanged(this, "value");}
 		}
 	}
 	/// <summary>
@@ -552,7 +552,7 @@ namespace CommonGridModelExchangeStandard
 			}
 			// The value is written as "md:WindQcontrolModeKind." followed by the member name, and
 			// the notification is raised on every assignment.
-			set{ RdfResource = "md:" + GetType().Name + "." + value; RaisePropertyChanged(this, "value");}
+			set{ RdfResource = value.HasValue ? "md:" + GetType().Name + "." + value : null; RaisePropertyChanged(this, "value");}
 		}
 	}
 	[Serializable]
@@ -582,7 +582,7 @@ namespace CommonGridModelExchangeStandard
 			}
 			// The setter always writes the "md:" prefix, while the getter accepts any prefix
 			// before the type name.
-			set{ RdfResource = "md:" + GetType().Name + "." + value; RaisePropertyChanged(this, "value");}
+			set{ RdfResource = value.HasValue ? "md:" + GetType().Name + "." + value : null; RaisePropertyChanged(this, "value");}
 		}
 	}
 	/// <summary>
@@ -693,7 +693,7 @@ namespace CommonGridModelExchangeStandard
 			}
 			// Each assignment rewrites RdfResource and raises "value", so listeners see a change
 			// even when the same member is set twice.
-			set{ RdfResource = "md:" + GetType().Name + "." + value; RaisePropertyChanged(this, "value");}
+			set{ RdfResource = value.HasValue ? "md:" + GetType().Name + "." + value : null; RaisePropertyChanged(this, "value");}
 		}
 	}
 }
