@@ -25,6 +25,7 @@ namespace CommonGridModelExchangeStandard
                     if (idx > -1)
                     {
                         idx += this.GetType().Name.Length + 1;
+                        if (idx >= RdfResource.Length) return null;
                         // Everything after the dot is parsed ignoring case, so
                         // "#DemographicKind.Urban" gives urban; an unknown member makes Enum.Parse
                         // throw instead of returning null.
@@ -36,9 +37,9 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Assigning null writes "#DemographicKind." with nothing after the dot, which the
-                // getter then fails to parse.
+                // getter reads back as null.
                 this.RdfResource = "#" + this.GetType().Name + "." + value;
-                RaisePropertyChanged(this, ".");
+                RaisePropertyChanged(this, "value");
             }
         }
     }
