@@ -27,15 +27,16 @@ namespace CommonGridModelExchangeStandard
             get
             {
                 // The value is parsed from the text after "DesignKind/", ignoring case, so
-                // "#DesignKind/asbuilt" gives asBuilt. It returns null when the resource is empty
-                // or has no marker.
+                // "#DesignKind/asbuilt" gives asBuilt. It returns null when the resource is empty,
+                // has no marker, or has nothing after the marker.
                 if (!string.IsNullOrEmpty(this.RdfResource))
                 {
                     var i = this.RdfResource.IndexOf(GetType().Name+"/");
                     if (i > -1)
                     {
                         i = i + GetType().Name.Length +1;
-                        return (DesignKindEnum)System.Enum.Parse(typeof(DesignKindEnum), this.RdfResource.Substring(i,this.RdfResource.Length-i), true);
+                        if (i < this.RdfResource.Length)
+                            return (DesignKindEnum)System.Enum.Parse(typeof(DesignKindEnum), this.RdfResource.Substring(i,this.RdfResource.Length-i), true);
                     }
                 }
                 return null;
@@ -43,7 +44,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // The setter writes "#DesignKind/" followed by the enum name. A null value leaves
-                // nothing after the slash, and reading that back throws.
+                // nothing after the slash, and reading that back gives null.
                 this.RdfResource = "#"+GetType().Name+"/"+value;
                 RaisePropertyChanged(this, "value");
             }
