@@ -57,7 +57,8 @@ namespace CommonGridModelExchangeStandard
                         n += this.GetType().Name.Length + 1;
                         // Matching ignores case, and a suffix that names no member makes
                         // Enum.Parse throw instead of returning null.
-                        return (DroopSignalFeedbackKindEnum)System.Enum.Parse(typeof(DroopSignalFeedbackKindEnum), this.RdfResource.Substring(n, this.RdfResource.Length - n), true);
+                        if (n < this.RdfResource.Length)
+                            return (DroopSignalFeedbackKindEnum)System.Enum.Parse(typeof(DroopSignalFeedbackKindEnum), this.RdfResource.Substring(n, this.RdfResource.Length - n), true);
                     }
                 }
                 // An empty reference, or one without the type-name prefix, reads as no value.
