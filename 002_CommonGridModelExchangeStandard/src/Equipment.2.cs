@@ -260,8 +260,9 @@ namespace CommonGridModelExchangeStandard
                     if (i > -1)
                     {
                         i = i + 1 + this.GetType().Name.Length;
-                        return (ProcedureKindEnum)System.Enum.Parse(typeof(ProcedureKindEnum),
-                            this.RdfResource.Substring(i, RdfResource.Length - i), true);
+                        if (i < RdfResource.Length)
+                            return (ProcedureKindEnum)System.Enum.Parse(typeof(ProcedureKindEnum),
+                                this.RdfResource.Substring(i, RdfResource.Length - i), true);
                     }
                 }
 
@@ -269,10 +270,9 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // Writing null produces a trailing dot that the getter cannot parse. The
-                // notification is "RDFComment", not "value".
+                // Writing null produces a trailing dot, which the getter reads back as null.
                 this.RdfResource = "http://iec.ch/TC57/CIM100#" + this.GetType().Name + "." + value;
-                RaisePropertyChanged(this, "RDFComment");
+                RaisePropertyChanged(this, "value");
             }
         }
 
