@@ -31,7 +31,8 @@ namespace CommonGridModelExchangeStandard
                         // characters plus 1, so parsing starts 15 characters after the match.
                         pos = pos + this.GetType().Name.Length + 1;
                         // Parsing ignores case, so "Normal" and "normal" both give the same
-                        // member. A suffix that names no member throws instead of returning null.
+                        // member. A non-empty suffix that names no member throws instead of returning null.
+                        if (pos >= this.RdfResource.Length) return null;
                         return (ErpAccountKindEnum)System.Enum.Parse(typeof(ErpAccountKindEnum), this.RdfResource.Substring(pos, this.RdfResource.Length - pos), true);
                     }
                 }
@@ -42,7 +43,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Setting null still writes the namespace and type name with nothing after the
-                // dot. Reading that string back throws, because an empty suffix is not a member.
+                // dot. Reading that string back gives null, because an empty suffix is no member.
                 this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
                 RaisePropertyChanged(this, "value");
             }
