@@ -24,12 +24,13 @@ namespace CommonGridModelExchangeStandard {
                     if(pos > -1) {
                         pos+= GetType().Name.Length + 1;
                         // Case is ignored, but a suffix naming no member makes Enum.Parse throw.
-                        return (ErpInvoiceKindEnum)Enum.Parse(typeof(ErpInvoiceKindEnum), RdfResource.Substring(pos, RdfResource.Length - pos), true);
+                        if (pos < RdfResource.Length)
+                            return (ErpInvoiceKindEnum)Enum.Parse(typeof(ErpInvoiceKindEnum), RdfResource.Substring(pos, RdfResource.Length - pos), true);
                     }
                 }
                 return null;
             }
-            // Assigning null writes an empty suffix, and reading that string back throws.
+            // Assigning null writes an empty suffix, and reading that string back gives null.
             set { RdfResource = "#" + GetType().Name + "." + value; RaisePropertyChanged(this, "value"); }
         }
 
