@@ -27,6 +27,8 @@ namespace CommonGridModelExchangeStandard
 					if( i > -1)
 					{
 						i += this.GetType().Name.Length + 1;
+						if (i == RdfResource.Length)
+							return null;
 						// Takes the remainder as a member name, ignoring case; unknown text
 						// throws.
 						return (ErpInvoiceLineItemKindEnum)Enum.Parse(typeof(ErpInvoiceLineItemKindEnum), RdfResource.Substring(i, RdfResource.Length-i), true);
@@ -34,7 +36,7 @@ namespace CommonGridModelExchangeStandard
 				}	
 				return null ;				
 		}
-		// Writing null produces a resource that ends in a dot, which cannot be read back.
+		// Writing null produces a resource that ends in a dot, which reads back as null.
 		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
 	}
 		
