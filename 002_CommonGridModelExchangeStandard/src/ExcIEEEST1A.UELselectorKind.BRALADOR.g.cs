@@ -15,19 +15,19 @@ namespace CommonGridModelExchangeStandard
                     return null;
                 }
                 else {
-                    int index = this.RdfResource.IndexOf((this.GetType().Name + ".ExcIEEEST1AUELselectorKind."));
+                    int index = this.RdfResource.LastIndexOf((this.GetType().Name + ".ExcIEEEST1AUELselectorKind."));
                     if ((index > -1)) {
                         index = (index 
-                                    + (this.GetType().Name.Length + 1));
+                                    + (this.GetType().Name + ".ExcIEEEST1AUELselectorKind.").Length);
                         return ((ExcIEEEST1AUELselectorKindEnum)(System.Enum.Parse(typeof(ExcIEEEST1AUELselectorKindEnum), this.RdfResource.Substring(index, (this.RdfResource.Length - index)), true)));
                     }
                     return null;
                 }
             }
             set {
-                this.RdfResource = (("ExcIEEEST1AUELselectorKind.ExcIEEEST1AUELselectorKind." + this.GetType().Name) 
-                            + (".ExcIEEEST1AUELselectorKind." + value));
-                this.RaisePropertyChanged(this, "Text");
+                this.RdfResource = value.HasValue ? (("ExcIEEEST1AUELselectorKind.ExcIEEEST1AUELselectorKind." + this.GetType().Name) 
+                            + (".ExcIEEEST1AUELselectorKind." + value)) : null;
+                this.RaisePropertyChanged(this, "value");
             }
         }
         
