@@ -658,12 +658,14 @@ namespace CommonGridModelExchangeStandard {
                         // Parsing ignores case, so "FIELDCURRENT" also maps to fieldCurrent. A
                         // suffix that names no member makes Enum.Parse throw ArgumentException
                         // instead of returning null.
-                        return ((ExcREXSFeedbackSignalKindEnum)(System.Enum.Parse(typeof(ExcREXSFeedbackSignalKindEnum), this.RdfResource.Substring(index, (this.RdfResource.Length - index)), true)));
+                        if ((index < this.RdfResource.Length)) {
+                            return ((ExcREXSFeedbackSignalKindEnum)(System.Enum.Parse(typeof(ExcREXSFeedbackSignalKindEnum), this.RdfResource.Substring(index, (this.RdfResource.Length - index)), true)));
+                        }
                     }
                 }
-                // This returns null when the reference is null or empty, or when it does not
-                // contain the type-name marker. A reference written for a different kind therefore
-                // reads as no value.
+                // This returns null when the reference is null or empty, when it does not
+                // contain the type-name marker, or when nothing follows the marker. A reference
+                // written for a different kind therefore reads as no value.
                 return default(ExcREXSFeedbackSignalKindEnum?);
             }
             set {
