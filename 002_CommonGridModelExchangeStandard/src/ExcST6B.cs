@@ -478,9 +478,9 @@ namespace CommonGridModelExchangeStandard {
                     // name.
                     int index = this.RdfResource.IndexOf((this.GetType().Name + ".value_"));
                     if ((index > -1)) {
-                        // This skips the type name and the dot. ExcST6BOELselectorKind is 22
-                        // characters, so an index of 1 becomes 24.
-                        index = (index + (this.GetType().Name.Length + 1));
+                        // This skips the type name and ".value_". ExcST6BOELselectorKind is 22
+                        // characters, so an index of 1 becomes 30.
+                        index = (index + (this.GetType().Name + ".value_").Length);
                         // The rest of the string is parsed case-insensitively. A token that is not
                         // a member makes Enum.Parse throw.
                         return ((ExcST6BOELselectorKind.ExcST6BOELselectorKindEnum)(System.Enum.Parse(typeof(ExcST6BOELselectorKind.ExcST6BOELselectorKindEnum), this.RdfResource.Substring(index, (this.RdfResource.Length - index)), true)));
@@ -491,12 +491,11 @@ namespace CommonGridModelExchangeStandard {
             }
             set {
                 // This writes "#ExcST6BOELselectorKind.value_<member>", for example
-                // "#ExcST6BOELselectorKind.value_afterUEL". A null value leaves the text after
-                // "value_" empty.
-                this.RdfResource = string.Concat("#", this.GetType().Name, ".value_", value);
-                // The notification is raised under "referencedObject", not "value". It fires on
-                // every assignment, even when the value is unchanged.
-                this.RaisePropertyChanged(this, "referencedObject");
+                // "#ExcST6BOELselectorKind.value_afterUEL". A null value clears the resource, so
+                // the getter then returns null.
+                this.RdfResource = value.HasValue ? string.Concat("#", this.GetType().Name, ".value_", value) : null;
+                // The notification fires on every assignment, even when the value is unchanged.
+                this.RaisePropertyChanged(this, "value");
             }
         }
     }
