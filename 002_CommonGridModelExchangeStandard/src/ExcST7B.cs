@@ -362,9 +362,9 @@ namespace CommonGridModelExchangeStandard {
                     // looks for its own name, not ExcST7BOELselectorKind.
                     int index = this.RdfResource.IndexOf((this.GetType().Name + ".value_"));
                     if ((index > -1)) {
-                        // This moves the index past the type name and the following dot. With the
-                        // name ExcST7BOELselectorKind (22 characters), an index of 1 becomes 24.
-                        index = (index + (this.GetType().Name.Length + 1));
+                        // This moves the index past the type name and the following ".value_". With
+                        // the name ExcST7BOELselectorKind (22 characters), an index of 1 becomes 30.
+                        index = (index + (this.GetType().Name + ".value_").Length);
                         // Everything from the adjusted index to the end of RdfResource is passed
                         // to Enum.Parse, which ignores case here. Text that names no member makes
                         // Enum.Parse throw instead of returning null.
@@ -377,12 +377,10 @@ namespace CommonGridModelExchangeStandard {
             }
             set {
                 // This writes a fragment reference such as
-                // "#ExcST7BOELselectorKind.value_addVref". Assigning null leaves
-                // "#ExcST7BOELselectorKind.value_" with nothing after the marker.
-                this.RdfResource = string.Concat("#", this.GetType().Name, ".value_", value);
-                // The notification names "referencedObject", not "value". Listeners must watch
-                // that name to see selector changes.
-                this.RaisePropertyChanged(this, "referencedObject");
+                // "#ExcST7BOELselectorKind.value_addVref". Assigning null clears the resource, so
+                // the getter then returns null.
+                this.RdfResource = value.HasValue ? string.Concat("#", this.GetType().Name, ".value_", value) : null;
+                this.RaisePropertyChanged(this, "value");
             }
         }
     }
@@ -431,10 +429,10 @@ namespace CommonGridModelExchangeStandard {
                     // in the reference.
                     int index = this.RdfResource.IndexOf((this.GetType().Name + ".value_"));
                     if ((index > -1)) {
-                        // This skips the type name plus one character for the dot.
+                        // This skips the type name plus the seven characters of ".value_".
                         // ExcST7BUELselectorKind is 22 characters long, so an index of 1 becomes
-                        // 24.
-                        index = (index + (this.GetType().Name.Length + 1));
+                        // 30.
+                        index = (index + (this.GetType().Name + ".value_").Length);
                         // The remainder of the string goes to a case-insensitive Enum.Parse. Text
                         // that is not an enum member throws.
                         return ((ExcST7BUELselectorKind.ExcST7BUELselectorKindEnum)(System.Enum.Parse(typeof(ExcST7BUELselectorKind.ExcST7BUELselectorKindEnum), this.RdfResource.Substring(index, (this.RdfResource.Length - index)), true)));
@@ -444,11 +442,10 @@ namespace CommonGridModelExchangeStandard {
                 return default(System.Nullable<ExcST7BUELselectorKind.ExcST7BUELselectorKindEnum>);
             }
             set {
-                // This produces "#ExcST7BUELselectorKind.value_<member>". A null value leaves
-                // nothing after "value_".
-                this.RdfResource = string.Concat("#", this.GetType().Name, ".value_", value);
-                // Listeners are notified under "referencedObject", not under "value".
-                this.RaisePropertyChanged(this, "referencedObject");
+                // This produces "#ExcST7BUELselectorKind.value_<member>". A null value clears
+                // the resource, so the getter then returns null.
+                this.RdfResource = value.HasValue ? string.Concat("#", this.GetType().Name, ".value_", value) : null;
+                this.RaisePropertyChanged(this, "value");
             }
         }
     }
