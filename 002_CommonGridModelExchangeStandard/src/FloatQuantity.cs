@@ -55,9 +55,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.valueField != value)) {
                     this.valueField = value;
-                    // The notice is raised as "Float", not "value", so listeners keyed on the
-                    // property name will not match.
-                    this.RaisePropertyChanged(this, "Float");
+                    this.RaisePropertyChanged(this, "value");
                 }
             }
         }
