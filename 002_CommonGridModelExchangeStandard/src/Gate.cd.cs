@@ -27,6 +27,10 @@ namespace CommonGridModelExchangeStandard
                     if (i > -1)
                     {
                         i = i + 1 + this.GetType().Name.Length;
+                        if (i >= this.RdfResource.Length)
+                        {
+                            return null;
+                        }
                         return (AnalogToDigitalLogicKindEnum)System.Enum.Parse(typeof(AnalogToDigitalLogicKindEnum),
                             this.RdfResource.Substring(i, RdfResource.Length - i), true);
                     }
@@ -36,10 +40,10 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // A null value writes a URI ending in a bare dot, which the getter then fails to
-                // parse. The change is reported as "RDFComment".
+                // A null value writes a URI ending in a bare dot, which the getter reads back as
+                // null.
                 this.RdfResource = "http://iec.ch/TC57/CIM100#" + this.GetType().Name + "." + value;
-                RaisePropertyChanged(this, "RDFComment");
+                RaisePropertyChanged(this, "value");
             }
         }
 
