@@ -19,11 +19,11 @@ namespace CommonGridModelExchangeStandard
         /// 
         ///
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("ICCPCommandPoint.", Namespace = "http://iec.ch/TC57/2013/CIM-schema-cim16#")]
+        [System.Xml.Serialization.XmlElementAttribute("ICCPCommandPoint.Command", Namespace = "http://iec.ch/TC57/2013/CIM-schema-cim16#")]
         public RDFReference CommandRef
         {
-            // The element name ends in a bare dot, matching the naming used by
-            // Command.ICCPCommandPointRef.
+            // The element name is the class name followed by the role name,
+            // as in the CIM schema.
             get;
             set;
         }
