@@ -42,8 +42,8 @@ public Nullable<int> value
 			StringValue = null;
 			if (value != null)
 			{
-				// No culture is given here, so the text follows the current culture.
-				StringValue = value.ToString();
+				// The invariant culture is used here, matching the getter.
+				StringValue = value.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 			}
 			this.RaisePropertyChanged(this, "value");
 		}
