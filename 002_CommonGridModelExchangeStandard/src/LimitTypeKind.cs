@@ -24,6 +24,8 @@ namespace CommonGridModelExchangeStandard
 						// This skips past the type name and the dot. For "...#LimitTypeKind.tatl",
 						// it moves to the start of "tatl".
 						index += this.GetType().Name.Length + 1;
+						if (index >= RdfResource.Length)
+							return null;
 						// The parse ignores case. An unknown name throws ArgumentException instead
 						// of returning null.
 						return (LimitTypeKindEnum)Enum.Parse(typeof(LimitTypeKindEnum), RdfResource.Substring(index, RdfResource.Length - index), true);
@@ -33,7 +35,7 @@ namespace CommonGridModelExchangeStandard
 			}
 			set {
 				// Assigning null leaves the trailing dot with no name after it. Reading that back
-				// makes Enum.Parse throw on the empty string.
+				// gives null.
 				this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
 				this.RaisePropertyChanged(this, "value");
 			}
