@@ -118,6 +118,9 @@ namespace CommonGridModelExchangeStandard
           int index = RdfResource.IndexOf(this.GetType().Name + ".");  // Enumeration name must be identical to the class name
           if(index > -1){
             index = index + this.GetType().Name.Length+1;
+            if(index >= RdfResource.Length) {
+              return null;
+            }
             // The parse ignores case, and everything after the dot must name a member of
             // ProtectiveActionAdjustmentKindEnum. Any other text makes Enum.Parse throw.
             return (ProtectiveActionAdjustmentKindEnum) Enum.Parse( typeof( ProtectiveActionAdjustmentKindEnum), RdfResource.Substring(index,RdfResource.Length - index), true);
