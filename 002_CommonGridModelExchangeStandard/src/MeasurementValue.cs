@@ -166,7 +166,7 @@ namespace CommonGridModelExchangeStandard {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="MeasurementValue.")]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="MeasurementValue.ICCPIndicationPoint")]
         public RDFReference ICCPIndicationPointRef
         {
             get;
