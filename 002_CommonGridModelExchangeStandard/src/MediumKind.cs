@@ -30,12 +30,13 @@ namespace CommonGridModelExchangeStandard
 						// all.
 						i += this.GetType().Name.Length + 1;
 						// Parsing ignores case, so "Gas" is accepted, but an unknown word throws.
-						return (MediumKindEnum)Enum.Parse(typeof(MediumKindEnum), RdfResource.Substring(i, RdfResource.Length-i), true);
+						if (i < RdfResource.Length)
+							return (MediumKindEnum)Enum.Parse(typeof(MediumKindEnum), RdfResource.Substring(i, RdfResource.Length-i), true);
 					}
 				}	
 				return null ;				
 		}
-		// A null value would store a trailing dot that cannot be parsed back.
+		// A null value stores a trailing dot, which the getter reads back as null.
 		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
 	}
 		
