@@ -28,7 +28,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 // There is no equality guard, so every assignment raises. GetType().Name means a
                 // subclass writes its own name.
-                RdfResource = "cim:"+GetType().Name + "." + value.ToString();
+                RdfResource = value.HasValue ? "cim:"+GetType().Name + "." + value.ToString() : null;
                 RaisePropertyChanged(this,"value");
             }
         }
