@@ -148,10 +148,11 @@ namespace CommonGridModelExchangeStandard
                         index += this.GetType().Name.Length + 1;
                         // Parses case-insensitively; text after the dot that names no member makes
                         // Enum.Parse throw.
-                        return (CurrencyEnum)Enum.Parse(typeof(CurrencyEnum), RdfResource.Substring(index, RdfResource.Length - index), true);
+                        if (index < RdfResource.Length)
+                            return (CurrencyEnum)Enum.Parse(typeof(CurrencyEnum), RdfResource.Substring(index, RdfResource.Length - index), true);
                     }
                 }
-                // Null when no resource is set or it lacks the "Currency." marker.
+                // Null when no resource is set, it lacks the "Currency." marker, or nothing follows the dot.
                 return null;
             }
             set
