@@ -41,9 +41,8 @@ public class OrientationKind : RDFReference
 		}
 		set
 		{
-			// A null value yields a resource that ends in the dot, and the getter then fails to
-			// parse it.
-			this.RdfResource = RdfNamespace+this.GetType().Name+"."+value;
+			// A null value clears the resource, so the getter then returns null.
+			this.RdfResource = value.HasValue ? RdfNamespace+this.GetType().Name+"."+value : null;
 			this.RaisePropertyChanged(this, "value");
 		}
 	}
