@@ -57,9 +57,8 @@ namespace CommonGridModelExchangeStandard {
 
             }
             set {
-                // A null value writes "#PSREventKind." with nothing after the dot, which the
-                // getter then fails to parse.
-                RdfResource = "#" + this.GetType().Name + "." + value;
+                // A null value clears the resource, so the getter then returns null.
+                RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
