@@ -38,14 +38,14 @@ public class PetersenCoilModeKind : RDFReference {
         get {
             if(!string.IsNullOrEmpty(this.RdfResource))
             {
-                // The search key is the runtime type name plus "Kind.". For this class that is
-                // "PetersenCoilModeKindKind.", the same prefix the setter writes.
-                int ind = this.RdfResource.IndexOf(this.GetType().Name + "Kind.");
+                // The search key is the runtime type name plus ".". For this class that is
+                // "PetersenCoilModeKind.", the same prefix the setter writes.
+                int ind = this.RdfResource.IndexOf(this.GetType().Name + ".");
                 if(ind > -1)
                 {
                     // The index is moved past the prefix so that only the member name is left. For
-                    // example, "#PetersenCoilModeKindKind.manual" parses to manual.
-                    ind += this.GetType().Name.Length + "Kind.".Length;
+                    // example, "#PetersenCoilModeKind.manual" parses to manual.
+                    ind += this.GetType().Name.Length + ".".Length;
                     // The parse ignores case. A suffix that matches no member makes Enum.Parse
                     // throw.
                     return (PetersenCoilModeKindEnum) System.Enum.Parse(typeof(PetersenCoilModeKindEnum),this.RdfResource.Substring(ind,this.RdfResource.Length-ind), true);
@@ -55,9 +55,8 @@ public class PetersenCoilModeKind : RDFReference {
             return null;
         }
         set {
-            // A null value writes the bare prefix with nothing after "Kind.". Reading that back
-            // makes Enum.Parse throw on the empty name.
-            this.RdfResource = "#" + this.GetType().Name + "Kind." + value;
+            // A null value clears the resource, so the getter then returns null.
+            this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
             
             // The setter always raises, even when the value has not changed.
             RaisePropertyChanged(this,"value");
