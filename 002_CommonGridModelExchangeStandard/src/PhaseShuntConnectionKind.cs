@@ -61,7 +61,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // This always raises the event, even when the value is unchanged, unlike the
                 // property setters in the other classes.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
