@@ -42,7 +42,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Always rewrites the resource and notifies, even if unchanged.
-                RdfResource = "#" + this.GetType().Name + "." + value;
+                RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
