@@ -32,9 +32,9 @@ namespace CommonGridModelExchangeStandard {
             }
             set
             {
-                // Always prefixes "#", even when the value read earlier was a full URI, so the
-                // stored form changes on write.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                // Prefixes "#" for any non-null value, even when the value read earlier was a full
+                // URI, so the stored form changes on write. Null clears the resource.
+                this.RdfResource = value == null ? null : "#" + this.GetType().Name + "." + value;
                 this.RaisePropertyChanged(this, "value");
             }
         }
