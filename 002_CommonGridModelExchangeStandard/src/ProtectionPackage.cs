@@ -248,6 +248,8 @@ namespace CommonGridModelExchangeStandard
                         // Skips the type name plus the dot, so i points to the first character of
                         // the value name.
                         i = i + 1 + this.GetType().Name.Length;
+                        if (i == this.RdfResource.Length)
+                            return null;
                         return (RemedialActionSchemeKindEnum)System.Enum.Parse(typeof(RemedialActionSchemeKindEnum),
                             this.RdfResource.Substring(i, RdfResource.Length - i), true);
                     }
@@ -258,10 +260,9 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Assigning null leaves an empty suffix, "...#RemedialActionSchemeKind.", which
-                // the getter then fails to parse. The notification names "RDFComment" and not
-                // "value".
+                // the getter then reads as null.
                 this.RdfResource = "http://iec.ch/TC57/CIM100#" + this.GetType().Name + "." + value;
-                RaisePropertyChanged(this, "RDFComment");
+                RaisePropertyChanged(this, "value");
             }
         }
 
