@@ -52,6 +52,10 @@ namespace CommonGridModelExchangeStandard
                         // Skips the name and the dot: with "#InputSignalKind.busVoltage", idx
                         // moves from 1 to 17.
                         idx = idx + this.GetType().Name.Length + 1;
+                        if (idx == RdfResource.Length)
+                        {
+                            return null;
+                        }
                         // Case-insensitive parse; text after the dot that names no member throws
                         // ArgumentException instead of returning null.
                         return (InputSignalKindEnum)Enum.Parse(typeof(InputSignalKindEnum), RdfResource.Substring(idx, RdfResource.Length - idx),true);
@@ -65,7 +69,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // A null value writes "#InputSignalKind." with nothing after the dot, which the
-                // getter then fails to parse.
+                // getter then reads back as null.
                 RdfResource = "#" + this.GetType().Name + "." + value;
 
                 // Always notifies, even when the same value is set again.
