@@ -166,11 +166,10 @@ namespace RaldaRix
                 }
 
                 // This condition holds only when the container is a VoltageLevel whose BaseVoltage
-                // differs from the equipment's. The result then depends on whether that container
-                // is also of Substation kind.
+                // differs from the equipment's. That mismatch is a violation.
                 if (self.EquipmentContainer != null && (self.EquipmentContainer == null || (!self.EquipmentContainer.oclIsKindOf(typeof(CommonGridModelExchangeStandard.VoltageLevel)) || self.EquipmentContainer.oclAsType<CommonGridModelExchangeStandard.VoltageLevel>().BaseVoltage != self.BaseVoltage)) && (self.EquipmentContainer == null || self.EquipmentContainer.oclIsKindOf(typeof(CommonGridModelExchangeStandard.VoltageLevel))))
                 {
-                    return self.EquipmentContainer == null ? true : self.EquipmentContainer.oclIsKindOf(typeof(CommonGridModelExchangeStandard.Substation));
+                    return true;
                 }
 
                 // With BaseVoltage set, a matching VoltageLevel, any non-VoltageLevel container,
