@@ -38,9 +38,8 @@ namespace CommonGridModelExchangeStandard {
                 return null;
             }
             set {
-                // Setting null yields a resource ending in "RandomisationKind." with nothing after
-                // it, which the getter then fails to parse.
-                this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
+                // Setting null clears the resource, so the getter then returns null.
+                this.RdfResource = value.HasValue ? "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
