@@ -85,7 +85,9 @@ namespace CommonGridModelExchangeStandard {
                         int length = this.RdfResource.Length;
                         // The parse ignores case, so "Billing" also maps to billing. A suffix that
                         // is not a member name makes Enum.Parse throw instead of returning null.
-                        return ((ReadingReasonKindEnum)(Enum.Parse(typeof(ReadingReasonKindEnum), this.RdfResource.Substring(i,(length - i)), true)));
+                        if ((i < length)) {
+                            return ((ReadingReasonKindEnum)(Enum.Parse(typeof(ReadingReasonKindEnum), this.RdfResource.Substring(i,(length - i)), true)));
+                        }
                     }
                 }
                 // Also reached when the resource lacks the "TypeName." prefix.
