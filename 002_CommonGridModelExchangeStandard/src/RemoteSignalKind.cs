@@ -46,7 +46,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Always rewrites the resource and raises "value", even when it is unchanged.
-                RdfResource = "#" + this.GetType().Name + "." + value;
+                RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
