@@ -39,8 +39,8 @@ namespace CommonGridModelExchangeStandard {
             }
             set {
                 // Always rewrites the resource and notifies, even if unchanged. A null value
-                // leaves nothing after the dot.
-                RdfResource = "cim:" + GetType().Name + "." + value;
+                // clears the resource.
+                RdfResource = value == null ? null : "cim:" + GetType().Name + "." + value;
                 RaisePropertyChanged(this, "value");
             }
         }
