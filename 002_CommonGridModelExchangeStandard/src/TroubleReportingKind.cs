@@ -31,9 +31,12 @@ namespace CommonGridModelExchangeStandard
 					var start = RdfResource.IndexOf (this.GetType ().Name + "#");
 					if(start>-1){
 						start = start + this.GetType ().Name.Length + 1;
-						// Parsing ignores case, but a suffix naming no enum member throws instead
-						// of returning null.
-						return (TroubleReportingKindEnum) Enum.Parse (typeof(TroubleReportingKindEnum), RdfResource.Substring (start, RdfResource.Length - start), true);
+						// Parsing ignores case, but a non-empty suffix naming no enum member throws
+						// instead of returning null.
+						var suffix = RdfResource.Substring (start, RdfResource.Length - start);
+						if (suffix.Length == 0)
+							return null;
+						return (TroubleReportingKindEnum) Enum.Parse (typeof(TroubleReportingKindEnum), suffix, true);
 					}
 				}
 				// Null means no resource was set, or it does not name this type.
@@ -41,7 +44,7 @@ namespace CommonGridModelExchangeStandard
 			}
 			set { 
 				// Setting null stores "TroubleReportingKind#" with nothing after it, which the
-				// getter then cannot parse.
+				// getter then reads back as null.
 				RdfResource = this.GetType().Name + "#" + value;
 				RaisePropertyChanged(this, "value");
 			}
