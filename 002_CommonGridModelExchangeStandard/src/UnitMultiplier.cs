@@ -25,23 +25,24 @@ public class UnitMultiplier : RDFReference
 	[XmlIgnoreAttribute()]
 	public Nullable<UnitMultiplierEnum> value {
 		// Same scheme as OrientationKind: the part after the type name and the dot is parsed,
-		// ignoring case.
+		// matching case.
 		get
 		{
 			if (!string.IsNullOrEmpty(RdfResource)) {
 				var idx = RdfResource.IndexOf(this.GetType().Name + "." );
 				if (idx > -1) {
 					idx += this.GetType().Name.Length + 1;
-						// Because case is ignored, "M" and "m" both parse to the first match
-						// found, so mega and milli cannot be told apart on reading.
-						return (UnitMultiplierEnum) Enum.Parse(typeof(UnitMultiplierEnum), RdfResource.Substring(idx, RdfResource.Length - idx), true);
+					if (idx < RdfResource.Length) {
+						// Case is matched, so "M" (mega) and "m" (milli) are told apart on reading.
+						return (UnitMultiplierEnum) Enum.Parse(typeof(UnitMultiplierEnum), RdfResource.Substring(idx, RdfResource.Length - idx), false);
+					}
 				}
 			}
 			return null;
 		}
 		set
 		{
-			// A null value writes a resource ending in the dot, and reading that throws.
+			// A null value writes a resource ending in the dot, and reading that gives null.
 			this.RdfResource = RdfNamespace+this.GetType().Name+"."+value;
 			this.RaisePropertyChanged(this, "value");
 		}
