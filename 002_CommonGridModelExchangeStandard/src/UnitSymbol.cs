@@ -31,9 +31,10 @@ public class UnitSymbol : RDFReference
 				var idx = RdfResource.IndexOf(this.GetType().Name + "." );
 				if (idx > -1) {
 					idx += this.GetType().Name.Length + 1;
-						// Ignoring case makes "s" and "S" collide when reading, and the same for
-						// "m" and "M"; an unknown suffix throws.
-						return (UnitSymbolEnum) Enum.Parse(typeof(UnitSymbolEnum), RdfResource.Substring(idx, RdfResource.Length - idx), true);
+					if (idx == RdfResource.Length) return null;
+						// Case is significant so "s" and "S" read as distinct units, and the same for
+						// "h" and "H"; an unknown suffix throws.
+						return (UnitSymbolEnum) Enum.Parse(typeof(UnitSymbolEnum), RdfResource.Substring(idx, RdfResource.Length - idx), false);
 				}
 			}
 			return null;
