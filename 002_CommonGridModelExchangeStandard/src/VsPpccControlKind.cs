@@ -49,6 +49,7 @@ namespace CommonGridModelExchangeStandard
                     if (i > -1)
                     {
                         i += this.GetType().Name.Length + 1;
+                        if (i == RdfResource.Length) return null;
                         // Parsing ignores case; an unknown suffix makes Enum.Parse throw an
                         // ArgumentException rather than return null.
                         return (VsPpccControlKindEnum)System.Enum.Parse(typeof(VsPpccControlKindEnum), RdfResource.Substring(i, RdfResource.Length - i), true);
@@ -60,7 +61,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Assigning null yields a resource that ends in "." because a null value appends
-                // nothing; reading it back then throws.
+                // nothing; reading it back then yields null.
                 RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
                 this.RaisePropertyChanged(this, "value");
             }
