@@ -53,7 +53,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // This setter always raises a notification, even when the value is unchanged,
                 // unlike the converter setters.
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
+                RdfResource = value.HasValue ? "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
