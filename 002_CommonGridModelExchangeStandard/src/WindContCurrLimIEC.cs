@@ -39,9 +39,8 @@ namespace CommonGridModelExchangeStandard {
 				return null;
 			}
 			set {
-                // Setting null still writes a resource ending in "WindQcontrolModesKind.", which
-                // the getter then tries to parse as an empty member name and throws on.
-                this.RdfResource = string.Concat("http://iec.ch/TC57/2013/CIM-schema-cim16#", this.GetType().Name, ".", value);
+                // Setting null clears the resource, which the getter then reads back as no value.
+                this.RdfResource = value == null ? null : string.Concat("http://iec.ch/TC57/2013/CIM-schema-cim16#", this.GetType().Name, ".", value);
 				// The event is raised even when the new value equals the old one, unlike the other
 				// setters here.
 				RaisePropertyChanged(this, "value");
