@@ -46,8 +46,9 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // Writes the resource in the same "#TypeName.member" form that the getter expects.
-                base.RdfResource = "#" + GetType().Name + "." + value;
+                // Writes the resource in the same "#TypeName.member" form that the getter expects;
+                // a null value clears it.
+                base.RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null;
                 // Passes an empty property name rather than "value".
                 RaisePropertyChanged(this, "");
             }
