@@ -51,6 +51,9 @@ namespace CommonGridModelExchangeStandard {
                         // "#WindLVRTQcontrolModesKind.mode2" the text after the dot is "mode2",
                         // which parses to mode2 = 1.
                         index = (index + (this.GetType().Name.Length + 1));
+                        if ((index >= this.RdfResource.Length)) {
+                            return null;
+                        }
                         // Parsing ignores case but throws if the remaining text is not an enum
                         // name or number, so a malformed string fails here instead of returning
                         // null.
@@ -61,7 +64,7 @@ namespace CommonGridModelExchangeStandard {
             }
             set {
                 // Builds "#TypeName.member", the same shape the getter parses; a null value gives
-                // "#TypeName." with nothing after the dot, which the getter cannot parse.
+                // "#TypeName." with nothing after the dot, which the getter reads back as null.
                 this.RdfResource = string.Concat(new object[] {
                             "#",
                             this.GetType().Name,
