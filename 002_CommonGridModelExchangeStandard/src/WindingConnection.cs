@@ -34,15 +34,17 @@ namespace CommonGridModelExchangeStandard
                     int enumStartIdx = this.RdfResource.IndexOf((this.GetType().Name + "."));
                     if ((enumStartIdx > -1)) {
                         enumStartIdx = (enumStartIdx + (this.GetType().Name.Length + 1));
+                        if ((enumStartIdx == this.RdfResource.Length)) {
+                            return null;
+                        }
                         return ((WindingConnectionEnum)(System.Enum.Parse(typeof(WindingConnectionEnum), this.RdfResource.Substring(enumStartIdx, (this.RdfResource.Length - enumStartIdx)), true)));
                     }
                 }
                 return null;
             }
             set {
-                // Assigning null produces "#_WindingConnection.", which the getter then hands to
-                // Enum.Parse with an empty name. This setter notifies even when the value is
-                // unchanged.
+                // Assigning null produces "#_WindingConnection.", which the getter reads back as
+                // null. This setter notifies even when the value is unchanged.
                 this.RdfResource = ("#_" + (this.GetType().Name + ("." + value)));
                 this.RaisePropertyChanged(this, "value");
             }
