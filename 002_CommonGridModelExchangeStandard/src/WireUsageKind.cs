@@ -19,7 +19,12 @@ namespace CommonGridModelExchangeStandard {
                         // The offset relies on a one-character separator after the type name.
                         index += GetType().Name.Length + 1;
                         // Parsing ignores case and throws on a name that matches no member.
-                        return (WireUsageKindEnum)System.Enum.Parse(typeof(WireUsageKindEnum), RdfResource.Substring(index, RdfResource.Length - index), true);
+                        string name = RdfResource.Substring(index, RdfResource.Length - index);
+                        if (name.Length == 0)
+                        {
+                            return (WireUsageKindEnum?)null;
+                        }
+                        return (WireUsageKindEnum)System.Enum.Parse(typeof(WireUsageKindEnum), name, true);
                     }
                 }
 
@@ -28,7 +33,7 @@ namespace CommonGridModelExchangeStandard {
 
             set
             {
-                // A null value writes an empty member name that later reads fail to parse.
+                // A null value writes an empty member name that later reads return as null.
                 this.RdfResource = A.Ident(853) + GetType().Name + A.Ident(850) + value;
 				RaisePropertyChanged(this, A.Ident(252));
 			}
