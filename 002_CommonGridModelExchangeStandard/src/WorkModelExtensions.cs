@@ -934,6 +934,10 @@ public class NotificationTriggerKind : CommonGridModelExchangeStandard.RDFRefere
 	        		// Everything after the separator, to the end of RdfResource, is parsed
 	        		// case-insensitively; an unknown member name makes Enum.Parse throw
 	        		// ArgumentException from the getter instead of returning null.
+	        		if (idx >= RdfResource.Length)
+	        		{
+	        			return null;
+	        		}
 	        		return (NotificationTriggerKind.NotificationTriggerKindEnum)Enum.Parse(typeof(NotificationTriggerKind.NotificationTriggerKindEnum), RdfResource.Substring(idx, RdfResource.Length - idx), true);	
 				}
 				return null;
@@ -944,8 +948,7 @@ public class NotificationTriggerKind : CommonGridModelExchangeStandard.RDFRefere
 	    {
 	        // The setter builds the resource from the prefix lookup, the runtime type name, the
 	        // separator lookup and the enum name, so the getter can read it back. Setting null
-	        // appends nothing after the separator, and the getter then fails parsing an empty
-	        // string.
+	        // appends nothing after the separator, and the getter then reads it back as null.
 	        RdfResource = A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(853) + GetType().Name + A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(850) + value;
 	        // The notification is raised on every assignment, unlike the entity setters, which
 	        // compare first and stay silent when the value is unchanged.
@@ -1012,6 +1015,10 @@ public class CustomerKind : CommonGridModelExchangeStandard.RDFReference
 					idx += GetType().Name.Length + 1;
 	        		// Case-insensitive parse of the trailing text; an unrecognised name throws
 	        		// instead of returning null.
+	        		if (idx >= RdfResource.Length)
+	        		{
+	        			return null;
+	        		}
 	        		return (CustomerKind.CustomerKindEnum)Enum.Parse(typeof(CustomerKind.CustomerKindEnum), RdfResource.Substring(idx, RdfResource.Length - idx), true);	
 				}
 				return null;
@@ -1021,7 +1028,7 @@ public class CustomerKind : CommonGridModelExchangeStandard.RDFReference
 	    set
 	    {
 	        // Writes the text the getter parses back. A null value leaves nothing after the
-	        // separator, which the getter cannot parse.
+	        // separator, which the getter reads back as null.
 	        RdfResource = A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(853) + GetType().Name + A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(850) + value;
 	        RaisePropertyChanged(this, A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(252));
 	    }
@@ -1144,6 +1151,10 @@ public class ServiceKind : CommonGridModelExchangeStandard.RDFReference
 					idx += GetType().Name.Length + 1;
 	        		// Case-insensitive parse of the trailing text; an unrecognised name throws
 	        		// instead of returning null.
+	        		if (idx >= RdfResource.Length)
+	        		{
+	        			return null;
+	        		}
 	        		return (ServiceKind.ServiceKindEnum)Enum.Parse(typeof(ServiceKind.ServiceKindEnum), RdfResource.Substring(idx, RdfResource.Length - idx), true);	
 				}
 				return null;
@@ -1153,7 +1164,7 @@ public class ServiceKind : CommonGridModelExchangeStandard.RDFReference
 	    set
 	    {
 	        // Writes the text the getter parses back. A null value leaves nothing after the
-	        // separator, which the getter cannot parse.
+	        // separator, which the getter reads back as null.
 	        RdfResource = A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(853) + GetType().Name + A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(850) + value;
 	        RaisePropertyChanged(this, A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(252));
 	    }
