@@ -52,7 +52,7 @@ namespace CommonGridModelExchangeStandard {
         /// Null until set; one reference is written per table, and the object list below is not
         /// serialized.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPInformationMessage.")]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPInformationMessage.TASE2BilateralTable")]
         public List<RDFReference> TASE2BilateralTableRef {
             get;
             set;
@@ -106,10 +106,9 @@ namespace CommonGridModelExchangeStandard {
                 return null;
             }
             set {
-                // A null value still builds a resource that ends right after the separator, which
-                // the getter then fails to parse.
-                RdfResource = A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(853)
-                            + (this.GetType().Name + (A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(850) + value));
+                // A null value clears the resource, which the getter then reads as null.
+                RdfResource = (value == null) ? null : (A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(853)
+                            + (this.GetType().Name + (A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(850) + value)));
                 // The event is raised on every set, even when the value does not change.
                 this.RaisePropertyChanged(this, A.c62fa2bf49b91e546e1facd0c1daefff3.ce8275be6d2ae9328ec14fa94aac4840e(252));
             }
