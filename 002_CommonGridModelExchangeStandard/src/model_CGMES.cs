@@ -373,6 +373,9 @@ namespace CommonGridModelExchangeStandard {
                         // Everything after the marker is parsed, ignoring case, so "ZIP1" and
                         // "zip1" both give zIP1. A suffix that is not a member name makes
                         // Enum.Parse throw ArgumentException, which this getter does not catch.
+                        if ((index == this.RdfResource.Length)) {
+                            return default(StaticLoadModelKindEnum?);
+                        }
                         return ((StaticLoadModelKindEnum)(System.Enum.Parse(typeof(StaticLoadModelKindEnum), this.RdfResource.Substring(index, (this.RdfResource.Length - index)), true)));
                     }
                 }
@@ -593,6 +596,9 @@ namespace CommonGridModelExchangeStandard {
                         index = (index + (this.GetType().Name.Length + 1));
                         // Parsing ignores case; an unknown suffix makes Enum.Parse throw
                         // ArgumentException.
+                        if ((index == this.RdfResource.Length)) {
+                            return default(GenericNonLinearLoadModelKindEnum?);
+                        }
                         return ((GenericNonLinearLoadModelKindEnum)(System.Enum.Parse(typeof(GenericNonLinearLoadModelKindEnum), this.RdfResource.Substring(index, (this.RdfResource.Length - index)), true)));
                     }
                 }
