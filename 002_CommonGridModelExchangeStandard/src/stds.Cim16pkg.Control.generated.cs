@@ -35,7 +35,7 @@ namespace CommonGridModelExchangeStandard {
         /// <summary>
         /// Null until set; this list is serialized while the object list below is not.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPIndicationPoint.")]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPIndicationPoint.MeasurementValue")]
         public List<RDFReference> MeasurementValueRef {
             get;
             set;
