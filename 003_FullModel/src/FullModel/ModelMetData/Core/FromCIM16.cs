@@ -656,9 +656,10 @@ namespace ModelMetaData.PowerSystemProject
         [XmlElement(Namespace= "http://iec.ch/TC57/61970-552/ModelDescription/1#",ElementName="PowerSystemProject.description")]
         public string description;
         /// <summary>
-        /// Project has no XmlIgnore, unlike the other object links, so the XmlSerializer treats it
-        /// as an element in its own right, in addition to the PowerSystemProject.Project reference.
+        /// Like the other object links, Project is ignored by the XmlSerializer and is written only
+        /// through the PowerSystemProject.Project reference.
         /// </summary>
+        [XmlIgnore]
         public ModelMetaData.PowerSystemProject.PowerSystemProject Project;
 
     	[XmlIgnore]
