@@ -36,7 +36,7 @@ namespace CommonGridModelExchangeStandard
 		}
 		// Rebuilds the whole resource from the prefix, the type name and the member name, and
 		// announces it under "RDFResource".
-		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
+		set { RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null; RaisePropertyChanged(this, "RDFResource"); }
 	}
 		
 		/// <summary>
