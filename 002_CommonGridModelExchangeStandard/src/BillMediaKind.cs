@@ -30,9 +30,8 @@ namespace CommonGridModelExchangeStandard {
                 }
                 return null;
             }
-            // Assigning null writes "#BillMediaKind." with an empty suffix, which throws on the
-            // next read.
-            set { RdfResource = "#" + GetType().Name + "." + value; RaisePropertyChanged(this, "value"); }
+            // Assigning null clears the resource, so the next read gives null.
+            set { RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null; RaisePropertyChanged(this, "value"); }
         }
 
         /// <summary>
