@@ -128,10 +128,9 @@ namespace CommonGridModelExchangeStandard {
             set
             {
                 // Builds ".#<TypeName>.<member>", the same shape the getter parses. A null value
-                // yields ".#EmissionType." with an empty suffix, and reading that back makes
-                // Enum.Parse throw.
-                this.RdfResource = (".#" 
-                            + (this.GetType().Name + ("." + value)));
+                // clears the resource, and reading that back gives null.
+                this.RdfResource = (value.HasValue ? (".#" 
+                            + (this.GetType().Name + ("." + value))) : null);
                 // The event names RdfResource, not value, and it fires on every set, even when the
                 // text is unchanged.
                 this.RaisePropertyChanged(this, "RdfResource");
@@ -189,10 +188,9 @@ namespace CommonGridModelExchangeStandard {
             }
             set
             {
-                // A null value writes a resource that ends in "." and that the getter cannot parse
-                // back.
-                this.RdfResource = (".#" 
-                            + (this.GetType().Name + ("." + value)));
+                // A null value clears the resource, which the getter reads back as null.
+                this.RdfResource = (value.HasValue ? (".#" 
+                            + (this.GetType().Name + ("." + value))) : null);
                 this.RaisePropertyChanged(this, "RdfResource");
             }
         }
