@@ -539,7 +539,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Writes the member name, not its number, so what is written reads back through
                 // the getter above. For butyl the result is "#WireInsulationKind.butyl".
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 // Unlike the other setters, this raises the event on every assignment, even when
                 // the value is unchanged. The event names "RdfResource", not "value", because the
                 // stored text is what changes.
@@ -646,7 +646,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Stores the member name, giving "#WireMaterialKind.acsr" for acsr, so the getter
                 // can read it back.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 // This event fires on every set, with no equality check, and it reports
                 // "RdfResource".
                 RaisePropertyChanged(this, "RdfResource");
@@ -1161,7 +1161,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // The member declared as @remove has the name "remove", because the @ only escapes
                 // the identifier. The stored text is therefore "#WorkTaskKind.remove".
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 // This event is raised on every assignment, with no change check, and it reports
                 // "RdfResource".
                 RaisePropertyChanged(this, "RdfResource");
