@@ -342,7 +342,7 @@ namespace CommonGridModelExchangeStandard
                 // member name. The getter relies on exactly this layout. Unlike the other setters,
                 // this one never compares the old value, so it rewrites the resource and raises
                 // the notification on every assignment.
-                this.RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value;
+                this.RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, V.V2);
             }
         }
@@ -491,7 +491,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Must keep the prefix, type name, dot and member layout that the getter parses.
                 // It writes and notifies even when the value is unchanged.
-                this.RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value;
+                this.RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, V.V2);
             }
         }
@@ -771,7 +771,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Must keep the layout the getter parses. It writes and notifies on every
                 // assignment.
-                this.RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value;
+                this.RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, V.V2);
             }
         }
@@ -822,7 +822,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Must keep the layout the getter parses. It writes and notifies on every
                 // assignment.
-                this.RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value;
+                this.RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, V.V2);
             }
         }
