@@ -165,11 +165,9 @@ namespace CommonGridModelExchangeStandard
         /// 
         ///
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("Command.", Namespace = "http://iec.ch/TC57/2013/CIM-schema-cim16#")]
+        [System.Xml.Serialization.XmlElementAttribute("Command.ICCPCommandPoint", Namespace = "http://iec.ch/TC57/2013/CIM-schema-cim16#")]
         public System.Collections.Generic.List<RDFReference> ICCPCommandPointRef
         {
-            // The element name ends in a bare dot, so this list is written under that exact name,
-            // and a reader has to use the same string.
             get;
             set;
         }
