@@ -378,9 +378,8 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Writes the "#TypeName.member" form that the getter reads back. Assigning null
-                // produces a trailing dot with nothing after it, which the getter then fails to
-                // parse.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                // clears the resource, so the getter then returns null.
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 // The change is reported under "RdfResource", not "value", and it is raised even
                 // when the new value equals the old one.
                 this.RaisePropertyChanged(this, "RdfResource");
@@ -442,9 +441,8 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // Assigning null leaves "#RotorKind." with no member, which the getter then fails
-                // to parse.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                // Assigning null clears the resource, so the getter then returns null.
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "RdfResource");
             }
         }
