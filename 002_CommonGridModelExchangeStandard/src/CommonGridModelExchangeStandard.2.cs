@@ -255,10 +255,9 @@ namespace CommonGridModelExchangeStandard
             }
             set {
                 // GetType().Name is the runtime type, so a subclass writes its own name into the
-                // resource and its getter looks for that same name. Assigning null leaves
-                // "#OperationalLimitDirectionKind." with nothing after the dot, and the getter
-                // then passes an empty string to Enum.Parse, which throws.
-                RdfResource = "#" + GetType().Name + "." + value;
+                // resource and its getter looks for that same name. Assigning null clears the
+                // resource, so the getter then returns null.
+                RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null;
                 // Unlike the other setters, this one raises the notification even when the value
                 // is unchanged.
                 RaisePropertyChanged(this,"value");
