@@ -401,7 +401,7 @@ namespace CommonGridModelExchangeStandard {
                 // The value is stored only as a resource string in the base class, built with a
                 // fixed namespace prefix. The getter accepts any prefix, so resources read from
                 // input keep their own prefix until this setter runs.
-                base.RdfResource = "http://entsoe.eu/CIM/EquipmentProfileCore/3/1#" + this.GetType().Name + "." + value.ToString();
+                base.RdfResource = value.HasValue ? "http://entsoe.eu/CIM/EquipmentProfileCore/3/1#" + this.GetType().Name + "." + value.ToString() : null;
                 // Unlike the other setters in this file, this one has no equality check and raises
                 // the change on every assignment, even when the value is unchanged.
                 this.RaisePropertyChanged(this, "value");
