@@ -206,9 +206,8 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Writes the "#<TypeName>.<member>" form that the getter reads back. Assigning
-                // null gives "#ServiceMultiplierKind." with nothing after the dot, and a later get
-                // then passes an empty string to Enum.Parse, which throws.
-                this.RdfResource = "#" + GetType().Name + "." + value;
+                // null clears the resource, so a later get returns null.
+                this.RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null;
                 // Unlike the other setters in this file, this one has no equality check, so every
                 // assignment raises the notification even when the value is unchanged.
                 this.RaisePropertyChanged(this, "value");
@@ -252,8 +251,8 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // A null value gives a trailing dot and no member name, so a later read throws.
-                this.RdfResource = "#" + GetType().Name + "." + value;
+                // A null value clears the resource, so a later read gives null.
+                this.RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
@@ -294,9 +293,9 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // Raises the notification on every assignment. A null value leaves an empty suffix
-                // that cannot be read back.
-                this.RdfResource = "#" + GetType().Name + "." + value;
+                // Raises the notification on every assignment. A null value clears the resource,
+                // which reads back as null.
+                this.RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
@@ -385,8 +384,8 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // A null value gives a trailing dot and no member name, so a later read throws.
-                this.RdfResource = "#" + GetType().Name + "." + value;
+                // A null value clears the resource, so a later read gives null.
+                this.RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
@@ -555,8 +554,8 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Raises the notification on every assignment, with no equality check. A null
-                // value cannot be read back.
-                this.RdfResource = "#" + GetType().Name + "." + value;
+                // value clears the resource, which reads back as null.
+                this.RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
@@ -870,8 +869,8 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // A null value gives a trailing dot and no member name, so a later read throws.
-                this.RdfResource = "#" + GetType().Name + "." + value;
+                // A null value clears the resource, so a later read gives null.
+                this.RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
