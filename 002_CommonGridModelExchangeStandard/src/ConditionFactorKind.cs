@@ -47,10 +47,9 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // A null value writes "#ConditionFactorKind/" with nothing after it, and reading
-                // that back makes Enum.Parse throw. Assigning always raises the event, even when
-                // the value is unchanged.
-                this.RdfResource = "#"+GetType().Name+"/"+value;
+                // A null value clears the resource, and reading that back gives null. Assigning
+                // always raises the event, even when the value is unchanged.
+                this.RdfResource = value.HasValue ? "#"+GetType().Name+"/"+value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
