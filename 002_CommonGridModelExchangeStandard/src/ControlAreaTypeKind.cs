@@ -43,7 +43,7 @@ AGC=0, Forecast=1, Interchange=2}
 		set
 		{
 			// Always rewrites the reference and notifies, even when the value is unchanged.
-			RdfResource = "#" + GetType().Name + "." + value.ToString();
+			RdfResource = value.HasValue ? "#" + GetType().Name + "." + value.ToString() : null;
 			RaisePropertyChanged(this, "value");
 		}
 	}
