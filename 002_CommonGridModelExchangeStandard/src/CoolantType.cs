@@ -40,9 +40,8 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // Setting null writes a URI ending in "#" with no member name, which the getter
-                // then fails to parse.
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "#" + value;
+                // Setting null clears the URI, so the getter then returns null.
+                RdfResource = value.HasValue ? "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "#" + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
@@ -89,7 +88,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // Rebuilds the whole URI from scratch, dropping any previous prefix.
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "#" + value;
+                RdfResource = value.HasValue ? "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "#" + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
@@ -135,7 +134,7 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "#" + value;
+                RdfResource = value.HasValue ? "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "#" + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
@@ -182,7 +181,7 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "#" + value;
+                RdfResource = value.HasValue ? "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "#" + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
