@@ -35,9 +35,8 @@ namespace CommonGridModelExchangeStandard
 				}	
 				return null ;				
 		}
-		// Assigning null leaves a resource that ends in a bare dot, which the getter then passes
-		// to Enum.Parse and so fails.
-		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
+		// Assigning null clears the resource, so the getter then returns null.
+		set { RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null; RaisePropertyChanged(this, "RDFResource"); }
 	}
 		
 		/// <summary>
