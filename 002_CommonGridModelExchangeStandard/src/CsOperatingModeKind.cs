@@ -49,7 +49,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // The setter rebuilds the full resource text from the namespace, the type name and
                 // the member name.
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
+                RdfResource = value.HasValue ? "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
