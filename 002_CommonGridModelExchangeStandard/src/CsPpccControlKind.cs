@@ -51,7 +51,7 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
+                RdfResource = value.HasValue ? "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "value");
             }
         }
