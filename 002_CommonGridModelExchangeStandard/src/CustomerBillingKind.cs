@@ -35,9 +35,8 @@ namespace CommonGridModelExchangeStandard {
                 // null.
                 return null;
             }
-            // Setting null still writes "#CustomerBillingKind." with an empty suffix, and the next
-            // read of that string throws rather than giving null.
-            set { RdfResource = "#" + GetType().Name + "." + value; RaisePropertyChanged(this, "value"); }
+            // Setting null clears the resource, so the next read gives null.
+            set { RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null; RaisePropertyChanged(this, "value"); }
         }
 
         /// <summary>
