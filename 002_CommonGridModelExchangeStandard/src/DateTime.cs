@@ -44,7 +44,7 @@ namespace CommonGridModelExchangeStandard
 				StringValue = null;
 
 				if (value != null)
-				    StringValue = value.ToString();
+				    StringValue = value.Value.ToString(CultureInfo.InvariantCulture);
 
 				// Raised on every set, even when the text is unchanged.
 				RaisePropertyChanged(this, "value");
