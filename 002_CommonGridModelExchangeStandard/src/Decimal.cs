@@ -44,7 +44,7 @@ namespace CommonGridModelExchangeStandard
 				// even when nothing changed.
 				StringValue = null;
 				if (value != null)
-				    StringValue = value.ToString();
+				    StringValue = value.Value.ToString(CultureInfo.InvariantCulture);
 
 				RaisePropertyChanged(this, "value");
 			}
