@@ -39,9 +39,8 @@ namespace CommonGridModelExchangeStandard
 
             set
             {
-                // Assigning null produces a resource ending in the bare dot, which the getter then
-                // fails to parse.
-                this.RdfResource = RDFReference.RdfNamespace + GetType().Name + "." + value;
+                // Assigning null clears the resource, so the getter then returns null.
+                this.RdfResource = value.HasValue ? RDFReference.RdfNamespace + GetType().Name + "." + value : null;
                 // The empty property name tells listeners that every property of this object may
                 // have changed.
                 RaisePropertyChanged(this, "");
