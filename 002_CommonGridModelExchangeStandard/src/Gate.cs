@@ -72,8 +72,8 @@ namespace CommonGridModelExchangeStandard
             {
                 // The setter writes the CIM100 namespace even though the elements use the CIM16
                 // namespace; the getter matches only on the type name, so both forms parse.
-                this.RdfResource = "http://iec.ch/TC57/CIM100#" + this.GetType().Name + "." + value;
-                RaisePropertyChanged(this, "RDFComment");
+                this.RdfResource = value.HasValue ? "http://iec.ch/TC57/CIM100#" + this.GetType().Name + "." + value : null;
+                RaisePropertyChanged(this, "value");
             }
         }
 
