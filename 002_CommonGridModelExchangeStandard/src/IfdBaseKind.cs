@@ -33,10 +33,9 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // Assigning null writes "#IfdBaseKind." with nothing after it, which the getter
-                // then fails to parse.
-                this.@RdfResource = "#" + this.GetType().Name + "." + value;
-                this.RaisePropertyChanged(this, "#");
+                // Assigning null clears the resource, so the getter then returns null.
+                this.@RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
+                this.RaisePropertyChanged(this, "value");
             }
         }
 
