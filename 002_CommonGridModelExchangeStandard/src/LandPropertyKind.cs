@@ -34,10 +34,9 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // A null value stores a trailing dot with no member, which later reads cannot
-                // parse.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
-                RaisePropertyChanged(this, ".");
+                // A null value clears the resource, so later reads return null.
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
+                RaisePropertyChanged(this, "value");
             }
         }
     }
