@@ -750,9 +750,8 @@ namespace CommonGridModelExchangeStandard {
                 return null;
             }
             set {
-                // Setting null produces a URI that ends in a bare dot. Reading it back then gives
-                // Enum.Parse an empty string, which throws, so null does not round-trip.
-                this.RdfResource = ("http://iec.ch/TC57/2013/CIM-schema-cim16#" + (this.GetType().Name + (string)("." + value)));
+                // Setting null clears the URI, so null round-trips.
+                this.RdfResource = (value.HasValue ? ("http://iec.ch/TC57/2013/CIM-schema-cim16#" + (this.GetType().Name + (string)("." + value))) : null);
                 // This raises the notification on every assignment, unlike the other setters,
                 // which skip it when the value is unchanged.
                 this.RaisePropertyChanged(this, "value");
