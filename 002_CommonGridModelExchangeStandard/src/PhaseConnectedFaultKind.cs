@@ -51,7 +51,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Always notifies, even when the value is unchanged, unlike the other setters
                 // here.
-                this.RdfResource = "#" + this.GetType().Name + "." + value;
+                this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
