@@ -585,7 +585,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // A value of bankOrder gives "#ChequeKind.bankOrder". The notice names
                 // RdfResource, not value, because that is the stored and serialized member.
-                RdfResource = "#" + this.GetType().Name + "." + value;
+                RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "RdfResource");
             }
         }
@@ -638,7 +638,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // A value of card gives "#TenderKind.card". Setting this always raises a notice,
                 // even if the value is unchanged.
-                RdfResource = "#" + this.GetType().Name + "." + value;
+                RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 this.RaisePropertyChanged(this, "RdfResource");
             }
         }
