@@ -144,9 +144,8 @@ namespace CommonGridModelExchangeStandard
                 return null;
             }
             set {
-                // Assigning null writes the prefix followed by nothing; the getter then parses an
-                // empty string and throws.
-                RdfResource = RDFReference.RdfNamespace + GetType().Name + "." + value;
+                // Assigning null clears the resource, so the getter then returns null.
+                RdfResource = value.HasValue ? RDFReference.RdfNamespace + GetType().Name + "." + value : null;
                 // Raises a notification on every set, even when the value is unchanged.
                 RaisePropertyChanged(this, "value");
             }
