@@ -76,9 +76,8 @@ namespace CommonGridModelExchangeStandard {
             }
             set
             {
-                // A null value leaves the resource ending in "RevenueKind.", and the getter then
-                // throws on the empty member name.
-                RdfResource = RDFReference.RdfNamespace + GetType().Name + "." + value;
+                // A null value clears the resource, and the getter then returns null.
+                RdfResource = value.HasValue ? RDFReference.RdfNamespace + GetType().Name + "." + value : null;
                 // Unlike the generated setters, this one raises a notification even when the value
                 // is unchanged.
                 RaisePropertyChanged(this, "value");
