@@ -29,9 +29,8 @@ namespace CommonGridModelExchangeStandard {
 
             set
             {
-                // Setting null stores a reference with an empty member name that the getter cannot
-                // parse back.
-                this.RdfResource = A.Ident(853) + GetType().Name + A.Ident(850) + value;
+                // Setting null clears the reference, so the getter then returns null.
+                this.RdfResource = value.HasValue ? A.Ident(853) + GetType().Name + A.Ident(850) + value : null;
 				RaisePropertyChanged(this, A.Ident(252));
 			}
         }
