@@ -29,9 +29,8 @@ namespace CommonGridModelExchangeStandard {
 
             set
             {
-                // A null value writes a reference with no member name, which later reads fail to
-                // parse.
-                this.RdfResource = A.Ident(853) + GetType().Name + A.Ident(850) + value;
+                // A null value clears the reference, so later reads return null.
+                this.RdfResource = value.HasValue ? A.Ident(853) + GetType().Name + A.Ident(850) + value : null;
 				RaisePropertyChanged(this, A.Ident(252));
 			}
         }
