@@ -36,7 +36,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 // Setting always raises the notification, even when the value is unchanged, unlike
                 // the other setters.
-                this.RdfResource = ("#" + (this.GetType().Name + ("." + value)));
+                this.RdfResource = (value.HasValue ? ("#" + (this.GetType().Name + ("." + value))) : null);
                 this.RaisePropertyChanged(this, "value");
             }
         }
