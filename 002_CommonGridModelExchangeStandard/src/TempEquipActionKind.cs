@@ -47,7 +47,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Rebuilds the whole resource string and notifies on every assignment, even when
                 // the value is unchanged.
-                RdfResource = "#" + this.GetType().Name + "." + value;
+                RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 RaisePropertyChanged(this, "value");
             }
         }
