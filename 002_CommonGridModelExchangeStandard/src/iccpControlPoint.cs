@@ -39,7 +39,7 @@ namespace CommonGridModelExchangeStandard
         /// <summary>
         /// The serialized link to the paired indication point.
         /// </summary>
-        [XmlElement(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPControlPoint.")]
+        [XmlElement(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPControlPoint.ICCPIndicationPoint")]
         public RDFReference ICCPIndicationPointRef{get; set;}
 		
 		private ICCPIndicationPoint ICCPIndicationPointField;
