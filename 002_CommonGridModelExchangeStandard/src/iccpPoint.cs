@@ -42,7 +42,7 @@ namespace CommonGridModelExchangeStandard
 		/// <summary>
 		/// The serialized link to the bilateral table; the object property is not written out.
 		/// </summary>
-		[XmlElement(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPPoint.")]
+		[XmlElement(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="ICCPPoint.TASE2BilateralTable")]
         public RDFReference TASE2BilateralTableRef{get; set;}
 
 		private TASE2BilateralTable TASE2BilateralTableField;
