@@ -37,7 +37,7 @@ namespace CommonGridModelExchangeStandard
 	        {
 	            // The reference is rewritten and the event raised even when the value is
 	            // unchanged.
-	            RdfResource = "#" + GetType().Name + "." + value.ToString();
+	            RdfResource = value.HasValue ? "#" + GetType().Name + "." + value.ToString() : null;
 				RaisePropertyChanged(this, "value");
             }
 	    }
