@@ -158,10 +158,6 @@ namespace CommonGridModelExchangeStandard {
             }
         }
         
-        /// <summary>
-        /// The element name here is the plain role name, with no trailing dot as in the other
-        /// files.
-        /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="MutualCoupling.Second_Terminal")]
         public RDFReference Second_TerminalRef {
             get;
