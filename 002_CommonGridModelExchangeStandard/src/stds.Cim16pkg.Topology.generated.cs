@@ -89,7 +89,7 @@ namespace CommonGridModelExchangeStandard {
         /// reference.
         /// </summary>
         [EAConstraint(UpperBound=-1, LowerBound=0)]
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="TASE2BilateralTable.")]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="TASE2BilateralTable.IPAccessPoint")]
         public List<IPAccessPoint> IPAccessPoint {
             get {
                 return this.IPAccessPointField;
@@ -186,7 +186,7 @@ namespace CommonGridModelExchangeStandard {
         /// Only this reference is written to XML; the object link below is ignored by the
         /// serializer and must be resolved from it after reading.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="IPAccessPoint.")]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="IPAccessPoint.TASE2BilateralTable")]
         public RDFReference TASE2BilateralTableRef {
             get;
             set;
