@@ -45,6 +45,20 @@ namespace ZenraRio.Tests
         }
 
         [Fact]
+        public void Import_ReadsMultipliersSymbolsAndKindsAsCgmesWritesThem()
+        {
+            var helper = new CIMImportExportHelper();
+            Assert.True(ImportXml(helper, "Units_EQ.xml"));
+
+            // "M" is mega, not milli, and "S" siemens, not seconds: the parse keeps case.
+            var curve = (ReactiveCapabilityCurve)helper.objectsById["_rcc1"];
+            Assert.Equal(UnitMultiplier.UnitMultiplierEnum.M, curve.xMultiplier.value);
+            Assert.Equal(UnitSymbol.UnitSymbolEnum.S, curve.xUnit.value);
+            Assert.Equal(PetersenCoilModeKind.PetersenCoilModeKindEnum.@fixed,
+                ((PetersenCoil)helper.objectsById["_pc1"]).mode.value);
+        }
+
+        [Fact]
         public void DuplicateMridAcrossFiles_FailsTheLoadAndLogsDuplicateId()
         {
             var helper = new CIMImportExportHelper();
