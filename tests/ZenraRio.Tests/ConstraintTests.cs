@@ -6,8 +6,8 @@ namespace ZenraRio.Tests
     using static MainWindowSteps;
 
     /// <summary>
-    /// Issue 10: CheckContraints reports [EAConstraint] violations of a loaded file through logEvent.
-    /// Issue 16: only the objects a file defines are checked, each message names its object's mRID.
+    /// CheckContraints reports [EAConstraint] violations of a loaded file through logEvent.
+    /// Only the objects a file defines are checked, each message names its object's mRID.
     /// </summary>
     public class ConstraintTests
     {

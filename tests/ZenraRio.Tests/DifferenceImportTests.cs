@@ -6,7 +6,7 @@ namespace ZenraRio.Tests
     using static MainWindowSteps;
     using FileType = CIMImportExportHelper.CIMFileType;
 
-    /// <summary>Issue 7: Import Difference reads difference and SSH files for the merge.</summary>
+    /// <summary>Import Difference reads difference and SSH files for the merge.</summary>
     public class DifferenceImportTests
     {
         [Fact]

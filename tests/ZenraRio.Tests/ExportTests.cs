@@ -8,7 +8,7 @@ namespace ZenraRio.Tests
     using Xunit;
     using static MainWindowSteps;
 
-    /// <summary>Issue 8: Export as ZIP writes every loaded file back as RDF/XML that reads again.</summary>
+    /// <summary>Export as ZIP writes every loaded file back as RDF/XML that reads again.</summary>
     public class ExportTests
     {
         [Fact]

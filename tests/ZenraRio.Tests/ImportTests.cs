@@ -8,7 +8,7 @@ namespace ZenraRio.Tests
     using static MainWindowSteps;
     using FileType = CIMImportExportHelper.CIMFileType;
 
-    /// <summary>Issue 6: Import XML / Import ZIP types each file and resolves references across files.</summary>
+    /// <summary>Import XML / Import ZIP types each file and resolves references across files.</summary>
     public class ImportTests
     {
         [Theory]

@@ -5,7 +5,7 @@ namespace ZenraRio.Tests
     using Xunit;
     using static MainWindowSteps;
 
-    /// <summary>Issue 3: the library reads a CGMES file into objects and links them.</summary>
+    /// <summary>The library reads a CGMES file into objects and links them.</summary>
     public class LibraryReadTests
     {
         [Fact]

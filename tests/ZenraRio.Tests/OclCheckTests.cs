@@ -11,14 +11,14 @@ namespace ZenraRio.Tests
     using FileType = CIMImportExportHelper.CIMFileType;
 
     /// <summary>
-    /// Issue 4: Start OCL Check hands each loaded file's items to the check of its profile, and the
+    /// Start OCL Check hands each loaded file's items to the check of its profile, and the
     /// handler gets a message naming each object that breaks a rule. Each case: one object breaks
     /// the rule, one keeps it.
     /// </summary>
     public class OclCheckTests
     {
         /// <summary>
-        /// Issue 17: an end without its transformer is reported and the check runs to its end; the
+        /// An end without its transformer is reported and the check runs to its end; the
         /// mutual-coupling and regulating-control rules read CIM16's names for their members.
         /// </summary>
         [Fact]
