@@ -208,7 +208,7 @@ namespace ZenraRio.Controls
             // through an "mRID" property.
             if (bindingName == "displayName")
             {
-                type = 4;
+                type = CIM_IDENTIFIED_OBJECT;
             }
 
             if (type == SIMPLE_VALUE_PROPERTY_TYPE)
