@@ -44,7 +44,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.energyConversionCapabilityField != value))
                 {
                     this.energyConversionCapabilityField = value;
-                    this.RaisePropertyChanged(this, V.V35);
+                    this.RaisePropertyChanged(this, PropertyNames.energyConversionCapability);
                 }
             }
         }
@@ -62,7 +62,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.hydroUnitWaterCostField != value))
                 {
                     this.hydroUnitWaterCostField = value;
-                    this.RaisePropertyChanged(this, V.V36);
+                    this.RaisePropertyChanged(this, PropertyNames.hydroUnitWaterCost);
                 }
             }
         }
@@ -92,7 +92,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.HydroPowerPlantField != value))
                 {
                     this.HydroPowerPlantField = value;
-                    this.RaisePropertyChanged(this, V.V37);
+                    this.RaisePropertyChanged(this, PropertyNames.HydroPowerPlant);
                 }
             }
         }
@@ -118,7 +118,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.PenstockLossCurveField != value))
                 {
                     this.PenstockLossCurveField = value;
-                    this.RaisePropertyChanged(this, V.V38);
+                    this.RaisePropertyChanged(this, PropertyNames.PenstockLossCurve);
                 }
             }
         }
@@ -148,7 +148,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.HydroGeneratingEfficiencyCurvesField != value))
                 {
                     this.HydroGeneratingEfficiencyCurvesField = value;
-                    this.RaisePropertyChanged(this, V.V39);
+                    this.RaisePropertyChanged(this, PropertyNames.HydroGeneratingEfficiencyCurves);
                 }
             }
         }
@@ -177,7 +177,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.TailbayLossCurveField != value))
                 {
                     this.TailbayLossCurveField = value;
-                    this.RaisePropertyChanged(this, V.V40);
+                    this.RaisePropertyChanged(this, PropertyNames.TailbayLossCurve);
                 }
             }
         }
@@ -216,7 +216,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.HydroGeneratingUnitField != value))
                 {
                     this.HydroGeneratingUnitField = value;
-                    this.RaisePropertyChanged(this, V.V41);
+                    this.RaisePropertyChanged(this, PropertyNames.HydroGeneratingUnit);
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace CommonGridModelExchangeStandard
                     this.HydroGeneratingUnitField = value;
                     // Uses the same V constant as the other two curve types' HydroGeneratingUnit
                     // setters.
-                    this.RaisePropertyChanged(this, V.V41);
+                    this.RaisePropertyChanged(this, PropertyNames.HydroGeneratingUnit);
                 }
             }
         }
@@ -292,7 +292,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.HydroGeneratingUnitField != value))
                 {
                     this.HydroGeneratingUnitField = value;
-                    this.RaisePropertyChanged(this, V.V41);
+                    this.RaisePropertyChanged(this, PropertyNames.HydroGeneratingUnit);
                 }
             }
         }
@@ -343,7 +343,7 @@ namespace CommonGridModelExchangeStandard
                 // this one never compares the old value, so it rewrites the resource and raises
                 // the notification on every assignment.
                 this.RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null;
-                this.RaisePropertyChanged(this, V.V2);
+                this.RaisePropertyChanged(this, PropertyNames.value);
             }
         }
         
@@ -396,7 +396,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.denominatorMultiplierField != value))
                 {
                     this.denominatorMultiplierField = value;
-                    this.RaisePropertyChanged(this, V.V44);
+                    this.RaisePropertyChanged(this, PropertyNames.denominatorMultiplier);
                 }
             }
         }
@@ -414,7 +414,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.denominatorUnitField != value))
                 {
                     this.denominatorUnitField = value;
-                    this.RaisePropertyChanged(this, V.V45);
+                    this.RaisePropertyChanged(this, PropertyNames.denominatorUnit);
                 }
             }
         }
@@ -432,7 +432,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.multiplierField != value))
                 {
                     this.multiplierField = value;
-                    this.RaisePropertyChanged(this, V.V22);
+                    this.RaisePropertyChanged(this, PropertyNames.multiplier);
                 }
             }
         }
@@ -450,7 +450,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.unitField != value))
                 {
                     this.unitField = value;
-                    this.RaisePropertyChanged(this, V.V46);
+                    this.RaisePropertyChanged(this, PropertyNames.unit);
                 }
             }
         }
@@ -492,7 +492,7 @@ namespace CommonGridModelExchangeStandard
                 // Must keep the prefix, type name, dot and member layout that the getter parses.
                 // It writes and notifies even when the value is unchanged.
                 this.RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null;
-                this.RaisePropertyChanged(this, V.V2);
+                this.RaisePropertyChanged(this, PropertyNames.value);
             }
         }
         
@@ -544,7 +544,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.denominatorMultiplierField != value))
                 {
                     this.denominatorMultiplierField = value;
-                    this.RaisePropertyChanged(this, V.V44);
+                    this.RaisePropertyChanged(this, PropertyNames.denominatorMultiplier);
                 }
             }
         }
@@ -562,7 +562,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.denominatorUnitField != value))
                 {
                     this.denominatorUnitField = value;
-                    this.RaisePropertyChanged(this, V.V45);
+                    this.RaisePropertyChanged(this, PropertyNames.denominatorUnit);
                 }
             }
         }
@@ -580,7 +580,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.multiplierField != value))
                 {
                     this.multiplierField = value;
-                    this.RaisePropertyChanged(this, V.V22);
+                    this.RaisePropertyChanged(this, PropertyNames.multiplier);
                 }
             }
         }
@@ -598,7 +598,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.unitField != value))
                 {
                     this.unitField = value;
-                    this.RaisePropertyChanged(this, V.V46);
+                    this.RaisePropertyChanged(this, PropertyNames.unit);
                 }
             }
         }
@@ -638,7 +638,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.HydroPumpField != value))
                 {
                     this.HydroPumpField = value;
-                    this.RaisePropertyChanged(this, V.V47);
+                    this.RaisePropertyChanged(this, PropertyNames.HydroPump);
                 }
             }
         }
@@ -677,7 +677,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.denominatorMultiplierField != value))
                 {
                     this.denominatorMultiplierField = value;
-                    this.RaisePropertyChanged(this, V.V44);
+                    this.RaisePropertyChanged(this, PropertyNames.denominatorMultiplier);
                 }
             }
         }
@@ -695,7 +695,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.denominatorUnitField != value))
                 {
                     this.denominatorUnitField = value;
-                    this.RaisePropertyChanged(this, V.V45);
+                    this.RaisePropertyChanged(this, PropertyNames.denominatorUnit);
                 }
             }
         }
@@ -713,7 +713,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.multiplierField != value))
                 {
                     this.multiplierField = value;
-                    this.RaisePropertyChanged(this, V.V22);
+                    this.RaisePropertyChanged(this, PropertyNames.multiplier);
                 }
             }
         }
@@ -731,7 +731,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.unitField != value))
                 {
                     this.unitField = value;
-                    this.RaisePropertyChanged(this, V.V46);
+                    this.RaisePropertyChanged(this, PropertyNames.unit);
                 }
             }
         }
@@ -772,7 +772,7 @@ namespace CommonGridModelExchangeStandard
                 // Must keep the layout the getter parses. It writes and notifies on every
                 // assignment.
                 this.RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null;
-                this.RaisePropertyChanged(this, V.V2);
+                this.RaisePropertyChanged(this, PropertyNames.value);
             }
         }
         
@@ -823,7 +823,7 @@ namespace CommonGridModelExchangeStandard
                 // Must keep the layout the getter parses. It writes and notifies on every
                 // assignment.
                 this.RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null;
-                this.RaisePropertyChanged(this, V.V2);
+                this.RaisePropertyChanged(this, PropertyNames.value);
             }
         }
         
@@ -872,7 +872,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.multiplierField != value))
                 {
                     this.multiplierField = value;
-                    this.RaisePropertyChanged(this, V.V22);
+                    this.RaisePropertyChanged(this, PropertyNames.multiplier);
                 }
             }
         }
@@ -890,7 +890,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.unitField != value))
                 {
                     this.unitField = value;
-                    this.RaisePropertyChanged(this, V.V46);
+                    this.RaisePropertyChanged(this, PropertyNames.unit);
                 }
             }
         }
@@ -924,7 +924,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.multiplierField != value))
                 {
                     this.multiplierField = value;
-                    this.RaisePropertyChanged(this, V.V22);
+                    this.RaisePropertyChanged(this, PropertyNames.multiplier);
                 }
             }
         }
@@ -942,7 +942,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.unitField != value))
                 {
                     this.unitField = value;
-                    this.RaisePropertyChanged(this, V.V46);
+                    this.RaisePropertyChanged(this, PropertyNames.unit);
                 }
             }
         }
@@ -986,7 +986,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.netInterchangeField != value))
                 {
                     this.netInterchangeField = value;
-                    this.RaisePropertyChanged(this, V.V48);
+                    this.RaisePropertyChanged(this, PropertyNames.netInterchange);
                 }
             }
         }
@@ -1005,7 +1005,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.pToleranceField != value))
                 {
                     this.pToleranceField = value;
-                    this.RaisePropertyChanged(this, V.V49);
+                    this.RaisePropertyChanged(this, PropertyNames.pTolerance);
                 }
             }
         }
@@ -1023,7 +1023,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.typeField != value))
                 {
                     this.typeField = value;
-                    this.RaisePropertyChanged(this, V.V50);
+                    this.RaisePropertyChanged(this, PropertyNames.type);
                 }
             }
         }
@@ -1045,7 +1045,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.TieFlowField != value))
                 {
                     this.TieFlowField = value;
-                    this.RaisePropertyChanged(this, V.V51);
+                    this.RaisePropertyChanged(this, PropertyNames.TieFlow);
                 }
             }
         }
@@ -1070,7 +1070,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.ControlAreaGeneratingUnitField != value))
                 {
                     this.ControlAreaGeneratingUnitField = value;
-                    this.RaisePropertyChanged(this, V.V52);
+                    this.RaisePropertyChanged(this, PropertyNames.ControlAreaGeneratingUnit);
                 }
             }
         }
@@ -1099,7 +1099,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.EnergyAreaField != value))
                 {
                     this.EnergyAreaField = value;
-                    this.RaisePropertyChanged(this, V.V53);
+                    this.RaisePropertyChanged(this, PropertyNames.EnergyArea);
                 }
             }
         }
@@ -1139,7 +1139,7 @@ namespace CommonGridModelExchangeStandard
                 if ((this.ControlAreaField != value))
                 {
                     this.ControlAreaField = value;
-                    this.RaisePropertyChanged(this, V.V54);
+                    this.RaisePropertyChanged(this, PropertyNames.ControlArea);
                 }
             }
         }
