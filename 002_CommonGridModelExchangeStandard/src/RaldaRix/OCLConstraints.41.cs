@@ -11,7 +11,7 @@ namespace RaldaRix
 		/// Each check here returns true when the object breaks its rule. Any exception, such as a
 		/// null self, is also reported as a breach, so a failed check never passes silently.
 		/// </summary>
-		private static bool cb412e8b4ba3f7fc9e9c7f79f681a0072(ShuntCompensator self)
+		private static bool IsShuntCompensatorSectionsMissing(ShuntCompensator self)
 		{ 
 			try
 			{
@@ -24,7 +24,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cd5256ce2f06098faf148bc9ae495b66a(TapChanger self)
+		private static bool IsTapChangerControlEnabledMissing(TapChanger self)
 		{ 
 			try
 			{
@@ -36,7 +36,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c936e75cdb770e2a1c31e508bbd5a2ad6(TapChanger self)
+		private static bool IsTapChangerStepMissing(TapChanger self)
 		{ 
 			try
 			{
@@ -48,7 +48,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c4f7f2fb352ab48c6adce1a7b9007e842(IdentifiedObject self)
+		private static bool IsIdentifiedObjectNamePresentAndTooLong(IdentifiedObject self)
 		{ 
 			try
 			{
@@ -62,14 +62,14 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cf55a6f882cf6b997ca4f417b0c4cfc92(IdentifiedObject identifiedObject)
+		private static bool IsIdentifiedObjectRdfIdPresent(IdentifiedObject identifiedObject)
 		{ 
 			// Unlike the checks around it, this returns true when the object passes, meaning it
 			// has a non-empty RdfID.
 			return !string.IsNullOrEmpty(identifiedObject.RdfID);
 		}
 
-		private static bool cad4a9707731ef5c031b9c619a767e267(TopologicalNode self)
+		private static bool IsTopologicalNodeBoundaryPointMissing(TopologicalNode self)
 		{ 
 			try
 			{
@@ -81,7 +81,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c581876539f54ec9ce0668f46c72d8ec4(TopologicalNode self)
+		private static bool IsTopologicalNodeFromEndIsoCodeMissing(TopologicalNode self)
 		{ 
 			try
 			{
@@ -93,7 +93,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cd7d2958bf3d237b4e9bde9039938841b(TopologicalNode self)
+		private static bool IsTopologicalNodeFromEndNameMissing(TopologicalNode self)
 		{ 
 			try
 			{
@@ -105,7 +105,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c10e7d66a19c9464ba18de61d9bec9d80(TopologicalNode self)
+		private static bool IsTopologicalNodeFromEndNameTsoMissing(TopologicalNode self)
 		{ 
 			try
 			{
@@ -117,7 +117,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool caf7b54c1032684dfffbd2fe5ccc9127b(TopologicalNode self)
+		private static bool IsTopologicalNodeToEndIsoCodeMissing(TopologicalNode self)
 		{ 
 			try
 			{
@@ -129,7 +129,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c1430e71614378a97b61cf08effb95b05(TopologicalNode self)
+		private static bool IsTopologicalNodeToEndNameMissing(TopologicalNode self)
 		{ 
 			try
 			{
@@ -141,7 +141,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cec45633adf2cfebc3fb3e24d37e0e9fd(TopologicalNode self)
+		private static bool IsTopologicalNodeToEndNameTsoMissing(TopologicalNode self)
 		{ 
 			try
 			{
@@ -177,7 +177,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cbfec97f7b400c5dec5bb75a396458eb6(IdentifiedObject self)
+		private static bool IsIdentifiedObjectDescriptionMissing(IdentifiedObject self)
 		{ 
 			try
 			{
@@ -189,7 +189,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c3cbd108e18981e821ec719b98f8f529e(IdentifiedObject self)
+		private static bool IsIdentifiedObjectNameNull(IdentifiedObject self)
 		{ 
 			try
 			{
@@ -201,7 +201,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool ce9f2be10cd863df03fb58f00d941bc97(IdentifiedObject self)
+		private static bool IsIdentifiedObjectShortNameMissing(IdentifiedObject self)
 		{ 
 			try
 			{
@@ -213,7 +213,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c6e2bfdc5542738f30f4be102eb0ab214(TopologicalNode self)
+		private static bool IsTopologicalNodeDescriptionTooLong(TopologicalNode self)
 		{ 
 			try
 			{
@@ -227,7 +227,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c6c675cb30f88a5e88612ee6ec88a644a(TopologicalNode self)
+		private static bool IsTopologicalNodeEnergyIdentCodeEicWrongLength(TopologicalNode self)
 		{ 
 			try
 			{
@@ -241,7 +241,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool ca00555ad149c937aa4c89d4ccf002c57(TopologicalNode self)
+		private static bool IsTopologicalNodeFromEndIsoCodeWrongLength(TopologicalNode self)
 		{ 
 			try
 			{
@@ -342,7 +342,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c772c05247056f87506098ec5b3abc9ac(ConnectivityNode self)
+		private static bool IsConnectivityNodeDescriptionTooLong(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -354,7 +354,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cb5bc26ab2bb52613682a0dc6004ebbf3(ConnectivityNode self)
+		private static bool IsConnectivityNodeEnergyIdentCodeEicWrongLength(ConnectivityNode self)
 		{ 
 			try
 			{
@@ -462,13 +462,13 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cc842cabbfd5153ed0ba1ca02cb345282(IdentifiedObject identifiedObject)
+		private static bool HasIdentifiedObjectNonEmptyRdfId(IdentifiedObject identifiedObject)
 		{ 
 			// Same rule as the RdfID check above: true means the identifier is present.
 			return !string.IsNullOrEmpty(identifiedObject.RdfID);
 		}
 
-		private static bool cacde4caf1d51b1bd7dae7ae3532a8e13(Terminal self)
+		private static bool IsTerminalTopologicalNodeMissing(Terminal self)
 		{ 
 			try
 			{
@@ -480,7 +480,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cf6e516f18185e27ad5bf5b7b1d1643c3(DCBaseTerminal self)
+		private static bool IsDCBaseTerminalDCTopologicalNodeMissing(DCBaseTerminal self)
 		{ 
 			try
 			{
@@ -492,7 +492,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c9a2d27d3ac3a99b4f904277d83822081(TopologicalNode self)
+		private static bool IsTopologicalNodeConnectivityNodeContainerMissing(TopologicalNode self)
 		{ 
 			try
 			{
@@ -504,7 +504,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cffda08d6df8868ad8a93433fc6b88d8a(TopologicalNode self)
+		private static bool IsTopologicalNodeBaseVoltageMissing(TopologicalNode self)
 		{ 
 			try
 			{
@@ -516,7 +516,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool ca86a43cf45d70bb4846a1f08a4aed06c(IdentifiedObject self)
+		private static bool IsIdentifiedObjectDescriptionTooLong(IdentifiedObject self)
 		{ 
 			try
 			{
@@ -528,7 +528,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c29700dcdd701e01b7e464f977399b726(IdentifiedObject self)
+		private static bool IsIdentifiedObjectEnergyIdentCodeEicWrongLength(IdentifiedObject self)
 		{ 
 			try
 			{
@@ -540,7 +540,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool cbb32aecab564bf6f8ba78844957df503(IdentifiedObject self)
+		private static bool IsIdentifiedObjectNameTooLongAndPresent(IdentifiedObject self)
 		{ 
 			try
 			{
@@ -554,7 +554,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool c624364293b57b4c1a514571360867ec4(IdentifiedObject self)
+		private static bool IsIdentifiedObjectShortNameTooLong(IdentifiedObject self)
 		{ 
 			try
 			{
@@ -566,7 +566,7 @@ namespace RaldaRix
 			}
 		}
 
-		private static bool ced0b1ba5a0e30973028e80ae199097d1(IdentifiedObject self)
+		private static bool IsIdentifiedObjectNameMissingUnlessAcdcTerminal(IdentifiedObject self)
 		{ 
 			try
 			{

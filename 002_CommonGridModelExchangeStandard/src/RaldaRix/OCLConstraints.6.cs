@@ -203,23 +203,23 @@ namespace RaldaRix
             LogErrors(TapChanger3, msg, LogEvent);
 
             msg = "Steady hypothesis state profile    ";
-            var ShuntCompensator2 = from ShuntCompensatorItem in StateHypothesisProfile.OfType<ShuntCompensator>() where cb412e8b4ba3f7fc9e9c7f79f681a0072(ShuntCompensatorItem) select ShuntCompensatorItem;
+            var ShuntCompensator2 = from ShuntCompensatorItem in StateHypothesisProfile.OfType<ShuntCompensator>() where IsShuntCompensatorSectionsMissing(ShuntCompensatorItem) select ShuntCompensatorItem;
             LogErrors(ShuntCompensator2, msg, LogEvent);
 
             msg = "Steady hypothesis state profile    ";
             // This query and the next check TapChanger and all its subclasses.
-            var TPhaseShiftTapChangerLinear = from TPhaseShiftTapChangerLinearItem in StateHypothesisProfile.OfType<TapChanger>() where cd5256ce2f06098faf148bc9ae495b66a(TPhaseShiftTapChangerLinearItem) select TPhaseShiftTapChangerLinearItem;
+            var TPhaseShiftTapChangerLinear = from TPhaseShiftTapChangerLinearItem in StateHypothesisProfile.OfType<TapChanger>() where IsTapChangerControlEnabledMissing(TPhaseShiftTapChangerLinearItem) select TPhaseShiftTapChangerLinearItem;
             LogErrors(TPhaseShiftTapChangerLinear, msg, LogEvent);
 
             msg = "Steady hypothesis state profile    ";
-            var TPhaseShiftTapChangerLinear2 = from TPhaseShiftTapChangerLinearItem in StateHypothesisProfile.OfType<TapChanger>() where c936e75cdb770e2a1c31e508bbd5a2ad6(TPhaseShiftTapChangerLinearItem) select TPhaseShiftTapChangerLinearItem;
+            var TPhaseShiftTapChangerLinear2 = from TPhaseShiftTapChangerLinearItem in StateHypothesisProfile.OfType<TapChanger>() where IsTapChangerStepMissing(TPhaseShiftTapChangerLinearItem) select TPhaseShiftTapChangerLinearItem;
             LogErrors(TPhaseShiftTapChangerLinear2, msg, LogEvent);
 
             msg = "Steady hypothesis state profile    ";
             // IdentifiedObject is the element type of the input, so this matches every non-null
             // item in the part. Any item already reported above is checked and can be reported
             // once more here through the name length rule.
-            var IdentifiedObjects = from IdentifiedObjectItem in StateHypothesisProfile.OfType<IdentifiedObject>() where c4f7f2fb352ab48c6adce1a7b9007e842(IdentifiedObjectItem) select IdentifiedObjectItem;
+            var IdentifiedObjects = from IdentifiedObjectItem in StateHypothesisProfile.OfType<IdentifiedObject>() where IsIdentifiedObjectNamePresentAndTooLong(IdentifiedObjectItem) select IdentifiedObjectItem;
             LogErrors(IdentifiedObjects, msg, LogEvent);
         }
     }

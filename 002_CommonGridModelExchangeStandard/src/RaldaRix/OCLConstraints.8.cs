@@ -69,31 +69,31 @@ namespace RaldaRix
             switch (opcode)
             {
                 case "Terminals.CheckTopologyProfile":
-                    LogErrors(items.OfType<Terminal>().Where(cacde4caf1d51b1bd7dae7ae3532a8e13), opcode + ": Terminal.TopologicalNode is missing", LogEvent);
+                    LogErrors(items.OfType<Terminal>().Where(IsTerminalTopologicalNodeMissing), opcode + ": Terminal.TopologicalNode is missing", LogEvent);
                     break;
                 case "DCTerminals.CheckTopologyProfile":
-                    LogErrors(items.OfType<DCBaseTerminal>().Where(cf6e516f18185e27ad5bf5b7b1d1643c3), opcode + ": DCBaseTerminal.DCTopologicalNode is missing", LogEvent);
+                    LogErrors(items.OfType<DCBaseTerminal>().Where(IsDCBaseTerminalDCTopologicalNodeMissing), opcode + ": DCBaseTerminal.DCTopologicalNode is missing", LogEvent);
                     break;
                 case "TopologyNodesWithTerminals":
-                    LogErrors(items.OfType<TopologicalNode>().Where(c9a2d27d3ac3a99b4f904277d83822081), opcode + ": TopologicalNode.ConnectivityNodeContainer is missing", LogEvent);
+                    LogErrors(items.OfType<TopologicalNode>().Where(IsTopologicalNodeConnectivityNodeContainerMissing), opcode + ": TopologicalNode.ConnectivityNodeContainer is missing", LogEvent);
                     break;
                 case "TopologyNodesWithoutTerminals":
-                    LogErrors(items.OfType<TopologicalNode>().Where(cffda08d6df8868ad8a93433fc6b88d8a), opcode + ": TopologicalNode.BaseVoltage is missing", LogEvent);
+                    LogErrors(items.OfType<TopologicalNode>().Where(IsTopologicalNodeBaseVoltageMissing), opcode + ": TopologicalNode.BaseVoltage is missing", LogEvent);
                     break;
                 case "TopologyIslands":
-                    LogErrors(items.Where(ca86a43cf45d70bb4846a1f08a4aed06c), opcode + ": IdentifiedObject.description is longer than 256", LogEvent);
+                    LogErrors(items.Where(IsIdentifiedObjectDescriptionTooLong), opcode + ": IdentifiedObject.description is longer than 256", LogEvent);
                     break;
                 case "TopologyTopologicalIslands":
-                    LogErrors(items.Where(c29700dcdd701e01b7e464f977399b726), opcode + ": IdentifiedObject.energyIdentCodeEic is not 16 long", LogEvent);
+                    LogErrors(items.Where(IsIdentifiedObjectEnergyIdentCodeEicWrongLength), opcode + ": IdentifiedObject.energyIdentCodeEic is not 16 long", LogEvent);
                     break;
                 case "BranchGroups":
-                    LogErrors(items.Where(cbb32aecab564bf6f8ba78844957df503), opcode + ": IdentifiedObject.name is longer than 32", LogEvent);
+                    LogErrors(items.Where(IsIdentifiedObjectNameTooLongAndPresent), opcode + ": IdentifiedObject.name is longer than 32", LogEvent);
                     break;
                 case "TwoWindingsTransformers":
-                    LogErrors(items.Where(c624364293b57b4c1a514571360867ec4), opcode + ": IdentifiedObject.shortName is longer than 12", LogEvent);
+                    LogErrors(items.Where(IsIdentifiedObjectShortNameTooLong), opcode + ": IdentifiedObject.shortName is longer than 12", LogEvent);
                     break;
                 case "ThreeWindingsTransformers":
-                    LogErrors(items.Where(ced0b1ba5a0e30973028e80ae199097d1), opcode + ": IdentifiedObject.name is missing", LogEvent);
+                    LogErrors(items.Where(IsIdentifiedObjectNameMissingUnlessAcdcTerminal), opcode + ": IdentifiedObject.name is missing", LogEvent);
                     break;
             }
         }
