@@ -261,10 +261,11 @@ namespace ZenraRio.Controls
                         Grid.SetRow(valueBool, rowNumber);
                         mainGrid.Children.Add(valueBool);
                     }
-                    else if (typeof(CommonGridModelExchangeStandard.PropChangeBase).IsAssignableFrom(propInf.PropertyType))
+                    else if (typeof(CommonGridModelExchangeStandard.PropChangeBase).IsAssignableFrom(propInf.PropertyType) && propInf.PropertyType.GetProperty(Attribute.mChanged.TrimStart('.')) != null)
                     {
                         // This branch binds to the property name plus the changed suffix rather
-                        // than to the property itself.
+                        // than to the property itself; only wrappers that have that value
+                        // property get here, compound types such as addresses get no control.
                         b.Path = new PropertyPath((propInf.Name + Attribute.mChanged));
 
                         TextBox valueText = new TextBox();
