@@ -15,8 +15,8 @@ namespace CommonGridModelExchangeStandard {
                 return this.valueField;
             }
             set {
-                // Unlike the other setters, this one raises no change notification.
                 this.valueField = value;
+                this.RaisePropertyChanged(this, "StringValue");
             }
         }
     }

@@ -268,14 +268,9 @@ namespace CommonGridModelExchangeStandard
     [System.SerializableAttribute()]
     public class MonthDay : PropChangeBase {
         
-        /// <summary>
-        /// XmlTextAttribute is placed on a private field, and XmlSerializer only handles public
-        /// members, so this text mapping never takes effect. The public value property is what gets
-        /// serialized, as an ordinary element.
-        /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute()]
         private string valuefield;
         
+        [System.Xml.Serialization.XmlTextAttribute()]
         public string value {
             get {
                 return this.valuefield;

@@ -6,13 +6,13 @@ namespace CommonGridModelExchangeStandard
     [System.SerializableAttribute()]
     public class String : PropChangeBase
     {
-        [System.Xml.Serialization.XmlTextAttribute()]
         private string valuefield;
 
         public String() : base()
         {
         }
 
+        [System.Xml.Serialization.XmlTextAttribute()]
         public string value
         {
             get

@@ -1,6 +1,8 @@
 namespace ZenraRio.Tests
 {
+    using System.IO;
     using System.Linq;
+    using System.Xml.Serialization;
     using CommonGridModelExchangeStandard;
     using Xunit;
     using static MainWindowSteps;
@@ -25,6 +27,19 @@ namespace ZenraRio.Tests
             Assert.Same(rdf.GetById("#_cn1"), terminal.ConnectivityNode);
             Assert.Equal(0.5f, line.r.value);
             Assert.Equal(2.5f, line.x.value);
+        }
+
+        [Fact]
+        public void TextValuedTypes_ReadAndWriteTheirValueAsElementText()
+        {
+            RDF rdf = RDF.DeserializeFromFile(Data("Types_EQ.xml"));
+            Assert.Equal("Yy0", Assert.IsType<PowerTransformer>(Assert.Single(rdf.Items)).vectorGroup.value);
+            var written = new MemoryStream();
+            rdf.SerializeToFile(written);
+            Assert.Contains(">Yy0</cim:PowerTransformer.vectorGroup>", System.Text.Encoding.UTF8.GetString(written.ToArray()));
+
+            var monthDay = (MonthDay)new XmlSerializer(typeof(MonthDay)).Deserialize(new StringReader("<MonthDay>--12-25</MonthDay>"));
+            Assert.Equal("--12-25", monthDay.value);
         }
     }
 }
