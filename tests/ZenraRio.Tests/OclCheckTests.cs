@@ -54,12 +54,16 @@ namespace ZenraRio.Tests
                 "_bvBad", "Checking BaseVoltage BASEVOLTAGE_13", "_bvOk");
         }
 
+        /// <summary>Styles and visibility layers are layout classes; a class from another profile is not.</summary>
         [Fact]
         public void DiagramLayoutProfile_ReportsDiagramWithoutOrientation()
         {
             var orientation = new OrientationKind { RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#OrientationKind.negative" };
-            Check(OCLConstraints.CheckDiagramLayoutProfile, Items(new Diagram { RdfID = "_dBad" }, new Diagram { RdfID = "_dOk", orientation = orientation }),
+            List<MessageEvent> messages = Check(OCLConstraints.CheckDiagramLayoutProfile, Items(new Diagram { RdfID = "_dBad" }, new Diagram { RdfID = "_dOk", orientation = orientation },
+                    new DiagramStyle { RdfID = "_style" }, new DiagramObjectStyle { RdfID = "_objStyle" }, new VisibilityLayer { RdfID = "_layer" }, new Terminal { RdfID = "_t" }),
                 "_dBad", "Diagram: the reference target class is a mandatory attribute.", "_dOk");
+            string invalid = "GraphicObjectStyle: invalid class, DiagramLine or DiagramShape expected.";
+            Assert.Equal(new[] { "[RDF_ID = _t] " + invalid }, messages.Select(m => m.Message).Where(m => m.EndsWith(invalid)));
         }
 
         [Fact]
@@ -105,6 +109,17 @@ namespace ZenraRio.Tests
         {
             CIMImportExportHelper.CIMFileInfo fi = Import("OCL_SSH.xml", FileType.SSH);
             Check(OCLConstraints.CheckSteadyStateHypothesisProfile, fi.rdfObject.Items, "#_ecBad", "Steady hypothesis state profile    ", "#_ecOk");
+        }
+
+        /// <summary>A node or connectivity node without lists of terminals or nodes does not stop the check.</summary>
+        [Fact]
+        public void TopologyBoundaryProfile_ReportsNodeWithoutTerminals()
+        {
+            List<MessageEvent> messages = Check(OCLConstraints.CheckTopologyBoundaryProfile, Items(
+                    new TopologicalNode { RdfID = "_tnBad", OwningProfile = Profiles.TopologyBoundary },
+                    new ConnectivityNode { RdfID = "_cn", OwningProfile = Profiles.TopologyBoundary }),
+                "_tnBad", "For each TopologicalNode there should be some Terminals", "_tnOk");
+            Assert.Contains(messages, m => m.Message == "[RDF_ID = _cn] ConnectivityNode constraint 30 violated");
         }
 
         /// <summary>

@@ -13,18 +13,20 @@ public partial class OCLConstraints
     {
         // Every rule in this class has the same shape: a null test inside a try block, with every
         // exception mapped to true. A new rule copied from here keeps that contract, and only a
-        // value that is actually present makes it fail.
+        // value that is actually present makes it false. CheckDynamicsProfile reads true as a breach
+        // and reports the exciter, so an unset parameter is reported and a set one, an explicit
+        // zero included, is not.
         try
         {
-            // The rule passes only when kp is null, meaning the parameter was never set in the
-            // model. Any assigned value fails the check, including an explicit zero.
+            // True only when kp is null, meaning the parameter was never set in the model. Any
+            // assigned value, an explicit zero included, gives false.
             return exciter.kp == null;
         }
         catch (Exception e)
         {
-            // If evaluating the rule throws, the rule counts as passing, so an object that cannot
-            // be inspected is never reported. A null exciter ends up here too, through the
-            // NullReferenceException from the member access above.
+            // If evaluating the rule throws, the rule returns true, so an object that cannot be
+            // inspected is reported like one whose kp is unset. A null exciter ends up here
+            // too, through the NullReferenceException from the member access above.
             return true;
         }
     }

@@ -24,26 +24,26 @@ namespace RaldaRix
             errstr = "For each TopologicalNode there should be one or more ConnectivityNodes";
             // A node is reported when its ConnectivityNodes collection is empty. A single
             // connectivity node is enough to pass.
-            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.ConnectivityNodes.Count==0), errstr, LogEvent);
+            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.ConnectivityNodes == null || x.ConnectivityNodes.Count==0), errstr, LogEvent);
             //3.3
             errstr = "For each TopologicalNode there should be some Terminals";
             LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal == null), errstr, LogEvent);
             //4.1
             errstr = "For each TopologicalNode there should be only one Terminals";
-            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal.Count > 1), errstr, LogEvent);
+            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal?.Count > 1), errstr, LogEvent);
             //4.4
             errstr = "For each Terminal in TopologicalNode there should be some ConductingEquipment";
-            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal.Any(y => y.ConductingEquipment == null)), errstr, LogEvent);
+            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal?.Any(y => y.ConductingEquipment == null) == true), errstr, LogEvent);
             //5.1
             errstr = "TopologicalNode should have min 1 terminal not of EnergySource or Switch class.";
-            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal.Any(y=> y.ConductingEquipment is EnergySource || y.ConductingEquipment is Switch)), errstr, LogEvent);
+            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal?.Any(y=> y.ConductingEquipment is EnergySource || y.ConductingEquipment is Switch) == true), errstr, LogEvent);
             errstr = "There should be no extensions of the TopologicalNode class";
             // This compares the exact runtime type. OfType also returns subclasses, and this line
             // is what flags them.
             LogErrors(topology.OfType<TopologicalNode>().Where(x => x.GetType() != typeof(TopologicalNode)), errstr, LogEvent);
             //5.5
             errstr = "TopologicalNode should not have ConductingEquipment that is of the EnergySource or Switch class.";
-            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal.Any(y => y.ConductingEquipment is EnergySource || y.ConductingEquipment is Switch)), errstr, LogEvent);
+            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal?.Any(y => y.ConductingEquipment is EnergySource || y.ConductingEquipment is Switch) == true), errstr, LogEvent);
             errstr = "TopologicalNode constraint 8 violated";
             // The numbered constraints are method groups. Each takes one TopologicalNode and
             // returns true when the node is in violation.
@@ -61,12 +61,12 @@ namespace RaldaRix
             LogErrors(topology.OfType<IdentifiedObject>().Where(x => x.mRID == "list"), errstr, LogEvent);
             //11.2
             errstr = "IdentifiedObject.BaseVoltage != ConnectivityNode.TopologicalNode.BaseVoltage";
-            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.ConnectivityNodes.Any(y => y.TopologicalNode != null && y.TopologicalNode.BaseVoltage != null && y.TopologicalNode.BaseVoltage != x.BaseVoltage)), errstr, LogEvent);
+            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.ConnectivityNodes?.Any(y => y.TopologicalNode != null && y.TopologicalNode.BaseVoltage != null && y.TopologicalNode.BaseVoltage != x.BaseVoltage) == true), errstr, LogEvent);
             //11.1
             errstr = "TopologicalNode doesn't have any associated Terminal or IslanderElement";
             // Distinct makes each terminal reference count once. A node is flagged only when it
             // also has no TopologicalIsland.
-            LogErrors(topology.OfType<TopologicalNode>().Where(node => node.Terminal.Distinct().Any(terminal => terminal.HasFirstMutualCoupling == null && terminal.HasSecondMutualCoupling == null && terminal.ConnectivityNode == null) && node.TopologicalIsland == null), errstr, LogEvent);
+            LogErrors(topology.OfType<TopologicalNode>().Where(node => node.Terminal?.Distinct().Any(terminal => terminal.HasFirstMutualCoupling == null && terminal.HasSecondMutualCoupling == null && terminal.ConnectivityNode == null) == true && node.TopologicalIsland == null), errstr, LogEvent);
             //11.3
             errstr = "TopologicalNodes shall have the BaseVoltage association instanced with a non-zero value";
             // This fires only when a BaseVoltage is present but its NominalVoltage is missing or
@@ -96,11 +96,11 @@ namespace RaldaRix
             // The BaseVoltage of the ConnectivityNode's TopologicalNode is compared with !=, so
             // the result depends on that type's equality.
             // Equipment with no BaseVoltage is skipped.
-            LogErrors(topology.OfType<ConnectivityNode>().Where(x => x.Terminals.Any(y => y.ConductingEquipment?.BaseVoltage != null && y.ConductingEquipment.BaseVoltage != x.TopologicalNode?.BaseVoltage)), errstr, LogEvent);
+            LogErrors(topology.OfType<ConnectivityNode>().Where(x => x.Terminals?.Any(y => y.ConductingEquipment?.BaseVoltage != null && y.ConductingEquipment.BaseVoltage != x.TopologicalNode?.BaseVoltage) == true), errstr, LogEvent);
             //12.5
             errstr = "connected attribute expected to be true for all Terminals associated with the ConnectivityNode";
             // A terminal is flagged only when connected.value is false.
-            LogErrors(topology.OfType<ConnectivityNode>().Where(x => x.Terminals.Any(y => y.connected?.value == false)), errstr, LogEvent);
+            LogErrors(topology.OfType<ConnectivityNode>().Where(x => x.Terminals?.Any(y => y.connected?.value == false) == true), errstr, LogEvent);
             errstr = "ConnectivityNode constraint 25 violated";
             // As with the node constraints, each ConnectivityNodeConstraint predicate returns true
             // for a ConnectivityNode that is reported.

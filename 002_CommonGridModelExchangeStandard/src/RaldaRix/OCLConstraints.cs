@@ -100,12 +100,12 @@ namespace RaldaRix
 
             // DiagramLine or DiagramShape
             message = TableOCLCost.GraphicObjectStyle.HEADERTEXT + TableOCLCost.GraphicObjectStyle.INVALIDCLASS;
-            // Every identified object that is not one of the six diagram layout types counts as an
+            // Every identified object that is not one of the nine diagram layout types counts as an
             // invalid class. Adding a new layout type means extending this list, or each instance
             // of it is reported.
             LogErrors(items.OfType<IdentifiedObject>().Where((item) => !(item is Diagram || item is DiagramLine ||
                 item is DiagramObject || item is DiagramObjectPoint || item is DiagramShape ||
-                item is TextDiagramObject)),
+                item is TextDiagramObject || item is DiagramStyle || item is DiagramObjectStyle || item is VisibilityLayer)),
                 message, LogEvent);
 
             #endregion
