@@ -34,9 +34,8 @@ namespace CommonGridModelExchangeStandard
 				}	
 				return null ;				
 		}
-		// Rebuilds the whole resource from the prefix, the type name and the member name, and
-		// announces it under "RDFResource".
-		set { RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null; RaisePropertyChanged(this, "RDFResource"); }
+		// Rebuilds the whole resource from the prefix, the type name and the member name.
+		set { RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null; RaisePropertyChanged(this, "value"); }
 	}
 		
 		/// <summary>

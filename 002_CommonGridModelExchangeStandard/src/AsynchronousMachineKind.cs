@@ -37,8 +37,7 @@ namespace CommonGridModelExchangeStandard {
                 // Writes a local "#" reference; setting null gives "#AsynchronousMachineKind.",
                 // which reads back as null.
                 RdfResource = "#" + this.GetType().Name + "." + value;
-                // Reports "RdfResource" because that string is the only stored state.
-                this.RaisePropertyChanged(this, "RdfResource");
+                this.RaisePropertyChanged(this, "value");
             }
         }
     }

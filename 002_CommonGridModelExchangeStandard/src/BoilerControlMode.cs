@@ -43,9 +43,8 @@ namespace CommonGridModelExchangeStandard
 			{
 				// Setting null clears RdfResource, which later reads back as null.
 				this.RdfResource = (value.HasValue ? ("#"+(this.GetType().Name+("_"+value))) : null);
-				// Notifies under "RdfResource" and not "value", and does so even when the text is
-				// unchanged.
-				this.RaisePropertyChanged(this, "RdfResource");
+				// Notifies even when the text is unchanged.
+				this.RaisePropertyChanged(this, "value");
 			}
 		}
 		

@@ -131,9 +131,8 @@ namespace CommonGridModelExchangeStandard {
                 // clears the resource, and reading that back gives null.
                 this.RdfResource = (value.HasValue ? (".#" 
                             + (this.GetType().Name + ("." + value))) : null);
-                // The event names RdfResource, not value, and it fires on every set, even when the
-                // text is unchanged.
-                this.RaisePropertyChanged(this, "RdfResource");
+                // The event fires on every set, even when the text is unchanged.
+                this.RaisePropertyChanged(this, "value");
             }
         }
 
@@ -191,7 +190,7 @@ namespace CommonGridModelExchangeStandard {
                 // A null value clears the resource, which the getter reads back as null.
                 this.RdfResource = (value.HasValue ? (".#" 
                             + (this.GetType().Name + ("." + value))) : null);
-                this.RaisePropertyChanged(this, "RdfResource");
+                this.RaisePropertyChanged(this, "value");
             }
         }
 

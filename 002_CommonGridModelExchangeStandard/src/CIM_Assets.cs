@@ -541,9 +541,8 @@ namespace CommonGridModelExchangeStandard
                 // the getter above. For butyl the result is "#WireInsulationKind.butyl".
                 this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
                 // Unlike the other setters, this raises the event on every assignment, even when
-                // the value is unchanged. The event names "RdfResource", not "value", because the
-                // stored text is what changes.
-                RaisePropertyChanged(this, "RdfResource");
+                // the value is unchanged.
+                RaisePropertyChanged(this, "value");
             }
         }
     }
@@ -647,9 +646,8 @@ namespace CommonGridModelExchangeStandard
                 // Stores the member name, giving "#WireMaterialKind.acsr" for acsr, so the getter
                 // can read it back.
                 this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
-                // This event fires on every set, with no equality check, and it reports
-                // "RdfResource".
-                RaisePropertyChanged(this, "RdfResource");
+                // This event fires on every set, with no equality check.
+                RaisePropertyChanged(this, "value");
             }
         }
     }
@@ -1162,9 +1160,8 @@ namespace CommonGridModelExchangeStandard
                 // The member declared as @remove has the name "remove", because the @ only escapes
                 // the identifier. The stored text is therefore "#WorkTaskKind.remove".
                 this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
-                // This event is raised on every assignment, with no change check, and it reports
-                // "RdfResource".
-                RaisePropertyChanged(this, "RdfResource");
+                // This event is raised on every assignment, with no change check.
+                RaisePropertyChanged(this, "value");
             }
         }
     }

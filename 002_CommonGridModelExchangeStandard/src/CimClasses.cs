@@ -707,9 +707,9 @@ namespace CommonGridModelExchangeStandard
                 // built here is what the getter reads back, so both must keep the same
                 // namespace-free "Name.member" suffix.
                 this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
-                // The change is reported as "RdfResource", not "value", and it is raised on every
-                // set even when the value is unchanged, unlike the other setters in this file.
-                this.RaisePropertyChanged(this, "RdfResource");
+                // The change is raised on every set even when the value is unchanged, unlike the
+                // other setters in this file.
+                this.RaisePropertyChanged(this, "value");
             }
         }
     }

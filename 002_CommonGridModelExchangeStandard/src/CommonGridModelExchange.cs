@@ -380,9 +380,8 @@ namespace CommonGridModelExchangeStandard
                 // Writes the "#TypeName.member" form that the getter reads back. Assigning null
                 // clears the resource, so the getter then returns null.
                 this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
-                // The change is reported under "RdfResource", not "value", and it is raised even
-                // when the new value equals the old one.
-                this.RaisePropertyChanged(this, "RdfResource");
+                // The change is raised even when the new value equals the old one.
+                this.RaisePropertyChanged(this, "value");
             }
         }
         
@@ -443,7 +442,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Assigning null clears the resource, so the getter then returns null.
                 this.RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
-                this.RaisePropertyChanged(this, "RdfResource");
+                this.RaisePropertyChanged(this, "value");
             }
         }
         

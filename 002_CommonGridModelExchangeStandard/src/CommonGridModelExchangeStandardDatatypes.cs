@@ -45,9 +45,8 @@ namespace CommonGridModelExchangeStandard {
 				// Builds the URI from the enum member's name, e.g.
 				// "...cim16#WorkTimeScheduleKind.actual". The getter reads that back.
 				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
-				// Raised on every set, even when the value is unchanged, and under the name
-				// "RdfResource" rather than "value".
-				this.RaisePropertyChanged(this, "RdfResource");
+				// Raised on every set, even when the value is unchanged.
+				this.RaisePropertyChanged(this, "value");
 			}
 		}
 	}
@@ -91,7 +90,7 @@ namespace CommonGridModelExchangeStandard {
 			}
 			set {
 				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
-				this.RaisePropertyChanged(this, "RdfResource");
+				this.RaisePropertyChanged(this, "value");
 			}
 		}
 	}
@@ -203,7 +202,7 @@ namespace CommonGridModelExchangeStandard {
 			}
 			set {
 				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
-				this.RaisePropertyChanged(this, "RdfResource");
+				this.RaisePropertyChanged(this, "value");
 			}
 		}
 	}
@@ -705,7 +704,7 @@ namespace CommonGridModelExchangeStandard {
 			}
 			set {
 				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
-				this.RaisePropertyChanged(this, "RdfResource");
+				this.RaisePropertyChanged(this, "value");
 			}
 		}
 	}
@@ -745,7 +744,7 @@ namespace CommonGridModelExchangeStandard {
 			}
 			set {
 				this.RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
-				this.RaisePropertyChanged(this, "RdfResource");
+				this.RaisePropertyChanged(this, "value");
 			}
 		}
 	}

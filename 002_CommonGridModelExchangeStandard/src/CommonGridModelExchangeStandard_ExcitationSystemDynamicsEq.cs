@@ -69,7 +69,7 @@ namespace CommonGridModelExchangeStandard
                     this.efdmaxField = value;
                     // The notification is raised after the field is written, so handlers that read
                     // the property see the new value.
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "efdmax");
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.efdminField, value) != true))
                 {
                     this.efdminField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "efdmin");
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kField, value) != true))
                 {
                     this.kField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "k");
                 }
             }
         }
@@ -134,7 +134,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.switchField, value) != true))
                 {
                     this.switchField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "switch");
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t1Field, value) != true))
                 {
                     this.t1Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t1");
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t2Field, value) != true))
                 {
                     this.t2Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t2");
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t3Field, value) != true))
                 {
                     this.t3Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t3");
                 }
             }
         }
@@ -218,7 +218,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t4Field, value) != true))
                 {
                     this.t4Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t4");
                 }
             }
         }
@@ -239,7 +239,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vrmaxField, value) != true))
                 {
                     this.vrmaxField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vrmax");
                 }
             }
         }
@@ -260,7 +260,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vrminField, value) != true))
                 {
                     this.vrminField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vrmin");
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.xeField, value) != true))
                 {
                     this.xeField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "xe");
                 }
             }
         }
@@ -364,7 +364,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.a1Field, value) != true))
                 {
                     this.a1Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "a1");
                 }
             }
         }
@@ -385,7 +385,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.a2Field, value) != true))
                 {
                     this.a2Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "a2");
                 }
             }
         }
@@ -406,7 +406,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.a3Field, value) != true))
                 {
                     this.a3Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "a3");
                 }
             }
         }
@@ -427,7 +427,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.a4Field, value) != true))
                 {
                     this.a4Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "a4");
                 }
             }
         }
@@ -448,7 +448,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.a5Field, value) != true))
                 {
                     this.a5Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "a5");
                 }
             }
         }
@@ -469,7 +469,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.a6Field, value) != true))
                 {
                     this.a6Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "a6");
                 }
             }
         }
@@ -490,7 +490,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.k1Field, value) != true))
                 {
                     this.k1Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "k1");
                 }
             }
         }
@@ -511,7 +511,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.k3Field, value) != true))
                 {
                     this.k3Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "k3");
                 }
             }
         }
@@ -532,7 +532,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.k5Field, value) != true))
                 {
                     this.k5Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "k5");
                 }
             }
         }
@@ -553,7 +553,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t1Field, value) != true))
                 {
                     this.t1Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t1");
                 }
             }
         }
@@ -574,7 +574,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t2Field, value) != true))
                 {
                     this.t2Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t2");
                 }
             }
         }
@@ -595,7 +595,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t3Field, value) != true))
                 {
                     this.t3Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t3");
                 }
             }
         }
@@ -616,7 +616,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t4Field, value) != true))
                 {
                     this.t4Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t4");
                 }
             }
         }
@@ -637,7 +637,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t5Field, value) != true))
                 {
                     this.t5Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t5");
                 }
             }
         }
@@ -658,7 +658,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t6Field, value) != true))
                 {
                     this.t6Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t6");
                 }
             }
         }
@@ -681,7 +681,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vmax1Field, value) != true))
                 {
                     this.vmax1Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vmax1");
                 }
             }
         }
@@ -702,7 +702,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vmax3Field, value) != true))
                 {
                     this.vmax3Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vmax3");
                 }
             }
         }
@@ -723,7 +723,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vmax5Field, value) != true))
                 {
                     this.vmax5Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vmax5");
                 }
             }
         }
@@ -744,7 +744,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vmin1Field, value) != true))
                 {
                     this.vmin1Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vmin1");
                 }
             }
         }
@@ -765,7 +765,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vmin3Field, value) != true))
                 {
                     this.vmin3Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vmin3");
                 }
             }
         }
@@ -786,7 +786,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vmin5Field, value) != true))
                 {
                     this.vmin5Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vmin5");
                 }
             }
         }
@@ -832,7 +832,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kaField, value) != true))
                 {
                     this.kaField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "ka");
                 }
             }
         }
@@ -853,7 +853,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.rexField, value) != true))
                 {
                     this.rexField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "rex");
                 }
             }
         }
@@ -876,7 +876,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.taField, value) != true))
                 {
                     this.taField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "ta");
                 }
             }
         }
@@ -942,7 +942,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.imulField, value) != true))
                 {
                     this.imulField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "imul");
                 }
             }
         }
@@ -964,7 +964,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kaField, value) != true))
                 {
                     this.kaField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "ka");
                 }
             }
         }
@@ -985,7 +985,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.keField, value) != true))
                 {
                     this.keField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "ke");
                 }
             }
         }
@@ -1006,7 +1006,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kifField, value) != true))
                 {
                     this.kifField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "kif");
                 }
             }
         }
@@ -1029,7 +1029,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t1Field, value) != true))
                 {
                     this.t1Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t1");
                 }
             }
         }
@@ -1050,7 +1050,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t1ifField, value) != true))
                 {
                     this.t1ifField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t1if");
                 }
             }
         }
@@ -1071,7 +1071,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t2Field, value) != true))
                 {
                     this.t2Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t2");
                 }
             }
         }
@@ -1092,7 +1092,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t3Field, value) != true))
                 {
                     this.t3Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t3");
                 }
             }
         }
@@ -1113,7 +1113,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.t4Field, value) != true))
                 {
                     this.t4Field = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "t4");
                 }
             }
         }
@@ -1134,7 +1134,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tifField, value) != true))
                 {
                     this.tifField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "tif");
                 }
             }
         }
@@ -1157,7 +1157,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vfmnField, value) != true))
                 {
                     this.vfmnField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vfmn");
                 }
             }
         }
@@ -1178,7 +1178,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vfmxField, value) != true))
                 {
                     this.vfmxField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vfmx");
                 }
             }
         }
@@ -1201,7 +1201,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vrmnField, value) != true))
                 {
                     this.vrmnField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vrmn");
                 }
             }
         }
@@ -1222,7 +1222,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vrmxField, value) != true))
                 {
                     this.vrmxField = value;
-                    this.RaisePropertyChanged(this, "PropertyChanged");
+                    this.RaisePropertyChanged(this, "vrmx");
                 }
             }
         }

@@ -74,9 +74,8 @@ namespace CommonGridModelExchangeStandard
 					// RdfResource, so the getter returns null.
 					set { 
 						RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null ;
-						// Raised on every assignment, even when the value is unchanged. It names
-						// "RdfResource", not "value", so listeners must watch that name.
-						RaisePropertyChanged(this , "RdfResource") ;
+						// Raised on every assignment, even when the value is unchanged.
+						RaisePropertyChanged(this , "value") ;
 					}
 				}
 
@@ -472,7 +471,7 @@ namespace CommonGridModelExchangeStandard
 						// A null value clears RdfResource, so the getter returns null. Notification
 						// is raised even when nothing changed.
 						RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null ;
-						RaisePropertyChanged(this , "RdfResource") ;
+						RaisePropertyChanged(this , "value") ;
 					}
 				}
 
@@ -519,7 +518,7 @@ namespace CommonGridModelExchangeStandard
 						// A null value clears RdfResource, so the getter returns null. Notification
 						// is raised even when nothing changed.
 						RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null ;
-						RaisePropertyChanged(this , "RdfResource") ;
+						RaisePropertyChanged(this , "value") ;
 					}
 				}
 
@@ -1118,7 +1117,7 @@ namespace CommonGridModelExchangeStandard
 						// A null value clears RdfResource, so the getter returns null. Notification
 						// is raised even when nothing changed.
 						RdfResource = value.HasValue ? "#" + GetType().Name + "." + value : null ;
-						RaisePropertyChanged(this , "RdfResource") ;
+						RaisePropertyChanged(this , "value") ;
 					}
 				}
 

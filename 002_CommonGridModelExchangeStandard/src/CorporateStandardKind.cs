@@ -36,7 +36,7 @@ namespace CommonGridModelExchangeStandard
 				return null ;				
 		}
 		// Assigning null clears the resource, so the getter then returns null.
-		set { RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null; RaisePropertyChanged(this, "RDFResource"); }
+		set { RdfResource = value.HasValue ? RDFReference.RdfNamespace + this.GetType().Name + "." + value : null; RaisePropertyChanged(this, "value"); }
 	}
 		
 		/// <summary>

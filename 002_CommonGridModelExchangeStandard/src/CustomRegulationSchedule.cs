@@ -304,11 +304,9 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // Builds the full schema URI from the type name and the enum's name. The event
-                // reports "RdfResource", not "value", so listeners bound to value are not
-                // notified.
+                // Builds the full schema URI from the type name and the enum's name.
                 RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
-                RaisePropertyChanged(this, "RdfResource");
+                RaisePropertyChanged(this, "value");
             }
         }
     }
@@ -345,7 +343,7 @@ namespace CommonGridModelExchangeStandard
             {
                 // Builds a URI such as "…cim16#PhaseCode.AB", which the getter reads back as AB.
                 RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
-                RaisePropertyChanged(this, "RdfResource");
+                RaisePropertyChanged(this, "value");
             }
         }
     }
@@ -655,7 +653,7 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 RdfResource = value == null ? null : "http://iec.ch/TC57/2013/CIM-schema-cim16#" + GetType().Name + "." + value;
-                RaisePropertyChanged(this, "RdfResource");
+                RaisePropertyChanged(this, "value");
             }
         }
     }

@@ -69,9 +69,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.EndDeviceGroupsField != value)) {
                     this.EndDeviceGroupsField = value;
-                    // The notice name "EndDeviceGroup" differs from the property name
-                    // "EndDeviceGroups".
-                    this.RaisePropertyChanged(this, "EndDeviceGroup");
+                    this.RaisePropertyChanged(this, "EndDeviceGroups");
                 }
             }
         }
@@ -95,8 +93,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.UsagePointGroupsField != value)) {
                     this.UsagePointGroupsField = value;
-                    // The notice is raised as "UsagePointGroup", singular.
-                    this.RaisePropertyChanged(this, "UsagePointGroup");
+                    this.RaisePropertyChanged(this, "UsagePointGroups");
                 }
             }
         }
@@ -119,8 +116,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.CustomerAgreementsField != value)) {
                     this.CustomerAgreementsField = value;
-                    // The notice is raised as "CustomerAgreement", singular.
-                    this.RaisePropertyChanged(this, "CustomerAgreement");
+                    this.RaisePropertyChanged(this, "CustomerAgreements");
                 }
             }
         }

@@ -70,7 +70,7 @@ namespace CommonGridModelExchangeStandard
                 // the enum name, e.g. "...#DroopSignalFeedbackKind.fuelValveStroke".
                 this.RdfResource = "http://iec.ch/TC57/2013/CIM-schema-cim16#" + this.GetType().Name + "." + value;
                 // Raised on every assignment, even when the new value matches the old one.
-                RaisePropertyChanged(this, "DroopSignalFeedbackKind " + "value");
+                RaisePropertyChanged(this, "value");
             }
         }
 

@@ -100,9 +100,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.EndDeviceControlsField != value)) {
                     this.EndDeviceControlsField = value;
-                    // The notice is raised as "EndDeviceControl", singular, unlike the property
-                    // name.
-                    this.RaisePropertyChanged(this, "EndDeviceControl");
+                    this.RaisePropertyChanged(this, "EndDeviceControls");
                 }
             }
         }

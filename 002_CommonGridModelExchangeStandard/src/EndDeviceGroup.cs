@@ -56,9 +56,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.DemandResponseProgramsField != value)) {
                     this.DemandResponseProgramsField = value;
-                    // The notice names "DemandResponseProgram", not the property name, so
-                    // listeners keyed on "DemandResponsePrograms" will not match.
-                    this.RaisePropertyChanged(this, "DemandResponseProgram");
+                    this.RaisePropertyChanged(this, "DemandResponsePrograms");
                 }
             }
         }
@@ -79,9 +77,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.EndDeviceControlsField != value)) {
                     this.EndDeviceControlsField = value;
-                    // The notice is raised as "EndDeviceControl", singular, unlike the property
-                    // name.
-                    this.RaisePropertyChanged(this, "EndDeviceControl");
+                    this.RaisePropertyChanged(this, "EndDeviceControls");
                 }
             }
         }
@@ -102,8 +98,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.EndDevicesField != value)) {
                     this.EndDevicesField = value;
-                    // The notice is raised as "EndDevice", singular, unlike the property name.
-                    this.RaisePropertyChanged(this, "EndDevice");
+                    this.RaisePropertyChanged(this, "EndDevices");
                 }
             }
         }

@@ -33,7 +33,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.customerCountField != value)
                 {
                     this.customerCountField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.customerCount");
+                    this.RaisePropertyChanged(this, "customerCount");
                 }
             }
         }
@@ -52,7 +52,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.groundedField != value)
                 {
                     this.groundedField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.grounded");
+                    this.RaisePropertyChanged(this, "grounded");
                 }
             }
         }
@@ -75,7 +75,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pField != value)
                 {
                     this.pField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.p");
+                    this.RaisePropertyChanged(this, "p");
                 }
             }
         }
@@ -94,7 +94,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pfixedField != value)
                 {
                     this.pfixedField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.pfixed");
+                    this.RaisePropertyChanged(this, "pfixed");
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pfixedPctField != value)
                 {
                     this.pfixedPctField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.pfixedPct");
+                    this.RaisePropertyChanged(this, "pfixedPct");
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.phaseConnectionField != value)
                 {
                     this.phaseConnectionField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.phaseConnection");
+                    this.RaisePropertyChanged(this, "phaseConnection");
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qField != value)
                 {
                     this.qField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.q");
+                    this.RaisePropertyChanged(this, "q");
                 }
             }
         }
@@ -174,7 +174,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qfixedField != value)
                 {
                     this.qfixedField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.qfixed");
+                    this.RaisePropertyChanged(this, "qfixed");
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qfixedPctField != value)
                 {
                     this.qfixedPctField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.qfixedPct");
+                    this.RaisePropertyChanged(this, "qfixedPct");
                 }
             }
         }
@@ -226,7 +226,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.LoadDynamicsField != value)
                 {
                     this.LoadDynamicsField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.LoadDynamics");
+                    this.RaisePropertyChanged(this, "LoadDynamics");
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.PowerCutZoneField != value)
                 {
                     this.PowerCutZoneField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.PowerCutZone");
+                    this.RaisePropertyChanged(this, "PowerCutZone");
                 }
             }
         }
@@ -286,7 +286,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.LoadResponseField != value)
                 {
                     this.LoadResponseField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.LoadResponse");
+                    this.RaisePropertyChanged(this, "LoadResponse");
                 }
             }
         }
@@ -319,7 +319,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.EnergyConsumerPhaseField != value)
                 {
                     this.EnergyConsumerPhaseField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumer.EnergyConsumerPhase");
+                    this.RaisePropertyChanged(this, "EnergyConsumerPhase");
                 }
             }
         }

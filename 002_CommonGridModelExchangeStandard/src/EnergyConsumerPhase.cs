@@ -27,7 +27,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pfixedField != value)
                 {
                     this.pfixedField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumerPhase.pfixed");
+                    this.RaisePropertyChanged(this, "pfixed");
                 }
             }
         }
@@ -46,7 +46,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pfixedPctField != value)
                 {
                     this.pfixedPctField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumerPhase.pfixedPct");
+                    this.RaisePropertyChanged(this, "pfixedPct");
                 }
             }
         }
@@ -69,7 +69,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.phaseField != value)
                 {
                     this.phaseField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumerPhase.phase");
+                    this.RaisePropertyChanged(this, "phase");
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qfixedField != value)
                 {
                     this.qfixedField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumerPhase.qfixed");
+                    this.RaisePropertyChanged(this, "qfixed");
                 }
             }
         }
@@ -107,7 +107,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qfixedPctField != value)
                 {
                     this.qfixedPctField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumerPhase.qfixedPct");
+                    this.RaisePropertyChanged(this, "qfixedPct");
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.EnergyConsumerField != value)
                 {
                     this.EnergyConsumerField = value;
-                    this.RaisePropertyChanged(this, "EnergyConsumerPhase.EnergyConsumer");
+                    this.RaisePropertyChanged(this, "EnergyConsumer");
                 }
             }
         }

@@ -37,7 +37,7 @@ namespace CommonGridModelExchangeStandard
 				return null ;				
 		}
 		// Writing null produces a resource that ends in a dot, which reads back as null.
-		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
+		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "value"); }
 	}
 		
 		/// <summary>

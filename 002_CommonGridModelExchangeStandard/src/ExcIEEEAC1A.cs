@@ -652,7 +652,7 @@ namespace CommonGridModelExchangeStandard {
         
         private PU pmaxField;
         
-        private Seconds pminField;
+        private PU pminField;
         
         private Seconds t1Field;
         
@@ -749,7 +749,7 @@ namespace CommonGridModelExchangeStandard {
         /// </summary>
         [RaldaRix.EAConstraint(UpperBound=-1, LowerBound=1)]
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="GovSteamSGO.pmin")]
-        public Seconds pmin {
+        public PU pmin {
             get {
                 return this.pminField;
             }

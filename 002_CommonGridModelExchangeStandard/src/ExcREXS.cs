@@ -675,9 +675,8 @@ namespace CommonGridModelExchangeStandard {
                 this.RdfResource = (("#" + this.GetType().Name) 
                             + ("_" + value));
                 // Unlike the parameter setters this always notifies, even when the new value is
-                // the same. It reports "RdfResource" and not "value", because RdfResource is the
-                // member that is actually serialized.
-                this.RaisePropertyChanged(this, "RdfResource");
+                // the same.
+                this.RaisePropertyChanged(this, "value");
             }
         }
         /// <summary>

@@ -30,7 +30,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.proprietaryField != value)
                 {
                     this.proprietaryField = value;
-                    this.RaisePropertyChanged(this, "ExcitationSystemUserDefined.proprietary");
+                    this.RaisePropertyChanged(this, "proprietary");
                 }
             }
         }
@@ -60,7 +60,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.ProprietaryParameterDynamicsField != value)
                 {
                     this.ProprietaryParameterDynamicsField = value;
-                    this.RaisePropertyChanged(this, "ExcitationSystemUserDefined.ProprietaryParameterDynamics");
+                    this.RaisePropertyChanged(this, "ProprietaryParameterDynamics");
                 }
             }
         }

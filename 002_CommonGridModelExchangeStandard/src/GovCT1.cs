@@ -138,7 +138,7 @@ namespace CommonGridModelExchangeStandard
                     this.asetField = value;
                     // Listeners see the class name, a space, and the property name, e.g. "GovCT1
                     // aset".
-                    this.RaisePropertyChanged(this, "GovCT1 " + "aset");
+                    this.RaisePropertyChanged(this, "aset");
                 }
             }
         }
@@ -160,7 +160,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.dbField, value) != true))
                 {
                     this.dbField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "db");
+                    this.RaisePropertyChanged(this, "db");
                 }
             }
         }
@@ -182,7 +182,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.dmField, value) != true))
                 {
                     this.dmField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "dm");
+                    this.RaisePropertyChanged(this, "dm");
                 }
             }
         }
@@ -205,7 +205,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kaField, value) != true))
                 {
                     this.kaField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "ka");
+                    this.RaisePropertyChanged(this, "ka");
                 }
             }
         }
@@ -228,7 +228,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kdgovField, value) != true))
                 {
                     this.kdgovField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "kdgov");
+                    this.RaisePropertyChanged(this, "kdgov");
                 }
             }
         }
@@ -251,7 +251,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kigovField, value) != true))
                 {
                     this.kigovField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "kigov");
+                    this.RaisePropertyChanged(this, "kigov");
                 }
             }
         }
@@ -274,7 +274,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kiloadField, value) != true))
                 {
                     this.kiloadField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "kiload");
+                    this.RaisePropertyChanged(this, "kiload");
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kimwField, value) != true))
                 {
                     this.kimwField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "kimw");
+                    this.RaisePropertyChanged(this, "kimw");
                 }
             }
         }
@@ -322,7 +322,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kpgovField, value) != true))
                 {
                     this.kpgovField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "kpgov");
+                    this.RaisePropertyChanged(this, "kpgov");
                 }
             }
         }
@@ -345,7 +345,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kploadField, value) != true))
                 {
                     this.kploadField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "kpload");
+                    this.RaisePropertyChanged(this, "kpload");
                 }
             }
         }
@@ -368,7 +368,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.kturbField, value) != true))
                 {
                     this.kturbField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "kturb");
+                    this.RaisePropertyChanged(this, "kturb");
                 }
             }
         }
@@ -392,7 +392,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.ldrefField, value) != true))
                 {
                     this.ldrefField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "ldref");
+                    this.RaisePropertyChanged(this, "ldref");
                 }
             }
         }
@@ -415,7 +415,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.maxerrField, value) != true))
                 {
                     this.maxerrField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "maxerr");
+                    this.RaisePropertyChanged(this, "maxerr");
                 }
             }
         }
@@ -438,7 +438,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.minerrField, value) != true))
                 {
                     this.minerrField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "minerr");
+                    this.RaisePropertyChanged(this, "minerr");
                 }
             }
         }
@@ -461,7 +461,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.mwbaseField, value) != true))
                 {
                     this.mwbaseField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "mwbase");
+                    this.RaisePropertyChanged(this, "mwbase");
                 }
             }
         }
@@ -484,7 +484,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.rField, value) != true))
                 {
                     this.rField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "r");
+                    this.RaisePropertyChanged(this, "r");
                 }
             }
         }
@@ -506,7 +506,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.rcloseField, value) != true))
                 {
                     this.rcloseField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "rclose");
+                    this.RaisePropertyChanged(this, "rclose");
                 }
             }
         }
@@ -529,7 +529,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.rdownField, value) != true))
                 {
                     this.rdownField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "rdown");
+                    this.RaisePropertyChanged(this, "rdown");
                 }
             }
         }
@@ -553,7 +553,7 @@ namespace CommonGridModelExchangeStandard
                 {
                     // Not checked against rclose; each width is stored on its own.
                     this.ropenField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "ropen");
+                    this.RaisePropertyChanged(this, "ropen");
                 }
             }
         }
@@ -572,13 +572,12 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // Replacing the whole reference object raises "GovCT1 rselect". Changing value on
-                // the object already held raises only that object's own "DroopSignalFeedbackKind
-                // value" notice.
+                // Replacing the whole reference object raises "rselect". Changing value on the
+                // object already held raises only that object's own "value" notice.
                 if ((object.ReferenceEquals(this.rselectField, value) != true))
                 {
                     this.rselectField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "rselect");
+                    this.RaisePropertyChanged(this, "rselect");
                 }
             }
         }
@@ -602,7 +601,7 @@ namespace CommonGridModelExchangeStandard
                 {
                     // No check against rdown; each limit is stored on its own.
                     this.rupField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "rup");
+                    this.RaisePropertyChanged(this, "rup");
                 }
             }
         }
@@ -626,7 +625,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.taField, value) != true))
                 {
                     this.taField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "ta");
+                    this.RaisePropertyChanged(this, "ta");
                 }
             }
         }
@@ -650,7 +649,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tactField, value) != true))
                 {
                     this.tactField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "tact");
+                    this.RaisePropertyChanged(this, "tact");
                 }
             }
         }
@@ -673,7 +672,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tbField, value) != true))
                 {
                     this.tbField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "tb");
+                    this.RaisePropertyChanged(this, "tb");
                 }
             }
         }
@@ -696,7 +695,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tcField, value) != true))
                 {
                     this.tcField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "tc");
+                    this.RaisePropertyChanged(this, "tc");
                 }
             }
         }
@@ -720,7 +719,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tdgovField, value) != true))
                 {
                     this.tdgovField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "tdgov");
+                    this.RaisePropertyChanged(this, "tdgov");
                 }
             }
         }
@@ -744,7 +743,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tengField, value) != true))
                 {
                     this.tengField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "teng");
+                    this.RaisePropertyChanged(this, "teng");
                 }
             }
         }
@@ -768,7 +767,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tfloadField, value) != true))
                 {
                     this.tfloadField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "tfload");
+                    this.RaisePropertyChanged(this, "tfload");
                 }
             }
         }
@@ -792,7 +791,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tpelecField, value) != true))
                 {
                     this.tpelecField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "tpelec");
+                    this.RaisePropertyChanged(this, "tpelec");
                 }
             }
         }
@@ -816,7 +815,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tsaField, value) != true))
                 {
                     this.tsaField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "tsa");
+                    this.RaisePropertyChanged(this, "tsa");
                 }
             }
         }
@@ -840,7 +839,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.tsbField, value) != true))
                 {
                     this.tsbField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "tsb");
+                    this.RaisePropertyChanged(this, "tsb");
                 }
             }
         }
@@ -863,7 +862,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vmaxField, value) != true))
                 {
                     this.vmaxField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "vmax");
+                    this.RaisePropertyChanged(this, "vmax");
                 }
             }
         }
@@ -886,7 +885,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.vminField, value) != true))
                 {
                     this.vminField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "vmin");
+                    this.RaisePropertyChanged(this, "vmin");
                 }
             }
         }
@@ -909,7 +908,7 @@ namespace CommonGridModelExchangeStandard
                 if ((object.ReferenceEquals(this.wfnlField, value) != true))
                 {
                     this.wfnlField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "wfnl");
+                    this.RaisePropertyChanged(this, "wfnl");
                 }
             }
         }
@@ -930,13 +929,13 @@ namespace CommonGridModelExchangeStandard
             set
             {
                 // A bool is boxed separately on each side, so ReferenceEquals is false every time
-                // and every assignment raises "GovCT1 wfspd", even when the value is unchanged.
+                // and every assignment raises "wfspd", even when the value is unchanged.
                 if ((object.ReferenceEquals(this.wfspdField, value) != true))
                 {
                     // Unlike the other fields, this one has no null state, so false is written
                     // even when never set.
                     this.wfspdField = value;
-                    this.RaisePropertyChanged(this, "GovCT1 " + "wfspd");
+                    this.RaisePropertyChanged(this, "wfspd");
                 }
             }
         }

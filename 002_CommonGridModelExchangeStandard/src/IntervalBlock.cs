@@ -94,7 +94,7 @@ namespace CommonGridModelExchangeStandard {
         
         /// <summary>
         /// Unlike the other links, PendingCalculation has no Ref property. It is written in full as
-        /// a nested element, and its own IntervalBlocks are written inside it too.
+        /// a nested element; its IntervalBlocks back references are not written.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="IntervalBlock.PendingCalculation")]
         [RaldaRix.EAConstraint(UpperBound=-1, LowerBound=0)]

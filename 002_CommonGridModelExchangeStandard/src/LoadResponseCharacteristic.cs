@@ -34,8 +34,8 @@ namespace CommonGridModelExchangeStandard
         private Float qVoltageExponentField;        
               
         /// <summary>
-        /// The element name prefix "LoadResponseCharacteristic." must stay in step with the string
-        /// passed to RaisePropertyChanged below.
+        /// The element name carries the "LoadResponseCharacteristic." prefix; change notices use
+        /// the bare property name.
         /// </summary>
         [XmlElement(ElementName = "LoadResponseCharacteristic.exponentModel", Namespace = "http://iec.ch/TC57/2013/CIM-schema-cim16#", IsNullable = false), EAConstraint(UpperBound = -1, LowerBound = 0)]     
         public Boolean exponentModel
@@ -49,7 +49,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.exponentModelField != value)
                 {
                     this.exponentModelField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.exponentModel");
+                    this.RaisePropertyChanged(this, "exponentModel");
                 }
             }
         }       
@@ -70,7 +70,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pConstantCurrentField != value)
                 {
                     this.pConstantCurrentField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.pConstantCurrent");
+                    this.RaisePropertyChanged(this, "pConstantCurrent");
                 }
             }
         }       
@@ -87,7 +87,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pConstantImpedanceField != value)
                 {
                     this.pConstantImpedanceField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.pConstantImpedance");
+                    this.RaisePropertyChanged(this, "pConstantImpedance");
                 }
             }
         }       
@@ -108,7 +108,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pConstantPowerField != value)
                 {
                     this.pConstantPowerField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.pConstantPower");
+                    this.RaisePropertyChanged(this, "pConstantPower");
                 }
             }
         }       
@@ -129,7 +129,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pFrequencyExponentField != value)
                 {
                     this.pFrequencyExponentField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.pFrequencyExponent");
+                    this.RaisePropertyChanged(this, "pFrequencyExponent");
                 }
             }
         }       
@@ -149,7 +149,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.pVoltageExponentField != value)
                 {
                     this.pVoltageExponentField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.pVoltageExponent");
+                    this.RaisePropertyChanged(this, "pVoltageExponent");
                 }
             }
         }       
@@ -170,7 +170,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qConstantCurrentField != value)
                 {
                     this.qConstantCurrentField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.qConstantCurrent");
+                    this.RaisePropertyChanged(this, "qConstantCurrent");
                 }
             }
         }       
@@ -187,7 +187,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qConstantImpedanceField != value)
                 {
                     this.qConstantImpedanceField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.qConstantImpedance");
+                    this.RaisePropertyChanged(this, "qConstantImpedance");
                 }
             }
         }       
@@ -204,7 +204,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qConstantPowerField != value)
                 {
                     this.qConstantPowerField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.qConstantPower");
+                    this.RaisePropertyChanged(this, "qConstantPower");
                 }
             }
         }       
@@ -224,7 +224,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qFrequencyExponentField != value)
                 {
                     this.qFrequencyExponentField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.qFrequencyExponent");
+                    this.RaisePropertyChanged(this, "qFrequencyExponent");
                 }
             }
         }       
@@ -244,7 +244,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.qVoltageExponentField != value)
                 {
                     this.qVoltageExponentField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.qVoltageExponent");
+                    this.RaisePropertyChanged(this, "qVoltageExponent");
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.EnergyConsumerField != value)
                 {
                     this.EnergyConsumerField = value;
-                    this.RaisePropertyChanged(this, "LoadResponseCharacteristic.EnergyConsumer");
+                    this.RaisePropertyChanged(this, "EnergyConsumer");
                 }
             }
         }

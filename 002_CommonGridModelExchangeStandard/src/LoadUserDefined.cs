@@ -27,13 +27,11 @@ namespace CommonGridModelExchangeStandard
             }
             set
             {
-                // Equal values raise no event, so listeners see only real changes. The event name
-                // carries the class prefix, matching the XML element name rather than the bare
-                // property name.
+                // Equal values raise no event, so listeners see only real changes.
                 if (this.proprietaryField != value)
                 {
                     this.proprietaryField = value;
-                    this.RaisePropertyChanged(this, "LoadUserDefined.proprietary");
+                    this.RaisePropertyChanged(this, "proprietary");
                 }
             }
         }
@@ -63,7 +61,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.ProprietaryParameterDynamicsField != value)
                 {
                     this.ProprietaryParameterDynamicsField = value;
-                    this.RaisePropertyChanged(this, "LoadUserDefined.ProprietaryParameterDynamics");
+                    this.RaisePropertyChanged(this, "ProprietaryParameterDynamics");
                 }
             }
         }

@@ -37,7 +37,7 @@ namespace CommonGridModelExchangeStandard
 				return null ;				
 		}
 		// A null value stores a trailing dot, which the getter reads back as null.
-		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "RDFResource"); }
+		set { RdfResource = RDFReference.RdfNamespace + this.GetType().Name + "." + value; RaisePropertyChanged(this, "value"); }
 	}
 		
 		/// <summary>

@@ -18,7 +18,7 @@ namespace CommonGridModelExchangeStandard
         private NameTypeAuthority NameTypeAuthorityField;
 
         /// <summary>
-        /// Names and NameTypeAuthority stay null until they are assigned or read from XML.
+        /// Names stays null until it is assigned; NameTypeAuthority until assigned or read from XML.
         /// </summary>
         public NameType() : base()
         {
@@ -60,7 +60,7 @@ namespace CommonGridModelExchangeStandard
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName = "NameType.Names")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [RaldaRix.EAConstraint(UpperBound = -1, LowerBound = 0)]
         public System.Collections.Generic.List<Name> Names
         {

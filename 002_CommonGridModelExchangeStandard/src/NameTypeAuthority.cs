@@ -15,7 +15,7 @@ namespace CommonGridModelExchangeStandard
         private System.Collections.Generic.List<NameType> NameTypesField;
 
         /// <summary>
-        /// NameTypes stays null until it is assigned or read from XML.
+        /// NameTypes stays null until it is assigned.
         /// </summary>
         public NameTypeAuthority() : base()
         {
@@ -57,7 +57,7 @@ namespace CommonGridModelExchangeStandard
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName = "NameTypeAuthority.NameTypes")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [RaldaRix.EAConstraint(UpperBound = -1, LowerBound = 0)]
         public System.Collections.Generic.List<NameType> NameTypes
         {

@@ -129,9 +129,10 @@ namespace CommonGridModelExchangeStandard {
         }
         
         /// <summary>
-        /// The blocks are serialized inline inside this element, not as references.
+        /// Back references to the blocks that write this calculation inline; not serialized, so
+        /// the two-way link is not written as a cycle.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="PendingCalculation.IntervalBlocks")]
+        [System.Xml.Serialization.XmlIgnore()]
         [RaldaRix.EAConstraint(UpperBound=-1, LowerBound=0)]
         public System.Collections.Generic.List<IntervalBlock> IntervalBlocks {
             get {

@@ -30,7 +30,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.cutLevel1Field != value)
                 {
                     this.cutLevel1Field = value;
-                    this.RaisePropertyChanged(this, "PowerCutZone.cutLevel1");
+                    this.RaisePropertyChanged(this, "cutLevel1");
                 }
             }
         }
@@ -52,7 +52,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.cutLevel2Field != value)
                 {
                     this.cutLevel2Field = value;
-                    this.RaisePropertyChanged(this, "PowerCutZone.cutLevel2");
+                    this.RaisePropertyChanged(this, "cutLevel2");
                 }
             }
         }
@@ -85,7 +85,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.EnergyConsumersField != value)
                 {
                     this.EnergyConsumersField = value;
-                    this.RaisePropertyChanged(this, "PowerCutZone.EnergyConsumers");
+                    this.RaisePropertyChanged(this, "EnergyConsumers");
                 }
             }
         }

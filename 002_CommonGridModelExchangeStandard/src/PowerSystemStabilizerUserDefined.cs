@@ -31,7 +31,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.proprietaryField != value)
                 {
                     this.proprietaryField = value;
-                    this.RaisePropertyChanged(this, "PowerSystemStabilizerUserDefined.proprietary");
+                    this.RaisePropertyChanged(this, "proprietary");
                 }
             }
         }
@@ -61,7 +61,7 @@ namespace CommonGridModelExchangeStandard
                 if (this.ProprietaryParameterDynamicsField != value)
                 {
                     this.ProprietaryParameterDynamicsField = value;
-                    this.RaisePropertyChanged(this, "PowerSystemStabilizerUserDefined.ProprietaryParameterDynamics");
+                    this.RaisePropertyChanged(this, "ProprietaryParameterDynamics");
                 }
             }
         }

@@ -583,10 +583,9 @@ namespace CommonGridModelExchangeStandard
 
             set
             {
-                // A value of bankOrder gives "#ChequeKind.bankOrder". The notice names
-                // RdfResource, not value, because that is the stored and serialized member.
+                // A value of bankOrder gives "#ChequeKind.bankOrder".
                 RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
-                this.RaisePropertyChanged(this, "RdfResource");
+                this.RaisePropertyChanged(this, "value");
             }
         }
 
@@ -639,7 +638,7 @@ namespace CommonGridModelExchangeStandard
                 // A value of card gives "#TenderKind.card". Setting this always raises a notice,
                 // even if the value is unchanged.
                 RdfResource = value.HasValue ? "#" + this.GetType().Name + "." + value : null;
-                this.RaisePropertyChanged(this, "RdfResource");
+                this.RaisePropertyChanged(this, "value");
             }
         }
 

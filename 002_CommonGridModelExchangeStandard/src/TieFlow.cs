@@ -144,11 +144,10 @@ namespace CommonGridModelExchangeStandard
         }
         
         /// <summary>
-        /// This back reference is serialized as a full element, while TieFlow also serializes its
-        /// AltTieMeas list inline, so a two-way link between them nests each inside the other when
-        /// written.
+        /// Back reference to the TieFlow that writes this measurement inline in its AltTieMeas list;
+        /// it is not serialized, so the two-way link is not written as a cycle.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://iec.ch/TC57/2013/CIM-schema-cim16#", ElementName="AltTieMeas.TieFlow")]
+        [System.Xml.Serialization.XmlIgnore()]
         [EAConstraint(UpperBound = -1, LowerBound = 1)]
         public TieFlow TieFlow {
             get {

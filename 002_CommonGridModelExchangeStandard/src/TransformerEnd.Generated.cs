@@ -37,10 +37,9 @@ namespace CommonGridModelExchangeStandard
                 if((this.bmagSatField != value))
                 {
                     this.bmagSatField = value;
-                    // The notification name is qualified with the declaring class,
-                    // "TransformerEnd.bmagSat", matching the XML element name rather than the bare
-                    // property name.
-                    this.RaisePropertyChanged(this, "TransformerEnd.bmagSat");
+                    // The notification carries the bare property name, not the XML element name
+                    // "TransformerEnd.bmagSat".
+                    this.RaisePropertyChanged(this, "bmagSat");
                 }
             }
         }
@@ -65,7 +64,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.endNumberField != value))
                 {
                     this.endNumberField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.endNumber");
+                    this.RaisePropertyChanged(this, "endNumber");
                 }
             }
         }
@@ -89,7 +88,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.groundedField != value))
                 {
                     this.groundedField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.grounded");
+                    this.RaisePropertyChanged(this, "grounded");
                 }
             }
         }
@@ -113,7 +112,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.magBaseUField != value))
                 {
                     this.magBaseUField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.magBaseU");
+                    this.RaisePropertyChanged(this, "magBaseU");
                 }
             }
         }
@@ -137,7 +136,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.magSatFluxField != value))
                 {
                     this.magSatFluxField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.magSatFlux");
+                    this.RaisePropertyChanged(this, "magSatFlux");
                 }
             }
         }
@@ -161,7 +160,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.rgroundField != value))
                 {
                     this.rgroundField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.rground");
+                    this.RaisePropertyChanged(this, "rground");
                 }
             }
         }
@@ -185,7 +184,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.xgroundField != value))
                 {
                     this.xgroundField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.xground");
+                    this.RaisePropertyChanged(this, "xground");
                 }
             }
         }
@@ -223,7 +222,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.FromMeshImpedanceField != value))
                 {
                     this.FromMeshImpedanceField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.FromMeshImpedance");
+                    this.RaisePropertyChanged(this, "FromMeshImpedance");
                 }
             }
         }
@@ -255,7 +254,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.FromWindingInsulationsField != value))
                 {
                     this.FromWindingInsulationsField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.FromWindingInsulations");
+                    this.RaisePropertyChanged(this, "FromWindingInsulations");
                 }
             }
         }
@@ -287,7 +286,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.CoreAdmittanceField != value))
                 {
                     this.CoreAdmittanceField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.CoreAdmittance");
+                    this.RaisePropertyChanged(this, "CoreAdmittance");
                 }
             }
         }
@@ -315,7 +314,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.ToMeshImpedanceField != value))
                 {
                     this.ToMeshImpedanceField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.ToMeshImpedance");
+                    this.RaisePropertyChanged(this, "ToMeshImpedance");
                 }
             }
         }
@@ -341,7 +340,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.ToWindingInsulationsField != value))
                 {
                     this.ToWindingInsulationsField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.ToWindingInsulations");
+                    this.RaisePropertyChanged(this, "ToWindingInsulations");
                 }
             }
         }
@@ -367,7 +366,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.PhaseTapChangerField != value))
                 {
                     this.PhaseTapChangerField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.PhaseTapChanger");
+                    this.RaisePropertyChanged(this, "PhaseTapChanger");
                 }
             }
         }
@@ -397,7 +396,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.StarImpedanceField != value))
                 {
                     this.StarImpedanceField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.StarImpedance");
+                    this.RaisePropertyChanged(this, "StarImpedance");
                 }
             }
         }
@@ -427,7 +426,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.TerminalField != value))
                 {
                     this.TerminalField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.Terminal");
+                    this.RaisePropertyChanged(this, "Terminal");
                 }
             }
         }
@@ -453,7 +452,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.RatioTapChangerField != value))
                 {
                     this.RatioTapChangerField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.RatioTapChanger");
+                    this.RaisePropertyChanged(this, "RatioTapChanger");
                 }
             }
         }
@@ -483,7 +482,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.BaseVoltageField != value))
                 {
                     this.BaseVoltageField = value;
-                    this.RaisePropertyChanged(this, "TransformerEnd.BaseVoltage");
+                    this.RaisePropertyChanged(this, "BaseVoltage");
                 }
             }
         }

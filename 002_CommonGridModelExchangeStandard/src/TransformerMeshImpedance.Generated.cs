@@ -32,9 +32,9 @@ namespace CommonGridModelExchangeStandard
                 if((this.rField != value))
                 {
                     this.rField = value;
-                    // The name passed matches the XML element name "TransformerMeshImpedance.r",
-                    // qualified by class.
-                    this.RaisePropertyChanged(this, "TransformerMeshImpedance.r");
+                    // The name passed is the property name, not the XML element name
+                    // "TransformerMeshImpedance.r".
+                    this.RaisePropertyChanged(this, "r");
                 }
             }
         }
@@ -58,7 +58,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.r0Field != value))
                 {
                     this.r0Field = value;
-                    this.RaisePropertyChanged(this, "TransformerMeshImpedance.r0");
+                    this.RaisePropertyChanged(this, "r0");
                 }
             }
         }
@@ -82,7 +82,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.xField != value))
                 {
                     this.xField = value;
-                    this.RaisePropertyChanged(this, "TransformerMeshImpedance.x");
+                    this.RaisePropertyChanged(this, "x");
                 }
             }
         }
@@ -106,7 +106,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.x0Field != value))
                 {
                     this.x0Field = value;
-                    this.RaisePropertyChanged(this, "TransformerMeshImpedance.x0");
+                    this.RaisePropertyChanged(this, "x0");
                 }
             }
         }
@@ -138,7 +138,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.ToTransformerEndInfosField != value))
                 {
                     this.ToTransformerEndInfosField = value;
-                    this.RaisePropertyChanged(this, "TransformerMeshImpedance.ToTransformerEndInfos");
+                    this.RaisePropertyChanged(this, "ToTransformerEndInfos");
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.FromTransformerEndInfoField != value))
                 {
                     this.FromTransformerEndInfoField = value;
-                    this.RaisePropertyChanged(this, "TransformerMeshImpedance.FromTransformerEndInfo");
+                    this.RaisePropertyChanged(this, "FromTransformerEndInfo");
                 }
             }
         }
@@ -198,7 +198,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.FromTransformerEndField != value))
                 {
                     this.FromTransformerEndField = value;
-                    this.RaisePropertyChanged(this, "TransformerMeshImpedance.FromTransformerEnd");
+                    this.RaisePropertyChanged(this, "FromTransformerEnd");
                 }
             }
         }
@@ -234,7 +234,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.ToTransformerEndField != value))
                 {
                     this.ToTransformerEndField = value;
-                    this.RaisePropertyChanged(this, "TransformerMeshImpedance.ToTransformerEnd");
+                    this.RaisePropertyChanged(this, "ToTransformerEnd");
                 }
             }
         }

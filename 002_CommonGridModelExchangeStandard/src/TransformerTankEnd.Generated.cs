@@ -36,9 +36,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.phasesField != value))
                 {
                     this.phasesField = value;
-                    // Notification names use the "TransformerTankEnd." prefix for members declared
-                    // here, while inherited members keep "TransformerEnd.".
-                    this.RaisePropertyChanged(this, "TransformerTankEnd.phases");
+                    this.RaisePropertyChanged(this, "phases");
                 }
             }
         }
@@ -67,7 +65,7 @@ namespace CommonGridModelExchangeStandard
                 if((this.TransformerTankField != value))
                 {
                     this.TransformerTankField = value;
-                    this.RaisePropertyChanged(this, "TransformerTankEnd.TransformerTank");
+                    this.RaisePropertyChanged(this, "TransformerTank");
                 }
             }
         }

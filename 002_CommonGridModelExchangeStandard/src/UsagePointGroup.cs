@@ -49,8 +49,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.DemandResponseProgramsField != value)) {
                     this.DemandResponseProgramsField = value;
-                    // The notice name "DemandResponseProgram" is singular, unlike the property.
-                    this.RaisePropertyChanged(this, "DemandResponseProgram");
+                    this.RaisePropertyChanged(this, "DemandResponsePrograms");
                 }
             }
         }
@@ -73,7 +72,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.EndDeviceControlsField != value)) {
                     this.EndDeviceControlsField = value;
-                    this.RaisePropertyChanged(this, "EndDeviceControl");
+                    this.RaisePropertyChanged(this, "EndDeviceControls");
                 }
             }
         }
@@ -97,8 +96,7 @@ namespace CommonGridModelExchangeStandard {
             set {
                 if ((this.UsagePointsField != value)) {
                     this.UsagePointsField = value;
-                    // The notice is raised as "UsagePoint", singular.
-                    this.RaisePropertyChanged(this, "UsagePoint");
+                    this.RaisePropertyChanged(this, "UsagePoints");
                 }
             }
         }

@@ -387,9 +387,8 @@ namespace CommonGridModelExchangeStandard {
                 // with an empty suffix.
                 this.RdfResource = ("#"+(this.GetType().Name +(string.Concat(".", value))));
                 // Unlike the data properties, this setter has no equality check, so it raises a
-                // change every time, even for the same value, and names "RdfResource" rather than
-                // "value".
-                this.RaisePropertyChanged(this, "RdfResource");
+                // change every time, even for the same value.
+                this.RaisePropertyChanged(this, "value");
             }
         }
     }
@@ -608,8 +607,8 @@ namespace CommonGridModelExchangeStandard {
                 // Stores "#GenericNonLinearLoadModelKind.member", the form the getter reads back.
                 // A null value leaves an empty suffix.
                 this.RdfResource = ("#"+(this.GetType().Name +(string.Concat(".", value))));
-                // Raised on every assignment, with the name "RdfResource".
-                this.RaisePropertyChanged(this, "RdfResource");
+                // Raised on every assignment.
+                this.RaisePropertyChanged(this, "value");
             }
         }
     }
