@@ -53,6 +53,7 @@ namespace CommonGridModelExchangeStandard
         {
 
             ItemDictionary = new Dictionary<string, IdentifiedObject>();
+            Items = new System.Collections.Generic.List<IdentifiedObject>();
 
             // The prefix-to-namespace pairs added here are the ones passed to Serialize. The
             // namespace strings must match the ones in the XmlElementAttribute declarations
@@ -1283,11 +1284,11 @@ namespace CommonGridModelExchangeStandard
                                              {
                                                 // A child with no text, typically a reference
                                                 // element, contributes the value of its first
-                                                // attribute instead.
+                                                // attribute instead, or nothing if it has none.
                                                 if (!string.IsNullOrEmpty(entry.Value))
                                                     desc.ResourceContent += entry.Name.LocalName + "\t" + entry.Value + "\n";
                                                 else
-                                                    desc.ResourceContent += entry.Name.LocalName + "\t" + entry.FirstAttribute.Value + "\n";
+                                                    desc.ResourceContent += entry.Name.LocalName + "\t" + entry.FirstAttribute?.Value + "\n";
                                              }
                                         }
                                     }
@@ -1327,12 +1328,13 @@ namespace CommonGridModelExchangeStandard
                                             foreach (var entry in descr.Elements())
                                             {
                                                 // Children with text contribute that text; empty
-                                                // ones contribute their first attribute's value.
-                                                // Each line ends with a newline.
+                                                // ones contribute their first attribute's value,
+                                                // or nothing if they have none. Each line ends
+                                                // with a newline.
                                                 if (!string.IsNullOrEmpty(entry.Value))
                                                     desc.ResourceContent += entry.Name.LocalName + "\t" + entry.Value + "\n";
                                                 else
-                                                    desc.ResourceContent += entry.Name.LocalName + "\t" + entry.FirstAttribute.Value + "\n";
+                                                    desc.ResourceContent += entry.Name.LocalName + "\t" + entry.FirstAttribute?.Value + "\n";
                                             }
                                         }
                                     }

@@ -21,10 +21,11 @@ namespace ZenraRio.Tests
                 helper.parsedFileInfos.Select(f => f.cimFileType));
             DifferenceModel diff = helper.parsedFileInfos[0].rdfObject.Difference;
             Assert.Equal("urn:uuid:eq-1", Assert.Single(diff.Supersedes_DummyResource_Id).resourceId);
-            // Each side: a changed name, a changed r, and the added (forward) or removed (reverse) object.
+            // Each side: a changed name, a changed r, and the added (forward) or removed (reverse) object;
+            // forward also empties a description.
             Assert.Equal(3, diff.ForwardDifferences.Items.Count);
             Assert.Equal(3, diff.ReverseDifferences.Items.Count);
-            Assert.Equal("IdentifiedObject.name\tVL 1", Lines(diff.ForwardDifferences, "#_vl1"));
+            Assert.Equal("IdentifiedObject.name\tVL 1\nIdentifiedObject.description\t", Lines(diff.ForwardDifferences, "#_vl1"));
             Assert.Equal("ACLineSegment.r\t0.7", Lines(diff.ForwardDifferences, "#_ln1"));
             Assert.Equal("IdentifiedObject.name\tVL1", Lines(diff.ReverseDifferences, "#_vl1"));
             Assert.Equal("ACLineSegment.r\t0.5", Lines(diff.ReverseDifferences, "#_ln1"));

@@ -76,9 +76,9 @@ namespace ZenraRio.Tests
             name.NameType.NameTypeAuthority = new NameTypeAuthority { NameTypes = new List<NameType> { name.NameType } };
             var block = new IntervalBlock { PendingCalculation = new PendingCalculation() };
             block.PendingCalculation.IntervalBlocks = new List<IntervalBlock> { block };
-            var rdf = new RDF { Items = new List<IdentifiedObject> {
-                new Terminal { mRID = "_t1", TieFlow = new List<TieFlow> { tieFlow }, Names = new List<Name> { name } },
-                new ReadingType { mRID = "_rt1", IntervalBlocks = new List<IntervalBlock> { block } } } };
+            var rdf = new RDF();
+            rdf.AddItem(new Terminal { mRID = "_t1", TieFlow = new List<TieFlow> { tieFlow }, Names = new List<Name> { name } });
+            rdf.AddItem(new ReadingType { mRID = "_rt1", IntervalBlocks = new List<IntervalBlock> { block } });
 
             var stream = new MemoryStream();
             rdf.SerializeToFile(stream);
