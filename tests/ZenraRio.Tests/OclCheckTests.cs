@@ -111,15 +111,25 @@ namespace ZenraRio.Tests
             Check(OCLConstraints.CheckSteadyStateHypothesisProfile, fi.rdfObject.Items, "#_ecBad", "Steady hypothesis state profile    ", "#_ecOk");
         }
 
-        /// <summary>A node or connectivity node without lists of terminals or nodes does not stop the check.</summary>
+        /// <summary>
+        /// A node or connectivity node without lists of terminals or nodes does not stop the check,
+        /// and the node is reported by the rules on terminals it lacks; a switch beside other
+        /// equipment keeps rule 5.1.
+        /// </summary>
         [Fact]
         public void TopologyBoundaryProfile_ReportsNodeWithoutTerminals()
         {
             List<MessageEvent> messages = Check(OCLConstraints.CheckTopologyBoundaryProfile, Items(
                     new TopologicalNode { RdfID = "_tnBad", OwningProfile = Profiles.TopologyBoundary },
+                    new TopologicalNode { RdfID = "_tnMixed", OwningProfile = Profiles.TopologyBoundary, Terminal = new List<Terminal> {
+                        new Terminal { ConductingEquipment = new Breaker() }, new Terminal { ConductingEquipment = new ACLineSegment() } } },
                     new ConnectivityNode { RdfID = "_cn", OwningProfile = Profiles.TopologyBoundary }),
                 "_tnBad", "For each TopologicalNode there should be some Terminals", "_tnOk");
             Assert.Contains(messages, m => m.Message == "[RDF_ID = _cn] ConnectivityNode constraint 30 violated");
+            const string rule51 = "TopologicalNode should have min 1 terminal not of EnergySource or Switch class.";
+            Assert.Contains(messages, m => m.Message == "[RDF_ID = _tnBad] " + rule51);
+            Assert.DoesNotContain(messages, m => m.Message == "[RDF_ID = _tnMixed] " + rule51);
+            Assert.Contains(messages, m => m.Message == "[RDF_ID = _tnBad] TopologicalNode doesn't have any associated Terminal or IslanderElement");
         }
 
         /// <summary>

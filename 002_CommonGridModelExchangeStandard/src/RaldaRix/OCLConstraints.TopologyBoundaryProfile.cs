@@ -36,7 +36,7 @@ namespace RaldaRix
             LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal?.Any(y => y.ConductingEquipment == null) == true), errstr, LogEvent);
             //5.1
             errstr = "TopologicalNode should have min 1 terminal not of EnergySource or Switch class.";
-            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal?.Any(y=> y.ConductingEquipment is EnergySource || y.ConductingEquipment is Switch) == true), errstr, LogEvent);
+            LogErrors(topology.OfType<TopologicalNode>().Where(x => x.Terminal?.Any(y=> !(y.ConductingEquipment is EnergySource || y.ConductingEquipment is Switch)) != true), errstr, LogEvent);
             errstr = "There should be no extensions of the TopologicalNode class";
             // This compares the exact runtime type. OfType also returns subclasses, and this line
             // is what flags them.
@@ -64,9 +64,10 @@ namespace RaldaRix
             LogErrors(topology.OfType<TopologicalNode>().Where(x => x.ConnectivityNodes?.Any(y => y.TopologicalNode != null && y.TopologicalNode.BaseVoltage != null && y.TopologicalNode.BaseVoltage != x.BaseVoltage) == true), errstr, LogEvent);
             //11.1
             errstr = "TopologicalNode doesn't have any associated Terminal or IslanderElement";
-            // Distinct makes each terminal reference count once. A node is flagged only when it
-            // also has no TopologicalIsland.
-            LogErrors(topology.OfType<TopologicalNode>().Where(node => node.Terminal?.Distinct().Any(terminal => terminal.HasFirstMutualCoupling == null && terminal.HasSecondMutualCoupling == null && terminal.ConnectivityNode == null) == true && node.TopologicalIsland == null), errstr, LogEvent);
+            // A node is flagged when none of its terminals has a mutual coupling or a
+            // ConnectivityNode, a node without terminals included, and only when it also has no
+            // TopologicalIsland.
+            LogErrors(topology.OfType<TopologicalNode>().Where(node => node.Terminal?.Distinct().All(terminal => terminal.HasFirstMutualCoupling == null && terminal.HasSecondMutualCoupling == null && terminal.ConnectivityNode == null) != false && node.TopologicalIsland == null), errstr, LogEvent);
             //11.3
             errstr = "TopologicalNodes shall have the BaseVoltage association instanced with a non-zero value";
             // This fires only when a BaseVoltage is present but its NominalVoltage is missing or
