@@ -176,8 +176,6 @@ namespace ZenraRio
             try
             {
                 XmlReader reader = XmlReader.Create(new StringReader(rdfText));
-                // Also returns true when ImportRdfReader reports failure; callers must read
-                // isLoadOk for the real outcome.
                 this.isLoadOk = this.ImportRdfReader(reader, fileName);
             }
             catch (Exception ex)
@@ -196,7 +194,7 @@ namespace ZenraRio
                 this.isLoadOk = false;
                 return false;
             }
-            return true;
+            return this.isLoadOk;
         }
 
         /// <summary>

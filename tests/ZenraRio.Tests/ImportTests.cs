@@ -78,6 +78,7 @@ namespace ZenraRio.Tests
             Assert.False(helper.isLoadOk);
             Assert.Contains(helper.logMessages, m => m.StartsWith("Error while importing page.xml"));
             Assert.Empty(helper.cimObjects);
+            Assert.False(helper.ImportRdfText("<html><body>not a model</body></html>", "page.xml"));
         }
     }
 }
